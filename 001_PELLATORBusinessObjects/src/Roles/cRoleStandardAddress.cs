@@ -1,0 +1,62 @@
+using System;
+using PELLATOR.Business.Objects.Persons;
+using PELLATOR.Business.Objects.Addresses;
+
+namespace PELLATOR.Business.Objects.Roles
+{
+    /// <summary>
+    /// Standard address role of a person.
+    /// </summary>
+    [Serializable()]
+    public class cRoleStandardAddress:IRoleStandardAddress
+    {
+        #region content
+        private IAddress mAddress;
+
+        #endregion
+
+        #region construction
+
+        public cRoleStandardAddress(IAddress address)
+        {
+            this.mAddress = address;
+        }
+
+        #endregion
+
+        #region IPersonRole-Member
+
+        public IAddress PrpRoleActor
+        {
+            get
+            {
+                return this.mAddress;
+            }
+            set
+            {
+                this.mAddress = value;
+            }
+        }
+
+        public eAddressRoleType PrpRoleType
+        {
+            // Fixed role type, used to distinguish this role from the other address roles.
+            get { return eAddressRoleType.StandardAddress; }
+        }
+
+        #region as Role
+
+        /// <summary>
+        /// Returns false, with role null, when this is not a T.
+        /// </summary>
+        public bool AsRole<T>(out T role)
+            where T : class, IRole<IAddress, eAddressRoleType>
+        {
+            return RoleHelper<IAddress, eAddressRoleType>.AsRole<T>(this, out role);
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

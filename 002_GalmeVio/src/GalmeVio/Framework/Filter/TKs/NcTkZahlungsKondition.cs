@@ -1,0 +1,54 @@
+using GalmeVio.Common.Enumerations;
+using GalmeVio.Common.TKs;
+
+using GalmeVio.Framework.General;
+using GalmeVio.Framework.General.Exceptions;
+
+namespace GalmeVio.Framework.Filter.TKs
+  {
+  /// <summary>
+  /// Holds the selection status of the payment-term fields Name, Bezeichnung and Beschreibung. All
+  /// of them start at the enum's default value.
+  /// </summary>
+  public class NcTkZahlungsKondition : NcTk, NiTkZahlungsKondition
+    {
+    #region NiTkName
+
+    public NeToMemberStatus Name { get; set; }
+
+    #endregion
+
+    #region NiTkBezeichnung
+
+    public NeToMemberStatus Bezeichnung { get; set; }
+
+    #endregion
+
+    #region NiTkBeschreibung
+    
+    public NeToMemberStatus Beschreibung { get; set; }
+
+    #endregion
+
+    #region Konstruktoren
+
+    public NcTkZahlungsKondition()
+      {
+      }
+
+    #endregion
+
+    #region Methoden
+
+
+    /// <summary>
+    /// Returns a fresh instance with default statuses; no values are copied from this one.
+    /// </summary>
+    public override NiTk New()
+      {
+      return new NcTkZahlungsKondition();
+      }
+
+    #endregion
+    }
+  }

@@ -1,0 +1,42 @@
+using System;
+using System.Xml;
+using GalmeVio.Common.Enumerations;
+using GalmeVio.Framework.General.Helper;
+using GalmeVio.Framework.Interface.PHPConnector.Anfragen.MySQL;
+using GalmeVio.Framework.Interface.PHPConnector.Dateien;
+using GalmeVio.Framework.Uebersetzungen;
+
+namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
+{
+  /// <summary>
+  /// Deletes the folder given by Verzeichnis; the reply carries only success or failure.
+  /// </summary>
+  internal class NcOrdnerLoeschenAnfrage : NcDateiAnfrage, NiOrdnerLoeschenAnfrage
+  {
+    public string Verzeichnis { get; set; }
+
+    internal NcOrdnerLoeschenAnfrage(string pID)
+      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.OrdnerLoeschen)
+    {
+    }
+
+    internal override XmlNode GetAnfrageXML(XmlDocument pXMLDokument)
+    {
+      // An empty folder name fails here, before anything is sent.
+      if (String.IsNullOrEmpty(Verzeichnis))
+        throw new Exception(Texte.ID_191);
+
+      XmlNode lAnfrage = base.GetAnfrageXML(pXMLDokument);
+      NcXMLHelper.CDATAXmlNodeErzeugen("Verzeichnis", Verzeichnis, pXMLDokument, lAnfrage);
+
+      //return
+      return lAnfrage;
+    }
+
+    internal override void ErgebnisEinlesen(XmlNode pErgebnisKnoten)
+    {
+      Ergebnis = new NcErgebnis(this);
+      (Ergebnis as NcErgebnis).ErgebnisEinlesen(pErgebnisKnoten);
+    }
+  }
+}

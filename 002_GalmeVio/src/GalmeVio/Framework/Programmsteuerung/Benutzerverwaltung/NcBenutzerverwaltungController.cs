@@ -1,0 +1,9 @@
+namespace GalmeVio.Framework.Programmsteuerung.Benutzerverwaltung {
+  /// <summary>
+  /// Has no members yet; constructor is internal only.
+  /// </summary>
+  class NcBenutzerverwaltungController {
+    internal NcBenutzerverwaltungController () {
+    }
+  }
+}

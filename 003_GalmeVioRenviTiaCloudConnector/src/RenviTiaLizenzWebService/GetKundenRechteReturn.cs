@@ -1,0 +1,60 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Threading;
+using System.Xml.Serialization;
+
+namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:QUAROLIXWebService")]
+    public class GetKundenRechteReturn : object, System.ComponentModel.INotifyPropertyChanged {
+        private GetKundenRechteModul[] getKundenRechteReturn1Field;
+
+        [System.Xml.Serialization.SoapElementAttribute("GetKundenRechteReturn")]
+        public GetKundenRechteModul[] GetKundenRechteReturn1 {
+            get {
+                return this.getKundenRechteReturn1Field;
+            }
+            set {
+                this.getKundenRechteReturn1Field = value;
+                this.RaisePropertyChanged("GetKundenRechteReturn1");
+            }
+        }
+
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                }
+                while ((object)handler != (object)handler2);
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GalmeVio.Common.Framework.GUI
+{
+    /// <summary>
+    /// Delegat für das VorgangAbbrechenEvent
+    /// </summary>
+    public delegate void NdVorgangAbbrechen();
+}
