@@ -95,7 +95,7 @@ namespace GalmeVio.RenviTia.CloudConnector
         /// <param name="pPropCloudConnector">Alle Properties.</param>
         internal void NeuesPasswortBeantragen(NcPropCloudConnector pPropCloudConnector)
         {
-            // Each call creates a new client with the fixed endpoint and binding.
+            // Each call creates a new client with the configured endpoint and its binding.
             QUAROLIXWebServicePortTypeClient wsClient = WebServiceErstellen();
 
             // 12 = Ticketkategorie
@@ -135,7 +135,7 @@ namespace GalmeVio.RenviTia.CloudConnector
         /// <param name="pBenutzer">Benutzername.</param>
         /// <param name="pPasswort">Passwort.</param>
         /// <param name="pOptionen">Optionen.</param>
-        private void RemoteAppStarten(String pServer,
+        internal void RemoteAppStarten(String pServer,
                                       String pBenutzer,
                                       String pPasswort,
                                       String pOptionen)
@@ -256,7 +256,12 @@ namespace GalmeVio.RenviTia.CloudConnector
         /// <returns>Webserviceendpunkt.</returns>
         internal QUAROLIXWebServicePortTypeClient WebServiceErstellen()
         {
-            EndpointAddress serverAddress = new EndpointAddress("https://licensing.example/soap");
+            // Die Adresse kann in der .config (appSettings "LizenzServerAdresse") gesetzt werden,
+            // sonst gilt die Adresse des Lizenzservers. Gelesen wie NcPropCloudConnector liest.
+            System.Configuration.KeyValueConfigurationElement eintrag = System.Configuration.ConfigurationManager
+                .OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["LizenzServerAdresse"];
+            String adresse = eintrag != null && !String.IsNullOrEmpty(eintrag.Value) ? eintrag.Value : "https://licensing.example/soap";
+            EndpointAddress serverAddress = new EndpointAddress(adresse);
 
             BasicHttpBinding wsBinding = new BasicHttpBinding();
             wsBinding.AllowCookies = false;
@@ -274,8 +279,8 @@ namespace GalmeVio.RenviTia.CloudConnector
             wsBinding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
             wsBinding.ReaderQuotas.MaxDepth = 32;
             wsBinding.ReaderQuotas.MaxStringContentLength = 8192;
-            // Transport security requires an https address at the endpoint.
-            wsBinding.Security.Mode = BasicHttpSecurityMode.Transport;
+            // Transport security requires an https address at the endpoint; plain http runs without.
+            wsBinding.Security.Mode = adresse.StartsWith("https") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
             wsBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
             QUAROLIXWebServicePortTypeClient wsClient = new QUAROLIXWebServicePortTypeClient(wsBinding, serverAddress);

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Microsoft.Win32.SafeHandles;
 using System.IO;
 using System.Security.Cryptography;
-using PELLATOR.PaketNeutral.Data.Archives;
-using PELLATOR.PaketNeutral.Extensions;
 using PELLATOR.PaketNeutral.Filters;
 
 /// <summary>
@@ -566,8 +564,8 @@ public class cDir {
 				// moved too.
 				PathFrom = Directory.GetParent(PathFrom).FullName;
 			}
-			// Made absolute so the relative part can be cut off FileInfo.FullName by length.
-			PathFrom = new DirectoryInfo(PathFrom).FullName;
+			// Made absolute, with a trailing separator, so the relative part can be cut off FileInfo.FullName by length.
+			PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 			PathTo = new DirectoryInfo(PathTo).FullName;
 
 			if (OverwriteComplete) {
@@ -590,6 +588,7 @@ public class cDir {
 			foreach (FileInfo file in files) {
 				Source = file.FullName;
 				Destination = Path.Combine(PathTo, Source.Substring(PathFrom.Length));
+				Directory.CreateDirectory(Path.GetDirectoryName(Destination));
 				File.Move(Source, Destination);
 				// Each source folder is removed as soon as its last entry has left. Folders that
 				// still hold subfolders stay.
@@ -752,8 +751,8 @@ public class cDir {
 			}
 
 			// Both paths are made absolute so that Substring(PathFrom.Length) strips exactly the
-			// source prefix from FileInfo.FullName.
-			PathFrom = new DirectoryInfo(PathFrom).FullName;
+			// source prefix (with its trailing separator) from FileInfo.FullName.
+			PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 			PathTo = new DirectoryInfo(PathTo).FullName;
 
 			// A complete overwrite implies overwriting single entries.
@@ -779,6 +778,7 @@ public class cDir {
 			foreach (FileInfo File in Files) {
 				Source = File.FullName;
 				Destination = Path.Combine(PathTo, Source.Substring(PathFrom.Length));
+				Directory.CreateDirectory(Path.GetDirectoryName(Destination));
 				// File.Copy without the overwrite flag throws if the target already exists.
 				System.IO.File.Copy(Source, Destination);
 			}
@@ -805,7 +805,7 @@ public class cDir {
 
 		List<string> filesInSourceFolder = null;
 		if (filter != null) {
-			filter.Filter(new List<string>(Directory.GetFiles(sourceFolder)));
+			filesInSourceFolder = new List<string>(filter.Filter(new List<string>(Directory.GetFiles(sourceFolder))));
 		} else {
 			filesInSourceFolder = new List<string>(Directory.GetFiles(sourceFolder));
 		}

@@ -42,6 +42,22 @@ namespace PELLATOR.Business.Objects.Roles
     }
 
     /// <summary>
+    /// Lets an invoice address name another invoice recipient.
+    /// </summary>
+    public interface IRoleInvoiceAddress : IRole<IAddress, eAddressRoleType>
+    {
+        IPerson PrpAlternativePerson { get; set; }
+    }
+
+    public interface IRoleMainAddress : IRole<IAddress, eAddressRoleType>
+    {
+    }
+
+    public interface IRoleStandardAddress : IRole<IAddress, eAddressRoleType>
+    {
+    }
+
+    /// <summary>
     /// Unknown = 0 is the default; numeric values must stay stable.
     /// </summary>
     public enum eAddressRoleType

@@ -3,18 +3,14 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
-using GalmeVio.Framework.Common.Objekte.Artikel;
-using GalmeVio.Framework.DataAccess.DAO;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.Common.Objekte.Einstellung;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Common.Enumerations;
 using System.Windows.Forms.Integration;
 using System.Windows.Forms.Design;
 using GalmeVio.Framework.Properties;
-using GalmeVio.Framework.Filter.General;
 
 namespace WindowsFormsApplication20
 {

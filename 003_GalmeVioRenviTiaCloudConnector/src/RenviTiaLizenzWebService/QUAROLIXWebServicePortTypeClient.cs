@@ -55,6 +55,14 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
             return base.Channel.SetRenviTiaUpdate(lizenz);
         }
         
+        public IsUpToDate IsUpToDate(string lizenz) {
+            return base.Channel.IsUpToDate(lizenz);
+        }
+        
+        public Trafficmail Trafficmail(string lizenz, bool status, string email) {
+            return base.Channel.Trafficmail(lizenz, status, email);
+        }
+        
         public TestService TestService() {
             return base.Channel.TestService();
         }

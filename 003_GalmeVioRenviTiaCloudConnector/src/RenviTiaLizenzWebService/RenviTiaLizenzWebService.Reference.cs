@@ -30,6 +30,9 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string downloadpathField;
 
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string pfadField;
+
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -126,6 +129,19 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
             }
         }
 
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string pfad {
+            get {
+                return this.pfadField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.pfadField, value) != true)) {
+                    this.pfadField = value;
+                    this.RaisePropertyChanged("pfad");
+                }
+            }
+        }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -168,6 +184,12 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
         private string servertypeField;
         
         private string serverappField;
+        
+        private string ModulNameField;
+        
+        private int aktivField;
+        
+        private GetKundenRechteModul[] childrenField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -335,6 +357,45 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
                 if ((object.ReferenceEquals(this.serverappField, value) != true)) {
                     this.serverappField = value;
                     this.RaisePropertyChanged("serverapp");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ModulName {
+            get {
+                return this.ModulNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ModulNameField, value) != true)) {
+                    this.ModulNameField = value;
+                    this.RaisePropertyChanged("ModulName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int aktiv {
+            get {
+                return this.aktivField;
+            }
+            set {
+                if ((this.aktivField.Equals(value) != true)) {
+                    this.aktivField = value;
+                    this.RaisePropertyChanged("aktiv");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public GetKundenRechteModul[] children {
+            get {
+                return this.childrenField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.childrenField, value) != true)) {
+                    this.childrenField = value;
+                    this.RaisePropertyChanged("children");
                 }
             }
         }
@@ -574,6 +635,24 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
         [System.ServiceModel.ServiceKnownType(typeof(ModuleReturn))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
         SetRenviTiaUpdate SetRenviTiaUpdate(string lizenz);
+
+        [System.ServiceModel.OperationContractAttribute(Action="urn:QUAROLIXWebService#IsUpToDate", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [System.ServiceModel.ServiceKnownType(typeof(GetKundenRechteModul))]
+        [System.ServiceModel.ServiceKnownType(typeof(GetTicketsModel))]
+        [System.ServiceModel.ServiceKnownType(typeof(SetTicketInputModel))]
+        [System.ServiceModel.ServiceKnownType(typeof(ModuleReturn))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        IsUpToDate IsUpToDate(string lizenz);
+
+        [System.ServiceModel.OperationContractAttribute(Action="urn:QUAROLIXWebService#Trafficmail", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [System.ServiceModel.ServiceKnownType(typeof(GetKundenRechteModul))]
+        [System.ServiceModel.ServiceKnownType(typeof(GetTicketsModel))]
+        [System.ServiceModel.ServiceKnownType(typeof(SetTicketInputModel))]
+        [System.ServiceModel.ServiceKnownType(typeof(ModuleReturn))]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        Trafficmail Trafficmail(string lizenz, bool status, string email);
         
         // CODEGEN: Beim Generieren des Message-Vertrags wird der Nachrichtenvorgang "TestService" nicht berücksichtigt, da er eine Antwort "Wrapper" aufweist.
         [System.ServiceModel.OperationContractAttribute(Action="urn:QUAROLIXWebService#TestService", ReplyAction="*")]

@@ -366,6 +366,8 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
         }
     }
     
+    // Doppelte Deklaration: die vollstaendigere Fassung steht in RenviTiaLizenzWebService.Reference.cs und wird gebaut.
+#if false
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
@@ -448,6 +450,7 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
             }
         }
     }
+#endif
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -563,6 +566,8 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
         }
     }
     
+    // Doppelte Deklaration: die vollstaendigere Fassung steht in RenviTiaLizenzWebService.Reference.cs und wird gebaut.
+#if false
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
@@ -606,6 +611,7 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
             }
         }
     }
+#endif
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]

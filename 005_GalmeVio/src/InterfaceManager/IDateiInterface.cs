@@ -1,4 +1,5 @@
 using GalmeVio.Interface;
+using GalmeVio.Framework.Interface.DateiConnector;
 
 namespace InterfaceManager
 {
@@ -13,6 +14,6 @@ namespace InterfaceManager
         /// <param name="dateiBezeichnung">dateiBezeichnung gibt den Finnamen an.</param>
         /// <param name="typ">Typ kann Bild, Artikel, Kunden oder Bestellungen sein</param>
         /// <returns></returns>
-        NiDatei DateiErzeugen(string dateiBezeichnung, string typ);
+        NiDokument DateiErzeugen(string dateiBezeichnung, string typ);
     }
 }

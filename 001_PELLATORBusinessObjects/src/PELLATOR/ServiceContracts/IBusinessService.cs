@@ -22,7 +22,6 @@ using PELLATOR.Business.Objects.Subscriptions;
 using PELLATOR.Business.Objects.Text;
 using PELLATOR.Business.Objects.Translations;
 using PELLATOR.Config;
-using PELLATOR.Config.Parametrization;
 using PELLATOR.PaketNeutral;
 using PELLATOR.PaketNeutral.Acknowledgments;
 using PELLATOR.PaketNeutral.Collections;

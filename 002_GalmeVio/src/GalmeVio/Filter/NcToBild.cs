@@ -1,5 +1,4 @@
 using System.Drawing;
-using GalmeVio.Common.Configurations;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;
@@ -87,9 +86,9 @@ namespace GalmeVio.Filter
 		{
 			get
 			{
-				// For static web URLs the path is the URL and whatever was set through URL is
+				// For web access the path is the URL and whatever was set through URL is
 				// ignored; all other access kinds return the stored value.
-				if (Zugriffsart == NeBildZugriffsArt.WebURLStatisch)
+				if (Zugriffsart == NeBildZugriffsArt.Web)
 				{
 					return Pfad;
 				}

@@ -282,7 +282,7 @@ namespace PELLATOR.Mailing
 
 					//
 					// Zeichensatz und Kodierungsart:
-	            	Mail.SubjectEncoding = Encoding.GetEncoding("iso-8859-2");
+	            	Mail.SubjectEncoding = System.Text.Encoding.GetEncoding("iso-8859-2");
 					// Plain text goes out as an alternate view with an explicit charset and
 					// transfer encoding; Body stays empty.
 					AlternateView avPlainText = AlternateView.CreateAlternateViewFromString(BodyText);

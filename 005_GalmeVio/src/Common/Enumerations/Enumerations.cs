@@ -83,6 +83,15 @@ namespace GalmeVio.Common.Enumerations
         /// Intern. Ist der Pfad unvollständig, so wird im Zielsystem der zu verwendende Pfad eingesetzt.
         /// </summary>
         Intern = 30,
+
+        /// <summary>
+        /// Das Bild liegt als Image im TO vor (Eigenschaft Bild)
+        /// </summary>
+        ToBild = 40,
+        /// <summary>
+        /// Alle Bilder werden geliefert, gleich welcher Zugriffsart
+        /// </summary>
+        Alle = 50,
     }
 
     /// <summary>
@@ -189,7 +198,17 @@ namespace GalmeVio.Common.Enumerations
         /// <summary>
         /// Zugriff auf das Filesystem per HTTP
         /// </summary>
-        HTTP = 40
+        HTTP = 40,
+
+        /// <summary>
+        /// Noch keine Verbindungsart gewählt
+        /// </summary>
+        Nichts = 0,
+
+        /// <summary>
+        /// Zugriff auf das Filesystem per FTPS (explizit)
+        /// </summary>
+        FtpsExplizit = 60
     }
 
     /// <summary>
@@ -252,6 +271,11 @@ namespace GalmeVio.Common.Enumerations
     public enum NeLizenzServerTyp
     {
         /// <summary>
+        /// noch nicht festgelegt
+        /// </summary>
+        Unbekannt = 0,
+
+        /// <summary>
         /// der Serverpark, der auch für GalmeVio 6.x und früher, also auch den GalmeVio ePanel Webshop20 eingesetzt wird
         /// </summary>
         Alt = 10,
@@ -267,6 +291,11 @@ namespace GalmeVio.Common.Enumerations
     /// </summary>
     public enum NeLizenzTyp
     {
+        /// <summary>
+        /// noch nicht vom Lizenzserver abgerufen
+        /// </summary>
+        Unbekannt = 0,
+
         /// <summary>
         /// Lizenz ist Teil einer Kauflizenz
         /// </summary>
@@ -489,7 +518,13 @@ namespace GalmeVio.Common.Enumerations
         /// </summary>
         [NaFeldInformation("Buchungen")]
         [NaIconInformation("", "", "Buchungen_72x72")]
-        Buchungen = 90
+        Buchungen = 90,
+
+        /// <summary>
+        /// Archivierung (ohne Filterpärchen für den automatisierten Lauf)
+        /// </summary>
+        [NaFeldInformation("Archivierung")]
+        Archivierung = 100
     };
 
     /// <summary>

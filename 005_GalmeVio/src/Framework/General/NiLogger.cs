@@ -1,5 +1,4 @@
 using System;
-using GalmeVio.Common.Datenbank_Funktionen;
 
 namespace GalmeVio.Framework.General
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GalmeVio.Common.Logging;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.General.Exceptions;
 

@@ -1,21 +1,15 @@
 #region
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Common.Statics;
 using GalmeVio.Filter.Artikel;
 using GalmeVio.Filter.Artikel.Export;
 using GalmeVio.Filter.Artikel.Import;
 using GalmeVio.Filter.Export;
 using GalmeVio.Filter.Import;
-using GalmeVio.Filter.Import.ImportExportObject;
-using GalmeVio.Filter.Import.Steuerung;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.Dateien;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Interface.Artikel;
 using System.Collections.Generic;
 using GalmeVio.Common.TOs;
-using GalmeVio.Filter.Artikel.Import.Steuerung;
 #endregion
 namespace GalmeVio.Filter.Artikel
     {

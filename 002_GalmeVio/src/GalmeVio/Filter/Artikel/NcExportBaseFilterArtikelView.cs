@@ -3,33 +3,18 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.Delegates;
-using GalmeVio.Framework.General.Process;
-using GalmeVio.Framework.General.Process.Scheduler;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.General.Security;
-using GalmeVio.Framework.GUI.Forms.Dialoge;
 using GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView;
-using GalmeVio.Framework.General.Resources.Lokalisiert.DataContext;
 using System.Linq;
-using GalmeVio.Framework.Export;
 using System.Reflection;
 using GalmeVio.Framework.General.Attribute;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.GUI.Forms;
-using GalmeVio.Framework.Extensions;
 using GalmeVio.Framework.Filter.TKs;
 using GalmeVio.Framework.Filter.Artikel;
-using GalmeVio.Framework.Treeview;
-using GalmeVio.Framework.General.Enumerations.BaseToToTreeview;
 using GalmeVio.Framework.Filter.Export;
-using GalmeVio.Framework.Internet;
-using GalmeVio.Framework.DataContext;
 using GalmeVio.Filter.Artikel.ExportUpdate;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common;
-using GalmeVio.Common.DataContext;
-using GalmeVio.Common.Retrieving;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;
 
@@ -200,88 +185,88 @@ namespace GalmeVio.Filter.Artikel
 			// Each property set to ZeigeSpalte makes that field available as a column; fields not
 			// set here cannot be chosen in the grid.
 			NcTkArtikel mTkArtikel = new NcTkArtikel();
-			mTkArtikel.ArtikelNr = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Beschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Breite = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Bruttopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.BruttoSonderpreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.EAN = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.ExterneArtikelID = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld1 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld2 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld3 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld4 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld5 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld6 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld7 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld8 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld9 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld10 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld11 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld12 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld13 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld14 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld15 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld16 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld17 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld18 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld19 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld20 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld21 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld22 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld23 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld24 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld25 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld26 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld27 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld28 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld29 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld30 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld31 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld32 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld33 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld34 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld35 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld36 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld37 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld38 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld39 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld40 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld41 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld42 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld43 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld44 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld45 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld46 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld47 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld48 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld49 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld50 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Gewicht = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Hoehe = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.KurzBeschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Menge = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Nettopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.NettoSonderpreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Status = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Steuersatz = NeToMemberStatus.ZeigeSpalte;
+			mTkArtikel.ArtikelNr = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Beschreibung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Breite = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Bruttopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.BruttoSonderpreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.EAN = NeToMemberStatus.Gesetzt;
+			mTkArtikel.ExterneArtikelID = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld1 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld2 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld3 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld4 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld5 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld6 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld7 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld8 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld9 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld10 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld11 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld12 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld13 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld14 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld15 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld16 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld17 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld18 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld19 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld20 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld21 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld22 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld23 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld24 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld25 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld26 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld27 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld28 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld29 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld30 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld31 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld32 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld33 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld34 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld35 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld36 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld37 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld38 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld39 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld40 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld41 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld42 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld43 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld44 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld45 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld46 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld47 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld48 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld49 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld50 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Gewicht = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Hoehe = NeToMemberStatus.Gesetzt;
+			mTkArtikel.KurzBeschreibung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Menge = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Nettopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.NettoSonderpreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Status = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Steuersatz = NeToMemberStatus.Gesetzt;
 
 			NcTkVerpackungsEinheit mTkVpe = new NcTkVerpackungsEinheit();
-			mTkVpe.Grundmenge = NeToMemberStatus.ZeigeSpalte;
-			mTkVpe.Menge = NeToMemberStatus.ZeigeSpalte;
+			mTkVpe.Grundmenge = NeToMemberStatus.Gesetzt;
+			mTkVpe.Menge = NeToMemberStatus.Gesetzt;
 
 			NcTkHersteller mTkHersteller = new NcTkHersteller();
-			mTkHersteller.ArtikelNr = NeToMemberStatus.ZeigeSpalte;
-			mTkHersteller.Beschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkHersteller.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkHersteller.EAN = NeToMemberStatus.ZeigeSpalte;
-			mTkHersteller.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkHersteller.ArtikelNr = NeToMemberStatus.Gesetzt;
+			mTkHersteller.Beschreibung = NeToMemberStatus.Gesetzt;
+			mTkHersteller.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkHersteller.EAN = NeToMemberStatus.Gesetzt;
+			mTkHersteller.Name = NeToMemberStatus.Gesetzt;
 
 			NcTkLieferzeit mTkLieferzeit = new NcTkLieferzeit();
-			mTkLieferzeit.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferzeit.DauerInTagen = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferzeit.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkLieferzeit.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkLieferzeit.DauerInTagen = NeToMemberStatus.Gesetzt;
+			mTkLieferzeit.Name = NeToMemberStatus.Gesetzt;
 
 			this.dgvDaten.FelderTKHinzufuegen(mTkArtikel, new NcToArtikel());
 			// Packaging-unit fields are registered under the VPE instance type, so their columns
@@ -540,37 +525,37 @@ namespace GalmeVio.Filter.Artikel
 			mVariantenGrid.Dock = DockStyle.Fill;
 
 			NcTkArtikel mTkArtikel = new NcTkArtikel();
-			mTkArtikel.ArtikelNr = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Beschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Breite = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Bruttopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.BruttoSonderpreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.EAN = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.ExterneArtikelID = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld1 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld2 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld3 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld4 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld5 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld6 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld7 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld8 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld9 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld10 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld11 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld12 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld13 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld14 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Freifeld15 = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Gewicht = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Hoehe = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.KurzBeschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Menge = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Nettopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.NettoSonderpreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Status = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikel.Steuersatz = NeToMemberStatus.ZeigeSpalte;
+			mTkArtikel.ArtikelNr = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Beschreibung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Breite = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Bruttopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.BruttoSonderpreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.EAN = NeToMemberStatus.Gesetzt;
+			mTkArtikel.ExterneArtikelID = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld1 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld2 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld3 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld4 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld5 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld6 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld7 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld8 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld9 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld10 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld11 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld12 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld13 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld14 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Freifeld15 = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Gewicht = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Hoehe = NeToMemberStatus.Gesetzt;
+			mTkArtikel.KurzBeschreibung = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Menge = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Nettopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.NettoSonderpreis = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Status = NeToMemberStatus.Gesetzt;
+			mTkArtikel.Steuersatz = NeToMemberStatus.Gesetzt;
 
 			mVariantenGrid.FelderTKHinzufuegen(mTkArtikel, new NcToArtikel());
 
@@ -627,10 +612,10 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkArtikelKategorie mTkArtikelKat = new NcTkArtikelKategorie();
-			mTkArtikelKat.BreadCrumb = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelKat.Beschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelKat.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelKat.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkArtikelKat.BreadCrumb = NeToMemberStatus.Gesetzt;
+			mTkArtikelKat.Beschreibung = NeToMemberStatus.Gesetzt;
+			mTkArtikelKat.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkArtikelKat.Name = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkArtikelKat, new NcToArtikelKategorie());
 
@@ -678,11 +663,11 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkBild mTkBild = new NcTkBild();
-			mTkBild.Name = NeToMemberStatus.ZeigeSpalte;
-			mTkBild.Pfad = NeToMemberStatus.ZeigeSpalte;
-			mTkBild.URL = NeToMemberStatus.ZeigeSpalte;
-			mTkBild.Zugriffsart = NeToMemberStatus.ZeigeSpalte;
-			mTkBild.MD5Hash = NeToMemberStatus.ZeigeSpalte;
+			mTkBild.Name = NeToMemberStatus.Gesetzt;
+			mTkBild.Pfad = NeToMemberStatus.Gesetzt;
+			mTkBild.URL = NeToMemberStatus.Gesetzt;
+			mTkBild.Zugriffsart = NeToMemberStatus.Gesetzt;
+			mTkBild.MD5Hash = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkBild, new NcToBild());
 
@@ -736,16 +721,16 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkArtikelPreis mTkArtikelPreis = new NcTkArtikelPreis();
-			mTkArtikelPreis.AbMenge = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelPreis.Bruttopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelPreis.BruttoSonderpreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelPreis.Nettopreis = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelPreis.NettoSonderpreis = NeToMemberStatus.ZeigeSpalte;
+			mTkArtikelPreis.AbMenge = NeToMemberStatus.Gesetzt;
+			mTkArtikelPreis.Bruttopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikelPreis.BruttoSonderpreis = NeToMemberStatus.Gesetzt;
+			mTkArtikelPreis.Nettopreis = NeToMemberStatus.Gesetzt;
+			mTkArtikelPreis.NettoSonderpreis = NeToMemberStatus.Gesetzt;
 
 			NcTkPreisGruppe mTkPreisGruppe = new NcTkPreisGruppe();
-			mTkPreisGruppe.Beschreibung = NeToMemberStatus.ZeigeSpalte;
-			mTkPreisGruppe.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkPreisGruppe.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkPreisGruppe.Beschreibung = NeToMemberStatus.Gesetzt;
+			mTkPreisGruppe.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkPreisGruppe.Name = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkArtikelPreis, new NcToArtikelPreis());
 			mGrid.FelderTKHinzufuegen(mTkPreisGruppe, new NcToPreisGruppe(), true);
@@ -803,11 +788,11 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkDokument mTkDokument = new NcTkDokument();
-			mTkDokument.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkDokument.Dokument = NeToMemberStatus.ZeigeSpalte;
-			mTkDokument.Name = NeToMemberStatus.ZeigeSpalte;
-			mTkDokument.Pfad = NeToMemberStatus.ZeigeSpalte;
-			mTkDokument.Zugriffsart = NeToMemberStatus.ZeigeSpalte;
+			mTkDokument.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkDokument.Dokument = NeToMemberStatus.Gesetzt;
+			mTkDokument.Name = NeToMemberStatus.Gesetzt;
+			mTkDokument.Pfad = NeToMemberStatus.Gesetzt;
+			mTkDokument.Zugriffsart = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkDokument, new NcToDokument());
 
@@ -856,11 +841,11 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkLieferant mTkLieferant = new NcTkLieferant();
-			mTkLieferant.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferant.ArtikelNr = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferant.EKBruttoPreis = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferant.EKNettoPreis = NeToMemberStatus.ZeigeSpalte;
-			mTkLieferant.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkLieferant.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkLieferant.ArtikelNr = NeToMemberStatus.Gesetzt;
+			mTkLieferant.EKBruttoPreis = NeToMemberStatus.Gesetzt;
+			mTkLieferant.EKNettoPreis = NeToMemberStatus.Gesetzt;
+			mTkLieferant.Name = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkLieferant, new NcToLieferant());
 
@@ -910,8 +895,8 @@ namespace GalmeVio.Filter.Artikel
 			mGrid.Dock = DockStyle.Fill;
 
 			NcTkArtikelAttribut mTkArtikelAtt = new NcTkArtikelAttribut();
-			mTkArtikelAtt.Bezeichnung = NeToMemberStatus.ZeigeSpalte;
-			mTkArtikelAtt.Name = NeToMemberStatus.ZeigeSpalte;
+			mTkArtikelAtt.Bezeichnung = NeToMemberStatus.Gesetzt;
+			mTkArtikelAtt.Name = NeToMemberStatus.Gesetzt;
 
 			mGrid.FelderTKHinzufuegen(mTkArtikelAtt, new NcToArtikelAttribut(), true);
 			// The same field set is registered twice: once for the attribute itself and once under

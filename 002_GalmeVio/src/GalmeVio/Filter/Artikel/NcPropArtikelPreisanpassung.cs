@@ -47,123 +47,123 @@ namespace GalmeVio.Filter.Artikel
         /// The whole dictionary is stored and replaced as one setting. Changing its contents in
         /// place does not pass through the setter.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public Dictionary<string, string> PreisProfile
         {
             get
             {
                 // The field's own instance is passed as the default, so before anything is stored
                 // the getter hands out the same dictionary the constructor filled.
-                return EigenschaftLaden(mPreisProfile, () => PreisProfile);
+                return this.EigenschaftLaden(mPreisProfile, () => PreisProfile);
             }
-            set { EigenschaftGeandert(() => PreisProfile, value); }
+            set { this.EigenschaftGeandert(() => PreisProfile, value); }
         }
 
         /// <summary>
         /// Starts at 0 because the int field is never assigned. That matches the "0" key of the
         /// seeded "Standard" entry.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public int LetztesPreisProfil
         {
             get
             {
-                return EigenschaftLaden(mLetztesPreisProfil, () => LetztesPreisProfil);
+                return this.EigenschaftLaden(mLetztesPreisProfil, () => LetztesPreisProfil);
             }
-            set { EigenschaftGeandert(() => LetztesPreisProfil, value); }
+            set { this.EigenschaftGeandert(() => LetztesPreisProfil, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool AufSonderpreiseAnwenden
         {
             get
             {
                 // Defaults to false, so special prices stay unchanged unless this is switched on.
-                return EigenschaftLaden(false, () => AufSonderpreiseAnwenden);
+                return this.EigenschaftLaden(false, () => AufSonderpreiseAnwenden);
             }
-            set { EigenschaftGeandert(() => AufSonderpreiseAnwenden, value); }
+            set { this.EigenschaftGeandert(() => AufSonderpreiseAnwenden, value); }
         }
 
         #region Profil 1
         /// <summary>
         /// Lower bound of range 1, default 0.0.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisBereichAb1
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisBereichAb1);
+                return this.EigenschaftLaden(0.0, () => PreisBereichAb1);
             }
-            set { EigenschaftGeandert(() => PreisBereichAb1, value); }
+            set { this.EigenschaftGeandert(() => PreisBereichAb1, value); }
         }
 
         /// <summary>
         /// Upper bound of range 1, default 0.0. With both bounds at 0.0, the range is only usable
         /// through the unbounded flag, which defaults to true.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisbereichBis1
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisbereichBis1);
+                return this.EigenschaftLaden(0.0, () => PreisbereichBis1);
             }
-            set { EigenschaftGeandert(() => PreisbereichBis1, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichBis1, value); }
         }
 
         /// <summary>
         /// Defaults to true for every range, so a new range has no upper limit until the flag is
         /// cleared.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool PreisbereichUnbegrenzt1
         {
             get
             {
-                return EigenschaftLaden(true, () => PreisbereichUnbegrenzt1);
+                return this.EigenschaftLaden(true, () => PreisbereichUnbegrenzt1);
             }
-            set { EigenschaftGeandert(() => PreisbereichUnbegrenzt1, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichUnbegrenzt1, value); }
         }
 
         /// <summary>
         /// Default 0.0, so each range leaves prices unchanged until an amount is set, whichever
         /// increase kind applies.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisErhoehung1
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisErhoehung1);
+                return this.EigenschaftLaden(0.0, () => PreisErhoehung1);
             }
-            set { EigenschaftGeandert(() => PreisErhoehung1, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehung1, value); }
         }
 
         /// <summary>
         /// Defaults to percentage, so a value of 5 means 5 percent unless the kind is changed.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisErhoehungsArten PreisErhoehungArt1
         {
             get
             {
-                return EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt1);
+                return this.EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt1);
             }
-            set { EigenschaftGeandert(() => PreisErhoehungArt1, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehungArt1, value); }
         }
 
         /// <summary>
         /// Defaults to no rounding for each range.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisRundungsArten RundungsArt1
         {
             get
             {
-                return EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt1);
+                return this.EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt1);
             }
-            set { EigenschaftGeandert(() => RundungsArt1, value); }
+            set { this.EigenschaftGeandert(() => RundungsArt1, value); }
         }
         #endregion
 
@@ -172,250 +172,250 @@ namespace GalmeVio.Filter.Artikel
         /// Ranges 2 to 5 repeat range 1 with the same defaults: bounds 0.0, unbounded true,
         /// increase 0.0, percentage, no rounding. Change all five together to keep them consistent.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisBereichAb2
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisBereichAb2);
+                return this.EigenschaftLaden(0.0, () => PreisBereichAb2);
             }
-            set { EigenschaftGeandert(() => PreisBereichAb2, value); }
+            set { this.EigenschaftGeandert(() => PreisBereichAb2, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisbereichBis2
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisbereichBis2);
+                return this.EigenschaftLaden(0.0, () => PreisbereichBis2);
             }
-            set { EigenschaftGeandert(() => PreisbereichBis2, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichBis2, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool PreisbereichUnbegrenzt2
         {
             get
             {
-                return EigenschaftLaden(true, () => PreisbereichUnbegrenzt2);
+                return this.EigenschaftLaden(true, () => PreisbereichUnbegrenzt2);
             }
-            set { EigenschaftGeandert(() => PreisbereichUnbegrenzt2, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichUnbegrenzt2, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisErhoehung2
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisErhoehung2);
+                return this.EigenschaftLaden(0.0, () => PreisErhoehung2);
             }
-            set { EigenschaftGeandert(() => PreisErhoehung2, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehung2, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisErhoehungsArten PreisErhoehungArt2
         {
             get
             {
-                return EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt2);
+                return this.EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt2);
             }
-            set { EigenschaftGeandert(() => PreisErhoehungArt2, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehungArt2, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisRundungsArten RundungsArt2
         {
             get
             {
-                return EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt2);
+                return this.EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt2);
             }
-            set { EigenschaftGeandert(() => RundungsArt2, value); }
+            set { this.EigenschaftGeandert(() => RundungsArt2, value); }
         }
         #endregion
 
         #region Profil 3
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisBereichAb3
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisBereichAb3);
+                return this.EigenschaftLaden(0.0, () => PreisBereichAb3);
             }
-            set { EigenschaftGeandert(() => PreisBereichAb3, value); }
+            set { this.EigenschaftGeandert(() => PreisBereichAb3, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisbereichBis3
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisbereichBis3);
+                return this.EigenschaftLaden(0.0, () => PreisbereichBis3);
             }
-            set { EigenschaftGeandert(() => PreisbereichBis3, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichBis3, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool PreisbereichUnbegrenzt3
         {
             get
             {
-                return EigenschaftLaden(true, () => PreisbereichUnbegrenzt3);
+                return this.EigenschaftLaden(true, () => PreisbereichUnbegrenzt3);
             }
-            set { EigenschaftGeandert(() => PreisbereichUnbegrenzt3, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichUnbegrenzt3, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisErhoehung3
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisErhoehung3);
+                return this.EigenschaftLaden(0.0, () => PreisErhoehung3);
             }
-            set { EigenschaftGeandert(() => PreisErhoehung3, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehung3, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisErhoehungsArten PreisErhoehungArt3
         {
             get
             {
-                return EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt3);
+                return this.EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt3);
             }
-            set { EigenschaftGeandert(() => PreisErhoehungArt3, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehungArt3, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisRundungsArten RundungsArt3
         {
             get
             {
-                return EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt3);
+                return this.EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt3);
             }
-            set { EigenschaftGeandert(() => RundungsArt3, value); }
+            set { this.EigenschaftGeandert(() => RundungsArt3, value); }
         }
         #endregion
 
         #region Profil 4
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisBereichAb4
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisBereichAb4);
+                return this.EigenschaftLaden(0.0, () => PreisBereichAb4);
             }
-            set { EigenschaftGeandert(() => PreisBereichAb4, value); }
+            set { this.EigenschaftGeandert(() => PreisBereichAb4, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisbereichBis4
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisbereichBis4);
+                return this.EigenschaftLaden(0.0, () => PreisbereichBis4);
             }
-            set { EigenschaftGeandert(() => PreisbereichBis4, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichBis4, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool PreisbereichUnbegrenzt4
         {
             get
             {
-                return EigenschaftLaden(true, () => PreisbereichUnbegrenzt4);
+                return this.EigenschaftLaden(true, () => PreisbereichUnbegrenzt4);
             }
-            set { EigenschaftGeandert(() => PreisbereichUnbegrenzt4, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichUnbegrenzt4, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisErhoehung4
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisErhoehung4);
+                return this.EigenschaftLaden(0.0, () => PreisErhoehung4);
             }
-            set { EigenschaftGeandert(() => PreisErhoehung4, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehung4, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisErhoehungsArten PreisErhoehungArt4
         {
             get
             {
-                return EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt4);
+                return this.EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt4);
             }
-            set { EigenschaftGeandert(() => PreisErhoehungArt4, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehungArt4, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisRundungsArten RundungsArt4
         {
             get
             {
-                return EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt4);
+                return this.EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt4);
             }
-            set { EigenschaftGeandert(() => RundungsArt4, value); }
+            set { this.EigenschaftGeandert(() => RundungsArt4, value); }
         }
         #endregion
 
         #region Profil 5
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisBereichAb5
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisBereichAb5);
+                return this.EigenschaftLaden(0.0, () => PreisBereichAb5);
             }
-            set { EigenschaftGeandert(() => PreisBereichAb5, value); }
+            set { this.EigenschaftGeandert(() => PreisBereichAb5, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisbereichBis5
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisbereichBis5);
+                return this.EigenschaftLaden(0.0, () => PreisbereichBis5);
             }
-            set { EigenschaftGeandert(() => PreisbereichBis5, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichBis5, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool PreisbereichUnbegrenzt5
         {
             get
             {
-                return EigenschaftLaden(true, () => PreisbereichUnbegrenzt5);
+                return this.EigenschaftLaden(true, () => PreisbereichUnbegrenzt5);
             }
-            set { EigenschaftGeandert(() => PreisbereichUnbegrenzt5, value); }
+            set { this.EigenschaftGeandert(() => PreisbereichUnbegrenzt5, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public double PreisErhoehung5
         {
             get
             {
-                return EigenschaftLaden(0.0, () => PreisErhoehung5);
+                return this.EigenschaftLaden(0.0, () => PreisErhoehung5);
             }
-            set { EigenschaftGeandert(() => PreisErhoehung5, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehung5, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisErhoehungsArten PreisErhoehungArt5
         {
             get
             {
-                return EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt5);
+                return this.EigenschaftLaden(NePreisErhoehungsArten.Prozent, () => PreisErhoehungArt5);
             }
-            set { EigenschaftGeandert(() => PreisErhoehungArt5, value); }
+            set { this.EigenschaftGeandert(() => PreisErhoehungArt5, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Probleme)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePreisRundungsArten RundungsArt5
         {
             get
             {
-                return EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt5);
+                return this.EigenschaftLaden(NePreisRundungsArten.NichtRunden, () => RundungsArt5);
             }
-            set { EigenschaftGeandert(() => RundungsArt5, value); }
+            set { this.EigenschaftGeandert(() => RundungsArt5, value); }
         }
         #endregion
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GalmeVio.Common.Configurations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;
 using GalmeVio.Framework.Filter.TKs;

@@ -1,4 +1,3 @@
-using GalmeVio.Common.Configurations;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;
@@ -34,13 +33,13 @@ namespace GalmeVio.Filter.Artikel
 			if (pArtikelKategorie == null) return;
 
 			Name = pArtikelKategorie.Name;
-			Tk.Name = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+			Tk.Name = NeToMemberStatus.Gesetzt;
 
 			Bezeichnung = pArtikelKategorie.Bezeichnung;
-			Tk.Bezeichnung = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+			Tk.Bezeichnung = NeToMemberStatus.Gesetzt;
 
 			Beschreibung = pArtikelKategorie.Beschreibung;
-			Tk.Beschreibung = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+			Tk.Beschreibung = NeToMemberStatus.Gesetzt;
 
 
 			// Copies the whole parent chain into new transfer objects and marks every copied
@@ -53,17 +52,17 @@ namespace GalmeVio.Filter.Artikel
 			{
 				vParentKategorie = vParentKategorie.UebergeordneteKategorie;
 				vKategorie.UebergeordneteKategorie = new NcToArtikelKategorie();
-				vKategorie.Tk.UebergeordneteKategorie = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+				vKategorie.Tk.UebergeordneteKategorie = NeToMemberStatus.Gesetzt;
 
 				vKategorie = vKategorie.UebergeordneteKategorie;
 				vKategorie.Name = vParentKategorie.Name;
-				vKategorie.Tk.Name = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+				vKategorie.Tk.Name = NeToMemberStatus.Gesetzt;
 
 				vKategorie.Bezeichnung = vParentKategorie.Bezeichnung;
-				vKategorie.Tk.Bezeichnung = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+				vKategorie.Tk.Bezeichnung = NeToMemberStatus.Gesetzt;
 
 				vKategorie.Beschreibung = vParentKategorie.Beschreibung;
-				vKategorie.Tk.Beschreibung = NeToMemberStatus.ObjectNonpersistentAndNotDeleted;
+				vKategorie.Tk.Beschreibung = NeToMemberStatus.Gesetzt;
 			}
 		}
 

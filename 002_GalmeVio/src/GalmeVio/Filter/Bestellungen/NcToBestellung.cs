@@ -5,7 +5,6 @@ using GalmeVio.Framework.General;
 using GalmeVio.Common.TKs;
 using GalmeVio.Framework.Filter.TKs;
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Framework.CrossCutting.Protokollierung.Log;
 using GalmeVio.Common.TOs;
 using GalmeVio.Framework.General.Attribute;
 using GalmeVio.Framework.General.Exceptions;
@@ -211,16 +210,16 @@ namespace GalmeVio.Filter.Bestellungen
 
                 // A fee is added only if both this order's Tk and the shipping Tk mark it as
                 // filled, so an unfilled default 0 is not counted as a real fee.
-                if (this.Tk.VersandInformation == NeToMemberStatus.BefuellteProperty &&
+                if (this.Tk.VersandInformation == NeToMemberStatus.Gesetzt &&
                     this.VersandInformation != null &&
-                    this.VersandInformation.Tk.VersandgebuehrenNetto == NeToMemberStatus.BefuellteProperty)
+                    this.VersandInformation.Tk.VersandgebuehrenNetto == NeToMemberStatus.Gesetzt)
                 {
                     wert += VersandInformation.VersandgebuehrenNetto;
                 }
 
-                if (this.Tk.ZahlungsInformation == NeToMemberStatus.BefuellteProperty &&
+                if (this.Tk.ZahlungsInformation == NeToMemberStatus.Gesetzt &&
                     this.ZahlungsInformation != null &&
-                    this.ZahlungsInformation.Tk.ZahlungsgebuehrenNetto == NeToMemberStatus.BefuellteProperty)
+                    this.ZahlungsInformation.Tk.ZahlungsgebuehrenNetto == NeToMemberStatus.Gesetzt)
                 {
                     wert += ZahlungsInformation.ZahlungsgebuehrenNetto;
                 }
@@ -270,18 +269,18 @@ namespace GalmeVio.Filter.Bestellungen
                     }
                 }
 
-                if (this.Tk.VersandInformation == NeToMemberStatus.BefuellteProperty &&
+                if (this.Tk.VersandInformation == NeToMemberStatus.Gesetzt &&
                     this.VersandInformation != null &&
-                    this.VersandInformation.Tk.VersandgebuehrenBrutto == NeToMemberStatus.BefuellteProperty)
+                    this.VersandInformation.Tk.VersandgebuehrenBrutto == NeToMemberStatus.Gesetzt)
                 {
                     // A filled gross shipping fee is used as is and takes priority over deriving
                     // one from the net fee.
                     wert += VersandInformation.VersandgebuehrenBrutto;
                 }
-                else if (this.Tk.VersandInformation == NeToMemberStatus.BefuellteProperty &&
+                else if (this.Tk.VersandInformation == NeToMemberStatus.Gesetzt &&
                          this.VersandInformation != null &&
-                         this.VersandInformation.Tk.VersandgebuehrenNetto == NeToMemberStatus.BefuellteProperty &&
-                         this.VersandInformation.Tk.Steuersatz == NeToMemberStatus.BefuellteProperty)
+                         this.VersandInformation.Tk.VersandgebuehrenNetto == NeToMemberStatus.Gesetzt &&
+                         this.VersandInformation.Tk.Steuersatz == NeToMemberStatus.Gesetzt)
                 {
                     Double brutto = 0;
                     Double mwst = 0;
@@ -292,16 +291,16 @@ namespace GalmeVio.Filter.Bestellungen
                     wert += brutto;
                 }
 
-                if (this.Tk.ZahlungsInformation == NeToMemberStatus.BefuellteProperty &&
+                if (this.Tk.ZahlungsInformation == NeToMemberStatus.Gesetzt &&
                     this.ZahlungsInformation != null &&
-                    this.ZahlungsInformation.Tk.ZahlungsgebuehrenBrutto == NeToMemberStatus.BefuellteProperty)
+                    this.ZahlungsInformation.Tk.ZahlungsgebuehrenBrutto == NeToMemberStatus.Gesetzt)
                 {
                     wert += ZahlungsInformation.ZahlungsgebuehrenBrutto;
                 }
-                else if (this.Tk.ZahlungsInformation == NeToMemberStatus.BefuellteProperty &&
+                else if (this.Tk.ZahlungsInformation == NeToMemberStatus.Gesetzt &&
                          this.ZahlungsInformation != null &&
-                         this.ZahlungsInformation.Tk.ZahlungsgebuehrenNetto == NeToMemberStatus.BefuellteProperty &&
-                         this.ZahlungsInformation.Tk.Steuersatz == NeToMemberStatus.BefuellteProperty)
+                         this.ZahlungsInformation.Tk.ZahlungsgebuehrenNetto == NeToMemberStatus.Gesetzt &&
+                         this.ZahlungsInformation.Tk.Steuersatz == NeToMemberStatus.Gesetzt)
                 {
                     Double brutto = 0;
                     Double mwst = 0;

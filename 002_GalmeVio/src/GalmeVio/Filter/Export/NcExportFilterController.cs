@@ -4,15 +4,12 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Common.Framework.Enumerations;
 using GalmeVio.Filter.Import;
 using GalmeVio.Framework.Diagnose.Logging;
-using GalmeVio.Framework.Diagnose.Logging.Enum;
 using GalmeVio.Framework.Filter.ItemGroup;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.ThreadPool;
-using GalmeVio.Framework.General.ThreadPool.Enum;
 using GalmeVio.Framework.GUI.Design;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Filter.Export.Wizard;
@@ -24,7 +21,6 @@ using System.Collections.Generic;
 using GalmeVio.Common.TOs;
 using GalmeVio.Filter.Artikel.Export;
 using GalmeVio.Common.Framework.GUI.Steuerelemente.CustomDialog;
-using GalmeVio.Common.Framework.Uebersetzungen;
 #endregion
 
 namespace GalmeVio.Filter.Export

@@ -1,39 +1,17 @@
 #region
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Common.Statics;
 using GalmeVio.Filter.Artikel;
 using GalmeVio.Filter.Artikel.Export;
 using GalmeVio.Framework.General;
 using GalmeVio.Filter.Import;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.Filter.Base;
-using GalmeVio.Framework.General.Dateien;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Filter.TKProp;
 using GalmeVio.Common.TOs;
 using GalmeVio.Filter.Artikel.Import;
-using GalmeVio.Framework.Filter.TKProp.EinstellungenVerarbeitung;
-using GalmeVio.Common.Framework.Enumerations;
-using GalmeVio.Common.Framework.Statics;
-using GalmeVio.Filter.Import.Steuerung;
-using GalmeVio.Common.TOs.Steuerung;
-using GalmeVio.Filter.Artikel.Import.Steuerung;
-using GalmeVio.Framework.Filter.Sekundaerdaten;
-using GalmeVio.Interface.Artikel;
-using GalmeVio.Framework.Filter.Item;
 using GalmeVio.Filter.Artikel.ExportUpdate;
 using GalmeVio.Interface;
-using GalmeVio.Common.TOs.Steuerung.Setting;
-using GalmeVio.Filter.Import.ImportExportObject;
-using GalmeVio.Common.TOs.Steuerung.Import;
-using GalmeVio.Framework.Filter.TKProp.Artikel;
-using GalmeVio.Framework.Filter.TKProp.Standard;
-using GalmeVio.Common.Statics.Properties;
-using GalmeVio.Framework.Interface.Item;
-using GalmeVio.Common.Enumerations.Properties;
-using GalmeVio.Common.Framework.Enumerations.Properties;
-using GalmeVio.Framework.Filter.Abmessungen;
 #endregion
 namespace GalmeVio.Filter.Export
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using GalmeVio.Common.Configurations;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;

@@ -6,9 +6,7 @@ using GalmeVio.Framework.General;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.CrossCutting.Protokollierung.Text;
 using GalmeVio.Framework.Filter.TKs;
-using GalmeVio.Framework.CrossCutting.Protokollierung.Log;
 using GalmeVio.Framework.General.Attribute;
 
 namespace GalmeVio.Filter.Kunden

@@ -1,4 +1,3 @@
-using GalmeVio.Common.Configurations;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;

@@ -6,7 +6,6 @@ using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Framework.General.Serialisierung;
 using GalmeVio.Framework.Filter;
 using WindowsFormsApplication20;
 using GalmeVio.Framework.General.Exceptions;
@@ -232,7 +231,7 @@ namespace GalmeVio.Filter.Vorlagen
         /// </summary>
         public override void StatusErmitteln()
         {
-            Status = NeEinstellungenStatus.Nichtausgefuellt;
+            Status = NeEinstellungenStatus.Unvollstaendig;
         }
 
         /// <summary>

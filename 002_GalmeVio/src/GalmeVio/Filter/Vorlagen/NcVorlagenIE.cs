@@ -9,7 +9,6 @@ using GalmeVio.Framework.General.Helper;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.GUI.Dialogs;
 
 namespace GalmeVio.Filter.Vorlagen
 {

@@ -16,7 +16,7 @@ namespace GalmeVio.Framework.Apps
 		{
 			// Registered as ausgeblendet so the marketplace never offers it. The Typ "AppManager"
 			// is what NcAppManager checks to skip database storage.
-			var p =  new NcAppTyp("AppManager", "Appmanager", "Appmanager", Resources.Start_W_72x72, NeAppSichtbarkeit.ausgeblendet, AppErstellen);
+			var p =  new NcAppTyp("AppManager", "Appmanager", "Appmanager", Resources.Start_W_72x72, NeAppSichtbarkeit.NichtSichtbar, AppErstellen);
 			NcEnvironment.AppManager.AppTypRegistrieren(p);
 		}
 

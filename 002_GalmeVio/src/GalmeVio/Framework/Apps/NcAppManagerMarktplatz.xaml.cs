@@ -34,7 +34,7 @@ namespace GalmeVio.Framework.Apps
 
 			// Types registered as ausgeblendet never appear here. The AppManager type registers
 			// itself that way.
-			var mAppTypen = NcEnvironment.AppManager.AppTypen.Where(a => a.AppSichtbarkeit != NeAppSichtbarkeit.ausgeblendet).ToList();
+			var mAppTypen = NcEnvironment.AppManager.AppTypen.Where(a => a.AppSichtbarkeit != NeAppSichtbarkeit.NichtSichtbar).ToList();
 
 			gridControl.ItemsSource = mAppTypen;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.Xpf.Core;
 using GalmeVio.Framework.Apps.Widgets;
 using GalmeVio.Framework.GUI.Steuerelemente;
 

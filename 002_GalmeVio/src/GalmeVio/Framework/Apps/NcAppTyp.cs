@@ -12,7 +12,7 @@ namespace GalmeVio.Framework.Apps
         /// This default is always overwritten, because the only constructor assigns the visibility
         /// passed in.
         /// </summary>
-        private NeAppSichtbarkeit mAppSichtbarkeit = NeAppSichtbarkeit.Intern | NeAppSichtbarkeit.Analyse;
+        private NeAppSichtbarkeit mAppSichtbarkeit = NeAppSichtbarkeit.NichtSichtbar;
 
         public Bitmap Bild { get { return mBild; } }
         public string Typ { get { return mTyp; } }

@@ -6,7 +6,6 @@ using GalmeVio.Filter;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.GUI.Design;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Framework.GUI.Verschiedenes;
 using GalmeVio.Framework.Uebersetzungen;
 
 #endregion
@@ -69,7 +68,7 @@ namespace GalmeVio.Framework.Einstellungen
         /// </summary>
         public override void StatusErmitteln()
         {
-            Status = NeEinstellungenStatus.Aktuell;
+            Status = NeEinstellungenStatus.Vollstaendig;
         }
 
         public override void EinstellungenLaden()

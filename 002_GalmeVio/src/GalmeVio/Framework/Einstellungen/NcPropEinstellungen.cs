@@ -30,7 +30,7 @@ namespace GalmeVio.Framework.Einstellungen
 
         #region Allgemeines
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public NeProgrammMinimierungsArten MinimierungsArt
         {
             // Default is Taskbar; the expression names the property, so renaming it changes the
@@ -39,14 +39,14 @@ namespace GalmeVio.Framework.Einstellungen
             set { this.EigenschaftGeandert(() => MinimierungsArt, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public bool MinimiertStarten
         {
             get { return this.EigenschaftLaden(false, () => MinimiertStarten); }
             set { this.EigenschaftGeandert(() => MinimiertStarten, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public Int32 VerbindungsTimeOut
         {
             // Default timeout is 60; the unit is not fixed here.
@@ -58,14 +58,14 @@ namespace GalmeVio.Framework.Einstellungen
 
         #region Waehrungseinstellungen
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public Boolean WaehrungskurseTagesaktuellBestimmen
         {
             get { return this.EigenschaftLaden(true, () => WaehrungskurseTagesaktuellBestimmen); }
             set { this.EigenschaftGeandert(() => WaehrungskurseTagesaktuellBestimmen, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public Dictionary<String, String> WaehrungskurseZuordnung
         {
             // A new empty dictionary is passed on every read as default, so an unset value never
@@ -77,7 +77,7 @@ namespace GalmeVio.Framework.Einstellungen
 
         #region Tabseinstellungen
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public NePlatzierungReiter PlatzierungReiter
         {
             get { return (this.EigenschaftLaden(NePlatzierungReiter.Oben, () => PlatzierungReiter)); }
@@ -88,7 +88,7 @@ namespace GalmeVio.Framework.Einstellungen
 
         #region Transferhistorie
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public Boolean TransferHistorieAutomatischBereinigen
         {
             // Cleanup is off by default; the interval below applies only once it is enabled.
@@ -96,7 +96,7 @@ namespace GalmeVio.Framework.Einstellungen
             set { this.EigenschaftGeandert(() => TransferHistorieAutomatischBereinigen, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Vollbild)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public Int32 TransferHistorieBereinigungsintervallInTagen
         {
             // Default interval is 90 days, e.g. entries older than 90 days are cleaned up.

@@ -49,7 +49,7 @@ namespace GalmeVio.Framework.Einstellungen
         }
         public override void StatusErmitteln()
         {
-            Status = NeEinstellungenStatus.ueberwachungPflicht;
+            Status = NeEinstellungenStatus.Vollstaendig;
         }
 
         public override void EinstellungenLaden()

@@ -186,7 +186,7 @@ namespace GalmeVio.Framework.Einstellungen
 
         public override void StatusErmitteln()
         {
-            this.Status = NeEinstellungenStatus.Aktiv;
+            this.Status = NeEinstellungenStatus.Vollstaendig;
         }
 
         public override void EinstellungenLaden()

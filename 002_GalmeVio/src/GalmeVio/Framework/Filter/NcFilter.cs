@@ -4,14 +4,6 @@ using System.Security.Cryptography;
 
 using GalmeVio.Filter;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.FilterZeiten;
-using GalmeVio.Framework.Eigenschaften;
-using GalmeVio.Framework.FilterPraeferenzen;
-using GalmeVio.Framework.Filter.USMD.ConfigurationObjects;
-using GalmeVio.Framework.AgentenInformationsblock;
-using GalmeVio.Common.Interfaces;
-using GalmeVio.Common.Logging;
-using GalmeVio.Common.HelperStructures;
 using GalmeVio.Framework.Filter.ItemGroup;
 
 

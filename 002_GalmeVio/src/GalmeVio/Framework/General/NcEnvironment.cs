@@ -16,10 +16,8 @@ using GalmeVio.Interface;
 using Framework.General;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Framework.Filter.Automatisierung;
-using GalmeVio.Filter.Speicher.Mapping;
 using System.IO;
 using GalmeVio.Filter;
-using GalmeVio.Framework.Konfiguratoren.FilterKonfigurator;
 using GalmeVio.Framework.Einstellungen;
 using GalmeVio.Framework.Dokumentation.Hilfe;
 using System.Threading;
@@ -37,8 +35,13 @@ namespace GalmeVio.Framework.General
    /// </summary>
    public class NcEnvironment
    {
+      /// <summary>
+      /// XML-Namespace der DataContracts des Programms.
+      /// </summary>
+      public const string NAMESPACE = "http://schemas.datacontract.org/2004/07/GalmeVio";
+
       private static NiProxy mProxy = null;
-      private static NiLogger mLog = null;
+      private static Diagnose.Logging.NiLogger mLog = null;
       private static NcStartupShutdown mStartUpShutDown = null;
       private static NiRechteverwaltung mRechteverwaltung = null;
       private static NiThreadPool mThreadPool = null;
@@ -151,14 +154,14 @@ namespace GalmeVio.Framework.General
       /// There is no setter, so the logger always comes from here. Initialisieren runs once, right
       /// after creation, before the logger is stored for other callers.
       /// </summary>
-      public static NiLogger Log
+      public static Diagnose.Logging.NiLogger Log
       {
          get 
          {
             if (mLog == null)
             {
-               mLog = new NcLogger();
-               (mLog as NcLogger).Initialisieren();
+               mLog = new Diagnose.Logging.NcLogger();
+               (mLog as Diagnose.Logging.NcLogger).Initialisieren();
             }
             return mLog;
          }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using DevExpress.Xpf.Core;
 using System.Windows;
 
 namespace GalmeVio.Framework.General

@@ -4,7 +4,6 @@ using System.Linq;
 using GalmeVio.Interface;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.Interface.Wizard;
-using GalmeVio.Common.Exceptions;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.GUI.WizardNeu;
 using Framework.General;

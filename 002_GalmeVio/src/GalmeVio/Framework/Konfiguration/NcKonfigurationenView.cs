@@ -6,7 +6,6 @@ using Framework.General;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.ThreadPool;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.Konfiguration.Wizard;
 using GalmeVio.Interface;
 using GalmeVio.Framework.GUI;
 using GalmeVio.Framework.GUI.Steuerelemente;
@@ -14,7 +13,6 @@ using GalmeVio.Framework.GUI.Steuerelemente.IconListe;
 using GalmeVio.Framework.Properties;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Framework.Filter.Vorgaenge.Wizard;
-using GalmeVio.Framework.Hilfe;
 using GalmeVio.Filter;
 using GalmeVio.Filter.Export;
 using GalmeVio.Common.Framework.GUI;
@@ -555,15 +553,15 @@ namespace GalmeVio.Framework.Konfiguration
 
             switch (tmpStatus)
             {
-                case NeEinstellungenStatus.ObligatorischNichtKonfiguriert: //unvollständig, Fenster unvollständig
+                case NeEinstellungenStatus.Unvollstaendig: //unvollständig, Fenster unvollständig
                     this.SetTreeViewImage(pNode, 1);
                     break;
 
-                case NeEinstellungenStatus.TeilweiseKonfiguriert: //teilweise konfiguriert
+                case NeEinstellungenStatus.TeilweiseVollstaendig: //teilweise konfiguriert
                     this.SetTreeViewImage(pNode, 2);
                     break;
 
-                case NeEinstellungenStatus.Konfiguriert: //konfiguriert
+                case NeEinstellungenStatus.Vollstaendig: //konfiguriert
                     this.SetTreeViewImage(pNode, 0);
                     break;
             }
@@ -606,15 +604,15 @@ namespace GalmeVio.Framework.Konfiguration
 
             switch (tmpStatus)
             {
-                case NeEinstellungenStatus.ObligatorischNichtKonfiguriert: //unvollständig, Fenster unvollständig
+                case NeEinstellungenStatus.Unvollstaendig: //unvollständig, Fenster unvollständig
                     this.SetListenEintragImage(tmpListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_U_24x24);
                     break;
 
-                case NeEinstellungenStatus.TeilweiseKonfiguriert: //teilweise konfiguriert
+                case NeEinstellungenStatus.TeilweiseVollstaendig: //teilweise konfiguriert
                     this.SetListenEintragImage(tmpListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_T_24x24);
                     break;
 
-                case NeEinstellungenStatus.Konfiguriert: //konfiguriert
+                case NeEinstellungenStatus.Vollstaendig: //konfiguriert
                     this.SetListenEintragImage(tmpListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_E_24x24);
                     break;
             }
@@ -1107,15 +1105,15 @@ namespace GalmeVio.Framework.Konfiguration
 
             switch (tmpStatus)
             {
-                case NeEinstellungenStatus.ObligatorischNichtKonfiguriert: //unvollständig, Fenster unvollständig
+                case NeEinstellungenStatus.Unvollstaendig: //unvollständig, Fenster unvollständig
                     this.SetListenEintragImage(pListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_U_24x24);
                     break;
 
-                case NeEinstellungenStatus.TeilweiseKonfiguriert: //teilweise konfiguriert
+                case NeEinstellungenStatus.TeilweiseVollstaendig: //teilweise konfiguriert
                     this.SetListenEintragImage(pListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_T_24x24);
                     break;
 
-                case NeEinstellungenStatus.Konfiguriert: //konfiguriert
+                case NeEinstellungenStatus.Vollstaendig: //konfiguriert
                     this.SetListenEintragImage(pListenEintrag, GalmeVio.Framework.Properties.Resources.Konf_E_24x24);
                     break;
             }

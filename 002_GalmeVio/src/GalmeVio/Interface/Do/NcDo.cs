@@ -1,5 +1,4 @@
 using GalmeVio.Framework.General;
-using GalmeVio.Interface.General;
 
 namespace GalmeVio.Interface.Do
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GalmeVio.Framework.General.Vorgaenge;
 using System.Windows.Forms;
 using GalmeVio.Common.Framework.Konfiguratoren;
-using GalmeVio.DBZugriff.DBCache;
 using System.Windows;
 
 namespace GalmeVio.Framework.Diagnose.Logging
@@ -47,7 +46,11 @@ namespace GalmeVio.Framework.Diagnose.Logging
     AbrufenGestartet = 10,
     AbrufenBeendet = 20,
     UebertragenGestartet = 30,
-    UebertragenBeendet = 40
+    UebertragenBeendet = 40,
+    /// <summary>Der Vorgang ist gescheitert (schließt die Gruppe in der Logging-Baumansicht).</summary>
+    Gescheitert = 50,
+    /// <summary>Die Gruppe ist erledigt, ohne dass der Vorgang beendet wurde (schließt die Gruppe in der Baumansicht).</summary>
+    GeschehenFolder = 60
   }
   /// <summary>
   /// Called for each new log entry.

@@ -70,6 +70,12 @@ namespace GalmeVio.Framework.Filter.Freifelder
     [NaFeldInformation("Freifeld 29")]
     Freifeld29 = 290,
     [NaFeldInformation("Freifeld 30")]
-    Freifeld30 = 300
+    Freifeld30 = 300,
+    [NaFeldInformation("Datum")]
+    Datum = 310,
+    [NaFeldInformation("Zahl")]
+    Zahl = 320,
+    [NaFeldInformation("Text")]
+    Text = 330
   }
 }

@@ -40,6 +40,13 @@ namespace GalmeVio.Framework.General.Attribute
         }
 
         /// <summary>
+        /// Konstruktor ohne Angabe: eine allgemeine Einstellung
+        /// </summary>
+        public NaEinstellung() : this(NeEinstellungsTyp.Allgemein)
+        {
+        }
+
+        /// <summary>
         /// Konstruktor mit einem NeEinstellungsTyp
         /// </summary>
         /// <param name="pEinstellungsTyp"></param>

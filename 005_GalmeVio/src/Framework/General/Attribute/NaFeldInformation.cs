@@ -78,6 +78,21 @@ namespace GalmeVio.Framework.General.Attribute
             mPosition = pPosition;
         }
 
+        /// <summary>
+        /// Feste Spaltenreihenfolge der Zuweisungslisten; der Wert ist die Position.
+        /// </summary>
+        public enum NeReihenfolge
+        {
+            Bezeichnung = 1,
+            Beschreibung = 2,
+            Vorlage = 3
+        }
+
+        public NaFeldInformation(string pAngezeigterName, NeReihenfolge pReihenfolge)
+            : this(pAngezeigterName, (int)pReihenfolge)
+        {
+        }
+
         public NaFeldInformation(int pEigenschaftID, Type pResourceManagerType)
         {
             mEigenschaftID = pEigenschaftID;

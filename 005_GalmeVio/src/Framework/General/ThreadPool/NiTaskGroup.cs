@@ -34,7 +34,7 @@ namespace GalmeVio.Framework.General.ThreadPool
         /// <param name="pParameter">Der optionale Parameter für die Methode</param>
         /// <param name="pPrioritaet">Gibt die Priorität an</param>
         /// <returns></returns>
-        NiTask QueTask(string pName, NdTaskCallback pAufruf, object pParameter, NeTaskPrioritaet pPrioritaet);
+        NiTask QueTask(string pName, NdTaskCallback pAufruf, object pParameter = null, NeTaskPrioritaet pPrioritaet = NeTaskPrioritaet.Normal);
         /// <summary>
         /// Bricht die TaskGroup ab
         /// </summary>

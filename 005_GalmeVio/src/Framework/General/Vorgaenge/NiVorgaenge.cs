@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GalmeVio.Queue.ButtonTask;
 using GalmeVio.Interface;
 using GalmeVio.Common.Enumerations;
 
@@ -53,7 +52,7 @@ namespace GalmeVio.Framework.General.Vorgaenge
         List<NiVorgang> VorgaengeSuchen(NiInterface pExportInterface, NiInterfaceItemGroup pExportInterfaceItemGroup,
             NiInterfaceItem pExportInterfaceItem, 
             NiInterface pImportInterface, NiInterfaceItemGroup pImportInterfaceItemGroup,
-            NiInterfaceItem pImportInterfaceItem, NeVorgangsArten? pVorgangsArt);
+            NiInterfaceItem pImportInterfaceItem, NeVorgangsArten? pVorgangsArt = null);
 
         /// <summary>
         /// Suche oder gibt einen Vorgang anhand der übergeben Argumente zurück. Falls kein Vorgang gefunden wurde wird null zurückgegeben.

@@ -21,6 +21,10 @@ namespace GalmeVio.Framework.Interface.CSVConnector
         /// </summary>
         [General.Attribute.NaFeldInformation("Feste Breite")]
         FesteBreite = 20,
+        /// <summary>
+        /// Noch keine Trennung gewählt.
+        /// </summary>
+        Nichts = 0,
     }
 
     /// <summary>

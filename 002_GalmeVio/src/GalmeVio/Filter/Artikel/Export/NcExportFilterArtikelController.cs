@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GalmeVio.Filter.Record;
 using GalmeVio.Common.Framework;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Vorgaenge;
@@ -87,7 +86,7 @@ namespace GalmeVio.Filter.Artikel.Export
         {
             get
             {
-                return NeBildZugriffsArt.alle;
+                return NeBildZugriffsArt.Alle;
             }
         }
 
@@ -215,7 +214,7 @@ namespace GalmeVio.Filter.Artikel.Export
             Task = tTaskGroup.QueTask(string.Format("{0}Abrufen:{1}*{2}*{3}->{4}*{5}*{6}", VorgangsArt, ExportInterfaceItem.InterfaceItemGroup.Interface.InterfaceName, ExportInterfaceItem.InterfaceItemGroup.InterfaceItemGroupName, ExportInterfaceItem.Name, ImportInterfaceItem.InterfaceItemGroup.Interface.InterfaceName, ImportInterfaceItem.InterfaceItemGroup.InterfaceItemGroupName, ImportInterfaceItem.Name), delegate(object pParameter)
             {
                 ImportFilterItem.FortschrittsMeldung += StatusGeaendert;
-                LoggingGruppeAnlegen(NeVorgangStatus.Abrufen);
+                LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
                 try
                 {
                     ((ImportFilterItem as NiArtikelImportFilter) as NiImportFilterItem).AktionStarten();
@@ -240,7 +239,7 @@ namespace GalmeVio.Filter.Artikel.Export
                     {
                         VorgangBeendet();
                     }
-                    LoggingGruppeAbschliessen(NeVorgangStatus.Abgerufen);
+                    LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
                     // Unsubscribed in finally so repeated fetches do not stack progress handlers.
                     ImportFilterItem.FortschrittsMeldung -= StatusGeaendert;
                     if (View != null)
@@ -279,7 +278,7 @@ namespace GalmeVio.Filter.Artikel.Export
                     View.StatusTextAnzeigen(Texte.ID_11);
                 }
                 ImportFilterItem.FortschrittsMeldung += StatusGeaendert;
-                LoggingGruppeAnlegen(NeVorgangStatus.Importer);
+                LoggingGruppeAnlegen(NeVorgangStatus.UebertragenGestartet);
                 try
                 {
                     // A null or empty list is skipped, but the operation is still ended and logged
@@ -295,7 +294,7 @@ namespace GalmeVio.Filter.Artikel.Export
                     // the import threw.
                     mUebertragungGestartet = false;
                     VorgangBeendet();
-                    LoggingGruppeAbschliessen(NeVorgangStatus.Fertig);
+                    LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     ImportFilterItem.FortschrittsMeldung -= StatusGeaendert;
                     if (View != null)
                     {

@@ -1,7 +1,6 @@
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using GalmeVio.Common.Framework;
-using GalmeVio.Filter.Record;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Vorgaenge;
 

@@ -4,34 +4,25 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
+using GalmeVio.Framework.Diagnose.Logging;
 using GalmeVio.Filter.Export;
-using GalmeVio.Framework.Diagnose.Logging.Enum;
 using GalmeVio.Framework.Filter.ItemGroup;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.ThreadPool;
-using GalmeVio.Framework.General.ThreadPool.Enum;
-using GalmeVio.Framework.Filter.Base;
 using GalmeVio.Framework.GUI.WizardNeu;
 using System.Collections.Generic;
 using GalmeVio.Filter.Artikel.Import;
 using GalmeVio.Common.TOs;
 using GalmeVio.Filter.Artikel.Export;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Common.Enumerations.Properties;
-using GalmeVio.Common.Framework.Enumerations;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.Filter.TKProp;
-using GalmeVio.Filter.Artikel.ExportUpdate.Steuerung;
 using GalmeVio.Filter.Artikel.ImportUpdate;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.Filter.Sekundaerdaten;
 using GalmeVio.Filter.Import;
 using GalmeVio.Filter.Artikel.ExportUpdate;
-using GalmeVio.Filter.Artikel.Import.Steuerung;
 using System.Collections.Generic;
 using GalmeVio.Common.TOs;
-using GalmeVio.Interface.Artikel;
-using GalmeVio.Common.TOs.Steuerung;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.Framework.GUI.Steuerelemente.CustomDialog;
 #endregion
@@ -85,7 +76,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
 
         public virtual NeBildZugriffsArt BilderZugriffsArt
             {
-            get { return NeBildZugriffsArt.AllesHerunterladen; }
+            get { return NeBildZugriffsArt.Alle; }
             }
 
         public NcExportUpdateFilterArtikelController( NiVorgang pVorgang, bool pAutomatisiert )
@@ -144,7 +135,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
                 // runs and is unhooked in the finally.
                 ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung( StatusGeaendert );
 
-                LoggingGruppeAnlegen( NeVorgangStatus.MonitorImportiere );
+                LoggingGruppeAnlegen( NeVorgangStatus.AbrufenGestartet );
 
                 try
                     {
@@ -174,7 +165,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
                         VorgangBeendet();
                         }
 
-                    LoggingGruppeAbschliessen( NeVorgangStatus.MonitorImportiert );
+                    LoggingGruppeAbschliessen( NeVorgangStatus.AbrufenBeendet );
                     ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung( StatusGeaendert );
 
                     if( View != null )
@@ -214,7 +205,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
 
                 ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung( StatusGeaendert );
 
-                LoggingGruppeAnlegen( NeVorgangStatus.MonitorExportiere );
+                LoggingGruppeAnlegen( NeVorgangStatus.UebertragenGestartet );
 
                 try
                     {
@@ -229,7 +220,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
                     mUebertragungGestartet = false;
                     VorgangBeendet();
 
-                    LoggingGruppeAbschliessen( NeVorgangStatus.MonitorAbgeschlossen );
+                    LoggingGruppeAbschliessen( NeVorgangStatus.UebertragenBeendet );
                     ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung( StatusGeaendert );
 
                     if( View != null )

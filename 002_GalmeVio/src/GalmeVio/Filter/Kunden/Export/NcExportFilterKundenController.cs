@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using GalmeVio.Filter.Kunden.Export;
 using GalmeVio.Filter.Export;
-using GalmeVio.Filter.Entities.Current;
 using GalmeVio.Framework.General;
 using GalmeVio.Filter.Kunden.Import;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.Constants;
 using System.Windows.Forms;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.ThreadPool;
-using GalmeVio.Framework.Mathematics.TextKonventer;
 using GalmeVio.Filter.Import;
-using GalmeVio.Common.Misc.Globals;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Diagnose.Logging;
@@ -103,7 +99,7 @@ namespace GalmeVio.Filter.Kunden.Export
                     this.ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(StatusGeaendert);
                     // Opened inside the task so the group covers the fetch itself; the finally
                     // block always closes it.
-                    LoggingGruppeAnlegen(NeVorgangStatus.KundenAbrufen_Filter);
+                    LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
                     try
                     {
                         (this.ImportFilterItem as NiKundenImportFilter).AktionStarten();
@@ -129,7 +125,7 @@ namespace GalmeVio.Filter.Kunden.Export
                         {
                             this.VorgangBeendet();
                         }
-                        LoggingGruppeAbschliessen(NeVorgangStatus.KundenAbrufen_Ende);
+                        LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
                         this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(StatusGeaendert);
                         if(View!=null)
                         {
@@ -138,7 +134,7 @@ namespace GalmeVio.Filter.Kunden.Export
                     }
                     return null;
                 },
-                null, NeTaskPrioritaet.hoch);
+                null, NeTaskPrioritaet.Hoch);
         }
         
         /// <summary>
@@ -173,7 +169,7 @@ namespace GalmeVio.Filter.Kunden.Export
 
                 this.ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(StatusGeaendert);
                 // Opened even for an empty list, so every transfer leaves a start and end entry.
-                LoggingGruppeAnlegen(NeVorgangStatus.KundenImport_Start);
+                LoggingGruppeAnlegen(NeVorgangStatus.UebertragenGestartet);
                 try
                 {
                     // Null or empty lists import nothing but still end the process and close the
@@ -187,7 +183,7 @@ namespace GalmeVio.Filter.Kunden.Export
                 {
                     mUebertragungGestartet = false;
                     this.VorgangBeendet();
-                    LoggingGruppeAbschliessen(NeVorgangStatus.KundenImport_Ende);
+                    LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(StatusGeaendert);
                     if (View != null)
                     {
@@ -195,7 +191,7 @@ namespace GalmeVio.Filter.Kunden.Export
                     }
                 }
                 return null;
-            }, null, NeTaskPrioritaet.hoch);
+            }, null, NeTaskPrioritaet.Hoch);
         }
 
         #endregion

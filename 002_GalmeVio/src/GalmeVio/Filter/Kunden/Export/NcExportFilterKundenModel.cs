@@ -4,8 +4,6 @@ using GalmeVio.Filter.Export;
 using GalmeVio.Common.TOs;
 using GalmeVio.Filter;
 using GalmeVio.Framework.General;
-using GalmeVio.Common.Misc.Globals;
-using GalmeVio.Framework.General.ConfigFile;
 using GalmeVio.Framework.General.Vorgaenge;
 
 namespace GalmeVio.Filter.Kunden.Export

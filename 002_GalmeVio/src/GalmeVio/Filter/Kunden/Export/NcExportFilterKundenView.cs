@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GalmeVio.Common.Rechte;
 using GalmeVio.Common.TOs;
 using GalmeVio.Filter;
 using GalmeVio.Filter.Export;
 using GalmeVio.Filter.Kunden;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.Interfaces;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView;
 

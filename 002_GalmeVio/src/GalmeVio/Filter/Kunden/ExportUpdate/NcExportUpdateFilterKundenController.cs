@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using GalmeVio.Filter.Kunden.ExportUpdate;
 using GalmeVio.Filter.Export;
-using GalmeVio.Filter.Entities.Current;
 using GalmeVio.Framework.General;
 using GalmeVio.Filter.Kunden.ImportUpdate;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.Constants;
 using System.Windows.Forms;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.ThreadPool;
-using GalmeVio.Framework.Mathematics.TextKonventer;
 using GalmeVio.Filter.Import;
-using GalmeVio.Common.Misc.Globals;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Framework.General.Vorgaenge;
 namespace GalmeVio.Filter.Kunden.ExportUpdate
@@ -146,7 +142,7 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
                     }
                     return null;
                 },
-                null, NeTaskPrioritaet.hoch);
+                null, NeTaskPrioritaet.Hoch);
         }
         
         /// <summary>
@@ -201,7 +197,7 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
                     }
                 }
 				return null;
-            }, null, NeTaskPrioritaet.hoch);
+            }, null, NeTaskPrioritaet.Hoch);
         }
 
         #endregion

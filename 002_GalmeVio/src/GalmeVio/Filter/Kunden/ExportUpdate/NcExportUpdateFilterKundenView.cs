@@ -8,7 +8,6 @@ using GalmeVio.Common.TOs;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Framework.Filter.Export;
-using GalmeVio.Common.Misc.Globals;
 using GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView;
 
 namespace GalmeVio.Filter.Kunden.ExportUpdate

@@ -59,7 +59,7 @@ namespace GalmeVio.Framework.Apps.BestellungenZaehler
             DateTime tmpVon;
             DateTime tmpBis;
             List<string> tmpBestellungen;
-            List<NiVorgang> tmpVorgangListe = NcEnvironment.Vorgaenge.VorgaengeSuchen(NeVorgangsArten.BestellungListe);
+            List<NiVorgang> tmpVorgangListe = NcEnvironment.Vorgaenge.VorgaengeSuchen(NeVorgangsArten.Bestellungen);
 
             if (tmpVorgangListe != null && tmpVorgangListe.Count > 0)
             {
@@ -108,7 +108,7 @@ namespace GalmeVio.Framework.Apps.BestellungenZaehler
         {
             NcAppTyp tmpAppTyp;
 
-            tmpAppTyp = new NcAppTyp("BestellungenZaehler", "Bestellungen", "App zur Anzeige der heute mit RenviTia Pro übertragenen Bestellungen.", Resources.Bestellungen_72x72, NeAppSichtbarkeit.Normal, AppErstellen);
+            tmpAppTyp = new NcAppTyp("BestellungenZaehler", "Bestellungen", "App zur Anzeige der heute mit RenviTia Pro übertragenen Bestellungen.", Resources.Bestellungen_72x72, NeAppSichtbarkeit.Sichtbar, AppErstellen);
             NcEnvironment.AppManager.AppTypRegistrieren(tmpAppTyp);
         }
 

@@ -29,7 +29,7 @@ namespace GalmeVio.Framework.Apps.Browser
 
             // The type key "WebBrowser" must match Typ set in the constructor so the app can be
             // found again by its type.
-            tmpAppTyp = new NcAppTyp("WebBrowser", "RenviTia News", "App zur Anzeige aller Neuigkeiten rund um RenviTia Pro.", Resources.Download_72x72, NeAppSichtbarkeit.Normal, AppErstellen);
+            tmpAppTyp = new NcAppTyp("WebBrowser", "RenviTia News", "App zur Anzeige aller Neuigkeiten rund um RenviTia Pro.", Resources.Download_72x72, NeAppSichtbarkeit.Sichtbar, AppErstellen);
             NcEnvironment.AppManager.AppTypRegistrieren(tmpAppTyp);
         }
 

@@ -35,7 +35,7 @@ namespace GalmeVio.Framework.Apps.Db
             var dtAbfrage = SQLInterface.SQLAbfrageAusfuehren();
 
             if (dtAbfrage == null || dtAbfrage.Rows.Count <= 0) return null;
-            IList<NcDoWidgetContainerSeiten> tmpDOListe = FillDOs(dtAbfrage, true);
+            IList<NcDoWidgetContainerSeiten> tmpDOListe = FillDOs(dtAbfrage, true, false, null);
 
             return tmpDOListe;
         }
@@ -58,7 +58,7 @@ namespace GalmeVio.Framework.Apps.Db
             var dtAbfrage = SQLInterface.SQLAbfrageAusfuehren();
 
             if (dtAbfrage == null || dtAbfrage.Rows.Count <= 0) return null;
-            IList<NcDoWidgetContainerSeiten> tmpDOListe = FillDOs(dtAbfrage, true);
+            IList<NcDoWidgetContainerSeiten> tmpDOListe = FillDOs(dtAbfrage, true, false, null);
             
             return tmpDOListe[0];
         }

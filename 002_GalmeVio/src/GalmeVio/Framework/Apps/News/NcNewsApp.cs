@@ -4,7 +4,6 @@ using System.Windows.Media.Imaging;
 using System.Xml.Linq;
 using GalmeVio.Framework.Apps.Widgets;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.POCO;
 using GalmeVio.Framework.Properties;
 using GalmeVio.Framework.Apps.Do;
 using System.Windows.Threading;
@@ -51,7 +50,7 @@ namespace GalmeVio.Framework.Apps.News
                 "News",
                 "App zur Anzeige verschiedener News. Dabei können die Kategorien der Nachrichten ausgewählt werden.",
                 Resources.Transfer_72x72,
-                NeAppSichtbarkeit.Smartphone | NeAppSichtbarkeit.Desktop,
+                NeAppSichtbarkeit.Sichtbar,
                 NcNewsApp.AppErstellen);
             NcEnvironment.AppManager.AppTypRegistrieren(tmpAppTyp);
         }

@@ -7,10 +7,8 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media;
 using GalmeVio.Framework.Apps.Widgets;
-using GalmeVio.Framework.POCO;
 using GalmeVio.Framework.Properties;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.MVVM;
 using GalmeVio.Interface;
 using DevExpress.Xpf.Grid;
 

@@ -43,7 +43,7 @@ namespace GalmeVio.Framework.Apps.Uhr
     {
       // Registers the "Uhr" type with its factory, so the AppManager can create clock apps by that
       // type name.
-      NcAppTyp lApp =  new NcAppTyp("Uhr", "Uhr", "App zur Anzeige der aktuellen Uhrzeit.", Properties.Resources.Automat_72x72, NeAppSichtbarkeit.Anzahl1x1, AppErstellen);
+      NcAppTyp lApp =  new NcAppTyp("Uhr", "Uhr", "App zur Anzeige der aktuellen Uhrzeit.", Properties.Resources.Automat_72x72, NeAppSichtbarkeit.Sichtbar, AppErstellen);
       NcEnvironment.AppManager.AppTypRegistrieren(lApp);      
     }
     

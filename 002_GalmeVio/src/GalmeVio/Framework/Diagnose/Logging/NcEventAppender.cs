@@ -46,19 +46,19 @@ namespace GalmeVio.Framework.Diagnose.Logging
                     Level = NeLoggingLevel.Debug;
                     break;
                 case "ERROR":
-                    Level = NeLoggingLevel.Error;
+                    Level = NeLoggingLevel.Fehler;
                     break;
                 case "FATAL":
-                    Level = NeLoggingLevel.Fatal;
+                    Level = NeLoggingLevel.SchwerwiegenderFehler;
                     break;
                 case "INFO":
-                    Level = NeLoggingLevel.Info;
+                    Level = NeLoggingLevel.Information;
                     break;
                 case "WARN":
-                    Level = NeLoggingLevel.Warnings;
+                    Level = NeLoggingLevel.Warnung;
                     break;
                 default:
-                    Level = NeLoggingLevel.Error;
+                    Level = NeLoggingLevel.Fehler;
                     break;
             }
             return Level;

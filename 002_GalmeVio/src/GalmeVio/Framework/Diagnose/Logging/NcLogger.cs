@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.Reflection;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Common.Framework.Konfiguratoren;
-using GalmeVio.Common.Framework.Diagnose.Logging;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Diagnose.Logging;
-using GalmeVio.Framework.Diagnose.Logging.LoggingBerichte;
 using GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator;
-using GalmeVio.Framework.Vorgaenge;
 using System.IO;
 using System.CodeDom;
 using System.Threading;
 using log4net.Repository.Hierarchy;
 using log4net.Appender;
 using log4net.Layout;
-using GalmeVio.Framework.Datenobjekte.Konfiguratoren;
 using GalmeVio.Common.Enumerations;
 namespace GalmeVio.Framework.Diagnose.Logging
 {
@@ -105,7 +101,7 @@ namespace GalmeVio.Framework.Diagnose.Logging
 
             // Debug entries are kept for display only when the service right is granted; all other
             // levels are always kept. The cast is valid because the right was set just above.
-            if(pLoggingEintrag.Level != NeLoggingLevel.Debug || (NeRechteStatus) mServiceMode == NeRechteStatus.Darf)
+            if(pLoggingEintrag.Level != NeLoggingLevel.Debug || (NeRechteStatus) mServiceMode == NeRechteStatus.aktiv)
             {
                 // The list only ever grows and is not locked, so entries from several threads
                 // reach it without synchronisation and are never removed.
@@ -178,11 +174,11 @@ namespace GalmeVio.Framework.Diagnose.Logging
 
             if (pGruppe.Automatisiert)
             {
-                if (pGruppe.Status == NeVorgangStatus.Gestartet)
+                if (pGruppe.Status == NeVorgangStatus.AbrufenGestartet)
                 {
                     AutomatisierungProtokollieren(pGruppe.Vorgang, pGruppe.TimeStamp, true);
                 }
-                else if (pGruppe.Status == NeVorgangStatus.Beendet)
+                else if (pGruppe.Status == NeVorgangStatus.UebertragenBeendet)
                 {
                     AutomatisierungProtokollieren(pGruppe.Vorgang, pGruppe.TimeStamp, false);
                 }

@@ -5,19 +5,15 @@ using System.Xml;
 using System.Text;
 using System.Net;
 using System.Collections;
-using GalmeVio.Framework.Filter.General;
 using GalmeVio.Framework.General;
 using System.Windows.Forms;
 using System.Diagnostics;
-using GalmeVio.Framework.Common.Objekte.Listen;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Framework.General.Helper;
 using System.Windows.Forms.Integration;
-using GalmeVio.Framework.Common.Objekte.Vorgaenge;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using System.Drawing;
-using GalmeVio.Framework.Common.Objekte.Kampagne;
 using WindowsFormsApplication20;
 using HtmlAgilityPack;
 using GalmeVio.Common.Enumerations;
@@ -140,7 +136,7 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
                 #endregion
                 #region Ausgabe: Rtf
 
-                case NeEmbeddedHilfeAusgabeFormate.Rtf:
+                case NeEmbeddedHilfeAusgabeFormate.RTFText:
                     {
                         NcExtendedRichTextBox richTextBox = new NcExtendedRichTextBox();
                         //Hilfeeinträge zusammensammeln

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using WindowsFormsApplication20;
 using System.Xml;
 using System.Drawing;
-using GalmeVio.Framework.Common.Objekte.Export;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.Common.Objekte.Vorgaenge;
-using GalmeVio.Framework.Common.Objekte.Vorgang;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Framework.General.Helper;
@@ -195,33 +192,21 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
             //Benennung/Unterteilung für Import/Export-Filterliste
             switch (vorgang.VorgangsArt)
             {
-                // Import and export lists share one label. Any other VorgangsArt leaves the
+                // Any other VorgangsArt leaves the
                 // segment empty, e.g. "Modul__Export_Titel".
-                case NeVorgangsArten.ArtikelExportListe:
+                case NeVorgangsArten.Artikel:
                     vorgangsArtString = "Artikel";
                     break;
-                case NeVorgangsArten.ArtikelImportListe:
-                    vorgangsArtString = "Artikel";
-                    break;
-                case NeVorgangsArten.BestellungenExportListe:
+                case NeVorgangsArten.Bestellungen:
                     vorgangsArtString = "Bestellungen";
                     break;
-                case NeVorgangsArten.BestellungenImportListe:
-                    vorgangsArtString = "Bestellungen";
-                    break;
-                case NeVorgangsArten.KundenExportListe:
+                case NeVorgangsArten.Kunden:
                     vorgangsArtString = "Kunden" ;
                     break;
-                case NeVorgangsArten.KundenImportListe:
-                    vorgangsArtString = "Kunden";
-                    break;
-                case NeVorgangsArten.BestaendeExportListe:
+                case NeVorgangsArten.Bestaende:
                     vorgangsArtString = "Bestände";
                     break;
-                case NeVorgangsArten.BestaendeImportListe:
-                    vorgangsArtString = "Bestände";
-                    break;
-                case NeVorgangsArten.BuchungenExportListe:
+                case NeVorgangsArten.Buchungen:
                     vorgangsArtString = "Buchungen";
                     break;
             }

@@ -67,7 +67,7 @@ namespace GalmeVio.Framework.Dokumentation.Info
             infos.Add("KundenID", mKunde.KundenID.ToString());
             // Order matters: a purchase licence wins, then 50 orders or a test licence count as
             // "Test", 0 as "Flat", otherwise the numeric amount, e.g. 200 gives "200".
-            if (mKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.Kauf)
+            if (mKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.Kauflizenz)
             {
                 infos.Add("Lizenztyp", "Kauf");
             }

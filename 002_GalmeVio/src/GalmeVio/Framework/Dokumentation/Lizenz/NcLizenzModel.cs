@@ -72,7 +72,7 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             #region Ermittlung des Lizenzablaufs nach Lizenztyp
             // A yearly licence with an order quota of exactly 50 is handled as the free licence;
             // it expires six months after registration, e.g. registered 15.03. gives 15.09.
-            if (mKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.JahresLizenz
+            if (mKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.Mietlizenz
                 && mKunde.ErlaubteTransfermengeBestellungen == 50)
             {
                 // es ist die RenviTiaPro Free Lizenz
@@ -129,12 +129,12 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             Artikeltransfers.Clear();
             // Article transfers are only listed for the free licence, with the same test as above;
             // for any other licence the list stays empty.
-            if (Lizenztyp == GalmeVio.Common.Enumerations.NeLizenzTyp.JahresLizenz
+            if (Lizenztyp == GalmeVio.Common.Enumerations.NeLizenzTyp.Mietlizenz
                 && KontingentBestelltransfers == 50)
             {
                 // es ist eine RenviTiaPro Free Lizenz--> die Artikeltransfers dürfen ausgelesen werden
-                ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.ExportartikelRelateShop);
-                ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.ExportartikelRenviTiaAction);
+                ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.Artikel);
+                ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.Artikel);
             }
             #endregion
         }

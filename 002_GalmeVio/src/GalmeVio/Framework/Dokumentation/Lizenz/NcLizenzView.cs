@@ -68,10 +68,10 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             String tmpLizenztyp = String.Empty;
             switch (mModel.Lizenztyp)
             {
-                case NeLizenzTyp.KaufLizenz:
+                case NeLizenzTyp.Kauflizenz:
                     tmpLizenztyp = "Kauflizenz";
                     break;
-                case NeLizenzTyp.JahresLizenz:
+                case NeLizenzTyp.Mietlizenz:
                     // The order quota decides the product name shown; a yearly licence with any
                     // other quota shows an empty type.
                     if (mModel.KontingentBestelltransfers == 50)
@@ -102,7 +102,7 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             lvLizenzdaten.Items.Add(new ListViewItem(new string[] { "Lizenzschlüssel", mModel.Lizenzschluessel }));
             // No expiry row for purchased licences or for the MaxValue meaning no expiry.
             if (mModel.LizenzGueltigBis != DateTime.MaxValue
-                && mModel.Lizenztyp != NeLizenzTyp.KaufLizenz)
+                && mModel.Lizenztyp != NeLizenzTyp.Kauflizenz)
             {
                 lvLizenzdaten.Items.Add(new ListViewItem(new string[] { "Gültig bis", mModel.LizenzGueltigBis.ToShortDateString() }));
             }

@@ -11,7 +11,7 @@ using GalmeVio.Framework.General.Helper;
 using GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
 using GalmeVio.Framework.Diagnose.Attribute;
 using GalmeVio.Framework.RenviTiaClientWebservice;
-using GalmeVio.Framework.RenviTiaLizenzWebservice;
+using GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService;
 
 using ICSharpCode.SharpZipLib.Zip;
 
@@ -139,7 +139,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
 				// The outage report goes to the secondary service with no registration key,
 				// transaction, inquirer or attachments. Its result is ignored, so the user's
 				// ticket outcome depends only on the secondary call above.
-				lClientWebService.AddTicket(string.Empty, TicketType.Error, null, lErrorBetreff, lErrorNachricht, string.Empty, null, null);
+				lClientWebService.AddTicket(string.Empty, FollowUpTicketType.Error, null, lErrorBetreff, lErrorNachricht, string.Empty, null, null);
 			}
 			if (lTicketRueckgabeWert != null && lTicketRueckgabeWert.Success)
 			{

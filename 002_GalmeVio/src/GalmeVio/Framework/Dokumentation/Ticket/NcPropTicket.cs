@@ -10,7 +10,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
     /// </summary>
     public class NcPropTicket : NcEinstellungen
     {
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.MandantSpezifischeEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public NeAnrede AnsprechpartnerAnrede
         {
             // Defaults to Herr when nothing is stored; the property expression gives the name used
@@ -18,26 +18,26 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
             get { return this.EigenschaftLaden(NeAnrede.Herr, () => this.AnsprechpartnerAnrede); }
             set { this.EigenschaftGeandert(() => this.AnsprechpartnerAnrede, value); }
         }
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.MandantSpezifischeEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public String AnsprechpartnerVorname
         {
             // An empty string is the default when no first name is stored.
             get { return this.EigenschaftLaden(String.Empty, () => this.AnsprechpartnerVorname); }
             set { this.EigenschaftGeandert(() => this.AnsprechpartnerVorname, value); }
         }
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.MandantSpezifischeEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public String AnsprechpartnerNachname
         {
             get { return this.EigenschaftLaden(String.Empty, () => this.AnsprechpartnerNachname); }
             set { this.EigenschaftGeandert(() => this.AnsprechpartnerNachname, value); }
         }
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.MandantSpezifischeEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public String AnsprechpartnerTelefonnummer
         {
             get { return this.EigenschaftLaden(String.Empty, () => this.AnsprechpartnerTelefonnummer); }
             set { this.EigenschaftGeandert(() => this.AnsprechpartnerTelefonnummer, value); }
         }
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.MandantSpezifischeEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public String AnsprechpartnerEmailadresse
         {
             get { return this.EigenschaftLaden(String.Empty, () => this.AnsprechpartnerEmailadresse); }

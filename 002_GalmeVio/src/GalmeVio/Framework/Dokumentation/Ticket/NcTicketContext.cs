@@ -31,7 +31,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
         /// <summary>
         /// Ticket-Kategorie für den Webservice-Aufruf.
         /// </summary>
-        public TicketType TicketKategorie { get; set; }
+        public FollowUpTicketType TicketKategorie { get; set; }
 
         /// <summary>
         /// Anrede des Absenders.

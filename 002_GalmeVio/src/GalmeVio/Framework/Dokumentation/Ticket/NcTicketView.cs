@@ -235,7 +235,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
                     AnfragenderNachname = lAnsprechpartnerNachname,
                     AnfragenderTelNummer = lAnsprechpartnerTelefonnummer,
                     AnfragenderEmail = lAnsprechpartnerEmailadresse,
-                    TicketKategorie = (GalmeVio.Framework.RenviTiaClientWebservice.TicketType)lTicketKategorie,
+                    TicketKategorie = (GalmeVio.Framework.RenviTiaClientWebservice.FollowUpTicketType)lTicketKategorie,
                     KundendatenPfadListe = lKundenDateiAnhaenge,
                     VorgangsArt = lVorgangsArt,
                     VorgangQuelle = lVorgangQuelle,

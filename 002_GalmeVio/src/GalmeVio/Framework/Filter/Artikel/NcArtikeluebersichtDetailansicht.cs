@@ -81,7 +81,7 @@ namespace GalmeVio.Framework.Filter.Artikel
                 String vVKPreis = String.Empty;
                 // Each price part is shown only when its Tk status says the member was included
                 // and loaded; otherwise "-" stands in, so a label reads like "19.99 € / -".
-                if (mArtikel.Tk.Bruttopreis == NeToMemberStatus.EingebundenUndGeladen)
+                if (mArtikel.Tk.Bruttopreis == NeToMemberStatus.Gesetzt)
                 {                    
                     vVKPreis = String.Format("{0:0.00} €", mArtikel.Bruttopreis);
                 }
@@ -90,7 +90,7 @@ namespace GalmeVio.Framework.Filter.Artikel
                     vVKPreis = "-";
                 }
 
-                if (mArtikel.Tk.Nettopreis == NeToMemberStatus.EingebundenUndGeladen)
+                if (mArtikel.Tk.Nettopreis == NeToMemberStatus.Gesetzt)
                 {
                     // Net is appended to the gross text, giving "gross / net", for example "11.90
                     // € / 10.00 €".
@@ -104,7 +104,7 @@ namespace GalmeVio.Framework.Filter.Artikel
                 lbVKBruttoNetto.Text = vVKPreis;
                 String vSonderPreis = String.Empty;
 
-                if (mArtikel.Tk.BruttoSonderpreis == NeToMemberStatus.EingebundenUndGeladen)
+                if (mArtikel.Tk.BruttoSonderpreis == NeToMemberStatus.Gesetzt)
                 {
                     vSonderPreis = String.Format("{0:0.00} €", mArtikel.BruttoSonderpreis);                    
                 }
@@ -113,7 +113,7 @@ namespace GalmeVio.Framework.Filter.Artikel
                     vSonderPreis = "-";
                 }
 
-                if (mArtikel.Tk.NettoSonderpreis == NeToMemberStatus.EingebundenUndGeladen)
+                if (mArtikel.Tk.NettoSonderpreis == NeToMemberStatus.Gesetzt)
                 {
                     vSonderPreis = String.Format("{0} / {1:0.00} €", vSonderPreis, mArtikel.NettoSonderpreis);
                 }
@@ -125,9 +125,9 @@ namespace GalmeVio.Framework.Filter.Artikel
                 lbSPBruttoNetto.Text = vSonderPreis;
                 // Tax is computed only when brutto and netto are both loaded, or the rate plus at
                 // least one of them; otherwise lbMWST stays empty from the reset.
-                if ((mArtikel.Tk.Bruttopreis == NeToMemberStatus.EingebundenUndGeladen && mArtikel.Tk.Nettopreis == NeToMemberStatus.EingebundenUndGeladen) ||
-                    (mArtikel.Tk.Steuersatz == NeToMemberStatus.EingebundenUndGeladen && 
-                    (mArtikel.Tk.Nettopreis == NeToMemberStatus.EingebundenUndGeladen || mArtikel.Tk.Bruttopreis == NeToMemberStatus.EingebundenUndGeladen)))
+                if ((mArtikel.Tk.Bruttopreis == NeToMemberStatus.Gesetzt && mArtikel.Tk.Nettopreis == NeToMemberStatus.Gesetzt) ||
+                    (mArtikel.Tk.Steuersatz == NeToMemberStatus.Gesetzt && 
+                    (mArtikel.Tk.Nettopreis == NeToMemberStatus.Gesetzt || mArtikel.Tk.Bruttopreis == NeToMemberStatus.Gesetzt)))
                 {
                     Double vBrutto = 0;
                     Double vNetto = 0;
@@ -143,7 +143,7 @@ namespace GalmeVio.Framework.Filter.Artikel
                     // Example: gross 11.90 and net 10.00 give "1.90 €", then " / 19.00 %" when the
                     // rate is loaded.
                     vMwst = String.Format("{0:0.00} €", vBrutto - vNetto);
-                    if (mArtikel.Tk.Steuersatz == NeToMemberStatus.EingebundenUndGeladen)
+                    if (mArtikel.Tk.Steuersatz == NeToMemberStatus.Gesetzt)
                     {                        
                         vMwst = String.Format("{0} / {1:0.00} %", vMwst, mArtikel.Steuersatz);
                     }

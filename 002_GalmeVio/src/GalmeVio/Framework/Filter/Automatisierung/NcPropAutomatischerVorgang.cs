@@ -15,22 +15,22 @@ namespace GalmeVio.Framework.Filter.Automatisierung
         {
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Verstecken)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public List<string> ZeitplaeneIDs
         {
             // A new empty list is created on every read while nothing is stored. Adding to that
             // returned list is not saved; assign the list back through the setter instead.
-            get { return EigenschaftLaden(new List<string>(), () => ZeitplaeneIDs); }
-            set { EigenschaftGeandert(() => ZeitplaeneIDs, value); }
+            get { return this.EigenschaftLaden(new List<string>(), () => ZeitplaeneIDs); }
+            set { this.EigenschaftGeandert(() => ZeitplaeneIDs, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Verstecken)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool Aktiviert
         {
             // Defaults to false, so a process never runs automatically until this flag is
             // explicitly set.
-            get { return EigenschaftLaden(false, () => Aktiviert); }
-            set { EigenschaftGeandert(() => Aktiviert, value); }
+            get { return this.EigenschaftLaden(false, () => Aktiviert); }
+            set { this.EigenschaftGeandert(() => Aktiviert, value); }
         }
     }
 }

@@ -32,7 +32,7 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 			{
 				if (tmpProperty.PropertyType != typeof(NeToMemberStatus)) continue;
 
-				tmpProperty.SetValue(this, NeToMemberStatus.NichtVerwenden, null);
+				tmpProperty.SetValue(this, NeToMemberStatus.NichtUnterstuetzt, null);
 			}
 		}
 

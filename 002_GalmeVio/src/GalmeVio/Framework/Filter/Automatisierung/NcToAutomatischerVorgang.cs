@@ -49,9 +49,9 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 		public NcToAutomatischerVorgang()
 		{
 			this.Tk = new NcTkAutomatischerVorgang();
-			this.Tk.Name = NeToMemberStatus.Fuellen;
-			this.Tk.Aktiviert = NeToMemberStatus.Fuellen;
-			this.Tk.Status = NeToMemberStatus.Fuellen;
+			this.Tk.Name = NeToMemberStatus.Gesetzt;
+			this.Tk.Aktiviert = NeToMemberStatus.Gesetzt;
+			this.Tk.Status = NeToMemberStatus.Gesetzt;
 		}
 	}
 }

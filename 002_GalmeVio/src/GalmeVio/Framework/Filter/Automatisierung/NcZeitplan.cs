@@ -61,7 +61,7 @@ namespace GalmeVio.Framework.Filter.Automatisierung
         /// <summary>
         /// Tage
         /// </summary>
-        public List<int> Tage { get { return mTage; } private set { Tage = value; } }
+        public List<int> Tage { get { return mTage; } private set { mTage = value; } }
         /// <summary>
         /// Wochen im Monat
         /// </summary>

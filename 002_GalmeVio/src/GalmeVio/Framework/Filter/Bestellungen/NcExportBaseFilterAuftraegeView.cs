@@ -211,121 +211,121 @@ namespace GalmeVio.Framework.Filter.Bestellungen
         NcTkBestellung tmpBestellungZusatz = new NcTkBestellung();
         // Each field set to the placeholder status is offered as a column that can be read into
         // the grid. Fields left unset on this template are not offered.
-        tmpBestellungZusatz.AuftragsNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.AuftragsArt = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Status = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.BestellDatum = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.BestellNrExtern = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.BestellwertBrutto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.BestellwertNetto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld1 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld2 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld3 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld4 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld5 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld6 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld7 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld8 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld9 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld10 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld11 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld12 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld13 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld14 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld15 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld16 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld17 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld18 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld19 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Freifeld20 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.GesamtGewicht = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.Kommentar = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.LieferDatum = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBestellungZusatz.MwStGesamt = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpBestellungZusatz.AuftragsNr = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.AuftragsArt = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Status = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.BestellDatum = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.BestellNrExtern = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.BestellwertBrutto = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.BestellwertNetto = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld1 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld2 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld3 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld4 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld5 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld6 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld7 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld8 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld9 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld10 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld11 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld12 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld13 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld14 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld15 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld16 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld17 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld18 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld19 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Freifeld20 = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.GesamtGewicht = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.Kommentar = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.LieferDatum = NeToMemberStatus.Gesetzt;
+        tmpBestellungZusatz.MwStGesamt = NeToMemberStatus.Gesetzt;
 
         // Kunde
         NcTkKunde tmpKundeZusatz = new NcTkKunde();
         // These are customer fields offered next to the order columns. They are read from the
         // Kunde object that AuftraegeDataGridBefuellen puts into each record.
-        tmpKundeZusatz.Benutzername = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.UstId = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.KundenNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld1 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld2 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld3 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld4 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld5 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld6 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld7 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld8 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld9 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpKundeZusatz.Freifeld10 = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpKundeZusatz.Benutzername = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.UstId = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.KundenNr = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld1 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld2 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld3 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld4 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld5 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld6 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld7 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld8 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld9 = NeToMemberStatus.Gesetzt;
+        tmpKundeZusatz.Freifeld10 = NeToMemberStatus.Gesetzt;
 
         // Bankverbindung
         NcTkBankverbindung tmpBankVerbindungZusatz = new NcTkBankverbindung();
         // The bank fields come from Kunde.Bankverbindung, so they stay empty for orders without a
         // customer or bank details.
-        tmpBankVerbindungZusatz.Bank = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBankVerbindungZusatz.BIC = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBankVerbindungZusatz.BLZ = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBankVerbindungZusatz.IBAN = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBankVerbindungZusatz.Inhaber = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpBankVerbindungZusatz.KontoNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpBankVerbindungZusatz.Bank = NeToMemberStatus.Gesetzt;
+        tmpBankVerbindungZusatz.BIC = NeToMemberStatus.Gesetzt;
+        tmpBankVerbindungZusatz.BLZ = NeToMemberStatus.Gesetzt;
+        tmpBankVerbindungZusatz.IBAN = NeToMemberStatus.Gesetzt;
+        tmpBankVerbindungZusatz.Inhaber = NeToMemberStatus.Gesetzt;
+        tmpBankVerbindungZusatz.KontoNr = NeToMemberStatus.Gesetzt;
 
         // Adresse
         NcTkAdresse tmpAdresseZusatz = new NcTkAdresse();
         // One address template serves both the billing and the delivery address. They are told
         // apart by the instance type when the fields are added below.
-        tmpAdresseZusatz.AdressTyp = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Anrede = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Ansprechpartner = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Emailadresse = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Fax = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Firma = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Geburtsdatum = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Hausnummer = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.LaenderInfo = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Land = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Mobiltelefon = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Nachname = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Ort = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.PackstationNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.PLZ = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Postfach = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.PostKundenNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Strasse = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Telefon = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Titel = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Vorname = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpAdresseZusatz.Zusatz = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpAdresseZusatz.AdressTyp = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Anrede = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Ansprechpartner = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Emailadresse = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Fax = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Firma = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Geburtsdatum = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Hausnummer = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.LaenderInfo = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Land = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Mobiltelefon = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Nachname = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Ort = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.PackstationNr = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.PLZ = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Postfach = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.PostKundenNr = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Strasse = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Telefon = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Titel = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Vorname = NeToMemberStatus.Gesetzt;
+        tmpAdresseZusatz.Zusatz = NeToMemberStatus.Gesetzt;
 
         // ZahlungsInformation
         NcTkZahlungsInformation tmpZahlungsInformationZusatz = new NcTkZahlungsInformation();
         // The payment fields are read from ZahlungsInformation, and the payment terms below from
         // its nested ZahlungsKondition.
-        tmpZahlungsInformationZusatz.Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.BezahlDatum = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.Steuersatz = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.TransaktionsID = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.ZahlungsgebuehrenBrutto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsInformationZusatz.ZahlungsgebuehrenNetto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpZahlungsInformationZusatz.Beschreibung = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.BezahlDatum = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.Bezeichnung = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.Steuersatz = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.TransaktionsID = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.ZahlungsgebuehrenBrutto = NeToMemberStatus.Gesetzt;
+        tmpZahlungsInformationZusatz.ZahlungsgebuehrenNetto = NeToMemberStatus.Gesetzt;
 
         // ZahlungsKondition
         NcTkZahlungsKondition tmpZahlungsKonditionZusatz = new NcTkZahlungsKondition();
-        tmpZahlungsKonditionZusatz.Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsKonditionZusatz.Name = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpZahlungsKonditionZusatz.Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpZahlungsKonditionZusatz.Beschreibung = NeToMemberStatus.Gesetzt;
+        tmpZahlungsKonditionZusatz.Name = NeToMemberStatus.Gesetzt;
+        tmpZahlungsKonditionZusatz.Bezeichnung = NeToMemberStatus.Gesetzt;
 
         // VersandInformation
         NcTkVersandInformation tmpVersandInformationZusatz = new NcTkVersandInformation();
-        tmpVersandInformationZusatz.Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.Steuersatz = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.TrackingNr = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.VersandDatum = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.VersandgebuehrenBrutto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
-        tmpVersandInformationZusatz.VersandgebuehrenNetto = NeToMemberStatus.NeToMemberStatusPlatzhalter;
+        tmpVersandInformationZusatz.Beschreibung = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.Bezeichnung = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.Steuersatz = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.TrackingNr = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.VersandDatum = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.VersandgebuehrenBrutto = NeToMemberStatus.Gesetzt;
+        tmpVersandInformationZusatz.VersandgebuehrenNetto = NeToMemberStatus.Gesetzt;
 
 #endregion --- Platzhalter für einzulesende Zusatzfelder ---
 
@@ -629,36 +629,36 @@ namespace GalmeVio.Framework.Filter.Bestellungen
       // Zusatzelemente
       NcTkBestellPosition tmpZusatzBestellPositions = new NcTkBestellPosition
       {
-        ArtikelNr = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        AuftragsPositionNrExtern = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bruttopreis = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bruttorabatt = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        EAN = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld1 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld2 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld3 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld4 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld5 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld6 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld7 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld8 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld9 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Freifeld10 = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Gewicht = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        KurzBeschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Menge = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Nettopreis = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Nettorabatt = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Steuersatz = NeToMemberStatus.NeToMemberStatusPlatzhalter
+        ArtikelNr = NeToMemberStatus.Gesetzt,
+        AuftragsPositionNrExtern = NeToMemberStatus.Gesetzt,
+        Beschreibung = NeToMemberStatus.Gesetzt,
+        Bezeichnung = NeToMemberStatus.Gesetzt,
+        Bruttopreis = NeToMemberStatus.Gesetzt,
+        Bruttorabatt = NeToMemberStatus.Gesetzt,
+        EAN = NeToMemberStatus.Gesetzt,
+        Freifeld1 = NeToMemberStatus.Gesetzt,
+        Freifeld2 = NeToMemberStatus.Gesetzt,
+        Freifeld3 = NeToMemberStatus.Gesetzt,
+        Freifeld4 = NeToMemberStatus.Gesetzt,
+        Freifeld5 = NeToMemberStatus.Gesetzt,
+        Freifeld6 = NeToMemberStatus.Gesetzt,
+        Freifeld7 = NeToMemberStatus.Gesetzt,
+        Freifeld8 = NeToMemberStatus.Gesetzt,
+        Freifeld9 = NeToMemberStatus.Gesetzt,
+        Freifeld10 = NeToMemberStatus.Gesetzt,
+        Gewicht = NeToMemberStatus.Gesetzt,
+        KurzBeschreibung = NeToMemberStatus.Gesetzt,
+        Menge = NeToMemberStatus.Gesetzt,
+        Nettopreis = NeToMemberStatus.Gesetzt,
+        Nettorabatt = NeToMemberStatus.Gesetzt,
+        Steuersatz = NeToMemberStatus.Gesetzt
       };
       // The unit fields are read from each position's Einheit object.
       NcTkEinheit tmpZusatzEinheit = new NcTkEinheit
       {
-        Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Name = NeToMemberStatus.NeToMemberStatusPlatzhalter
+        Beschreibung = NeToMemberStatus.Gesetzt,
+        Bezeichnung = NeToMemberStatus.Gesetzt,
+        Name = NeToMemberStatus.Gesetzt
       };
 
       // The position is the main block (false) and the unit is added element-wise (true), as in
@@ -734,12 +734,12 @@ namespace GalmeVio.Framework.Filter.Bestellungen
       // Zusatzelemente
       NcTkGebuehr tmpZusatzGebuehr = new NcTkGebuehr
       {
-        Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        GebuehrBrutto = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        GebuehrNetto = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Steuersatz = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Name = NeToMemberStatus.NeToMemberStatusPlatzhalter
+        Beschreibung = NeToMemberStatus.Gesetzt,
+        Bezeichnung = NeToMemberStatus.Gesetzt,
+        GebuehrBrutto = NeToMemberStatus.Gesetzt,
+        GebuehrNetto = NeToMemberStatus.Gesetzt,
+        Steuersatz = NeToMemberStatus.Gesetzt,
+        Name = NeToMemberStatus.Gesetzt
       };
 
       // Fees have no nested objects, so only one field block is added.
@@ -799,12 +799,12 @@ namespace GalmeVio.Framework.Filter.Bestellungen
       // Zusatzelemente
       NcTkGutschrift tmpZusatzGutschrift = new NcTkGutschrift
       {
-        Beschreibung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Bezeichnung = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        GutschriftBrutto = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        GutschriftNetto = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Steuersatz = NeToMemberStatus.NeToMemberStatusPlatzhalter,
-        Name = NeToMemberStatus.NeToMemberStatusPlatzhalter
+        Beschreibung = NeToMemberStatus.Gesetzt,
+        Bezeichnung = NeToMemberStatus.Gesetzt,
+        GutschriftBrutto = NeToMemberStatus.Gesetzt,
+        GutschriftNetto = NeToMemberStatus.Gesetzt,
+        Steuersatz = NeToMemberStatus.Gesetzt,
+        Name = NeToMemberStatus.Gesetzt
       };
 
       tmpDataGridView.FelderTKHinzufuegen(tmpZusatzGutschrift, new NcToGebuehr(), false);

@@ -6,7 +6,6 @@ using GalmeVio.Framework.Dokumentation.Hilfe;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.General.Vorgaenge.Logging;
 using GalmeVio.Framework.GUI;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Common.Framework.GUI;

@@ -22,7 +22,7 @@ namespace GalmeVio.Framework.Filter.Freifelder
         /// <summary>
         /// Die Bezeichnung des jeweiligen Freifeldes.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.VorgangsEinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public String Bezeichnung
         {
             // Without a stored value the name reads as String.Empty. The constructor passes the

@@ -8,18 +8,14 @@ using GalmeVio.Framework.Filter.ItemGroup.Wizard;
 using GalmeVio.Framework.GUI;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.General.Log;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Interface;
-using GalmeVio.Framework.GUI.Controls.Datepicker;
 using Framework.General;
 using GalmeVio.Filter.Export;
 using GalmeVio.Filter.Import;
-using Framework.Service.Automatisierung;
 
 using GalmeVio.Framework.GUI.Wizard;
 
-using GalmeVio.Framework.Rechte;
 namespace GalmeVio.Framework.Filter.ItemGroup
 {
   /// <summary>
@@ -242,7 +238,7 @@ namespace GalmeVio.Framework.Filter.ItemGroup
         //Export Filter mit ImportFilter zum erstellen des Export/Import-Filterpärchens anlegen
         if (filterItemErzeuger.VorgangsArt == pVorgang.VorgangsArt
           && pVorgang.ImportInterfaceItem.VerfuegbareImportFilter.ContainsKey(filterItemErzeuger.ZielFilterTyp)
-          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.Vorhanden)
+          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.aktiv)
         {
           //Neues Filterpärchen erstellen
           NcExportFilterController exportFilter = (NcExportFilterController)filterItemErzeuger.ExportFilterErstellenDelegate(pVorgang, false);

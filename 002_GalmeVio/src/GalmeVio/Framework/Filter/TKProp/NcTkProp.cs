@@ -39,16 +39,16 @@ namespace GalmeVio.Framework.Filter.TKProp
       {
         // When transferring, any value with the Anything bit set becomes AnythingAndAlterscheck;
         // otherwise only the exact combined value returns to Anything.
-        if (NcEnumHelper.IsSet( pTKWert, NeToMemberStatus.Anything))
+        if (NcEnumHelper.IsSet( pTKWert, NeToMemberStatus.Gesetzt))
         {
-          return NeToMemberStatus.AnythingAndAlterscheck;
+          return NeToMemberStatus.Transferieren;
         }
       }
       else
       {
-        if (pTKWert == NeToMemberStatus.AnythingAndAlterscheck)
+        if (pTKWert == NeToMemberStatus.Transferieren)
         {
-          return NeToMemberStatus.Anything;
+          return NeToMemberStatus.Gesetzt;
         }
       }
 

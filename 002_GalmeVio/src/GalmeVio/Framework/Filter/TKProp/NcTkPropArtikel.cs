@@ -8,7 +8,6 @@ using GalmeVio.Framework.General.Vorgaenge;
 
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.TKProps;
 
 namespace GalmeVio.Framework.Filter.TKProp
   {
@@ -23,7 +22,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mBezeichnung = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Bezeichnung")]
     public bool Bezeichnung
       {
@@ -58,7 +57,7 @@ namespace GalmeVio.Framework.Filter.TKProp
     /// <summary>
     /// The property is named Menge, but the field label shown is "Bestand".
     /// </summary>
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Bestand")]
     public bool Menge
       {
@@ -90,7 +89,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mGewicht = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Gewicht")]
     public bool Gewicht
       {
@@ -125,7 +124,7 @@ namespace GalmeVio.Framework.Filter.TKProp
     /// <summary>
     /// This one flag controls six price-related statuses; see ToKonfigurieren.
     /// </summary>
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Preis")]
     public bool Preis
       {
@@ -157,7 +156,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mBeschreibung = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Beschreibung")]
     public bool Beschreibung
       {
@@ -189,7 +188,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mKurzBeschreibung = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Kurzbeschreibung")]
     public bool KurzBeschreibung
       {
@@ -221,7 +220,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mEAN = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("EAN")]
     public bool EAN
       {
@@ -256,7 +255,7 @@ namespace GalmeVio.Framework.Filter.TKProp
     /// <summary>
     /// Controls both the single Bild status and the Bilder status.
     /// </summary>
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Bilder")]
     public bool Bilder
       {
@@ -288,7 +287,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mKategorien = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Kategorien")]
     public bool Kategorien
       {
@@ -320,7 +319,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mEinheit = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Einheit")]
     public bool Einheit
       {
@@ -352,7 +351,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mHersteller = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Hersteller")]
     public bool Hersteller
       {
@@ -384,7 +383,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mAttribute = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Attribute")]
     public bool Attribute
       {
@@ -453,7 +452,7 @@ namespace GalmeVio.Framework.Filter.TKProp
         // Slave articles are configured only when the parent's own SlaveArtikel status is Gewaehlt
         // and the list exists. Slaves of slaves are not visited, because ToKonfigurieren does not
         // recurse.
-        if (tmpArtikelEinzeln.Tk.SlaveArtikel == NeToMemberStatus.Gewaehlt  &&
+        if (tmpArtikelEinzeln.Tk.SlaveArtikel == NeToMemberStatus.Gesetzt  &&
             tmpArtikelEinzeln.SlaveArtikel != null)
           {
           foreach (NiToArtikel zuKonfigurierenderArtikel in tmpArtikelEinzeln.SlaveArtikel)

@@ -7,9 +7,7 @@ using GalmeVio.Framework.General.Exceptions;
 
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.TKProps;
 
-using DevExpress.Xpf.Core;
 
 namespace GalmeVio.Framework.Filter.TKProp
   {
@@ -28,7 +26,7 @@ namespace GalmeVio.Framework.Filter.TKProp
     /// Read and written through EigenschaftLaden and EigenschaftGeandert, not through mAnrede. The
     /// same pattern holds for every attributed property in this class.
     /// </summary>
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Anrede")]
     public bool Anrede
       {
@@ -65,7 +63,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mFirma = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Firma")]
     public bool Firma
       {
@@ -97,7 +95,7 @@ namespace GalmeVio.Framework.Filter.TKProp
     
     private bool mNachname = true;
     
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Nachname")]
     public bool Nachname
       {
@@ -129,7 +127,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mVorname = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Vorname")]
     public bool Vorname
       {
@@ -161,7 +159,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mStrasse = true;
     
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Straße")]
     public bool Strasse
       {
@@ -193,7 +191,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mPLZ = true;
     
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("PLZ")]
     public bool PLZ
       {
@@ -225,7 +223,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mOrt = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Ort")]
     public bool Ort
       {
@@ -257,7 +255,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mLand = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Land")]
     public bool Land
       {
@@ -289,7 +287,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mTelefon = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Telefon")]
     public bool Telefon
       {
@@ -321,7 +319,7 @@ namespace GalmeVio.Framework.Filter.TKProp
 
     private bool mFax = true;
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Standard)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
     [NaFeldInformation("Fax")]
     public bool Fax
       {

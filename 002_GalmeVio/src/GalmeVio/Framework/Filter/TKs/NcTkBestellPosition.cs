@@ -1,7 +1,6 @@
 namespace GalmeVio.Framework.Filter.TKs
 {
     using GalmeVio.Common.TKs;
-    using GalmeVio.Framework.Base.Filter;
     using GalmeVio.Common.Enumerations;
 
     /// <summary>

@@ -32,7 +32,7 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
             {
                 if (currPi.PropertyType == typeof(NeToMemberStatus))
                 {
-                    currPi.SetValue(this, NeToMemberStatus.Angezeigt, null);
+                    currPi.SetValue(this, NeToMemberStatus.Gesetzt, null);
                 }
             }
         }

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.CrossCutting.Protokollierung.Text;
-using GalmeVio.Framework.CrossCutting.Protokollierung.Log;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.Filter.TOs;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Common.Schnittstelle.TO;
 
 namespace GalmeVio.Framework.Filter.TransferHistorie
 {

@@ -90,25 +90,25 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
                 {
                     NcToTransferHistorieEintrag tmpTransferHistorieEintrag = new NcToTransferHistorieEintrag();
                     tmpTransferHistorieEintrag.Nr = GalmeVio.Framework.General.Helper.NcCastHelper.ConvertTo<long>(tmpDataRow["ID"], -1L);
-                    tmpTransferHistorieEintrag.Tk.Nr = Common.Enumerations.NeToMemberStatus.Vorhanden;
+                    tmpTransferHistorieEintrag.Tk.Nr = Common.Enumerations.NeToMemberStatus.Gesetzt;
                     // Rows whose process can no longer be found are skipped, so entries of deleted
                     // processes never show up in the list, even though they stay in the table.
                     NiVorgang tmpVorgang = NcEnvironment.Vorgaenge.VorgangSuchen(Convert.ToInt64(tmpDataRow["VorgangsID"]));
                     if (tmpVorgang != null)
                     {
                         tmpTransferHistorieEintrag.Vorgang = tmpVorgang;
-                        tmpTransferHistorieEintrag.Tk.Vorgang = Common.Enumerations.NeToMemberStatus.Vorhanden;
+                        tmpTransferHistorieEintrag.Tk.Vorgang = Common.Enumerations.NeToMemberStatus.Gesetzt;
                         tmpTransferHistorieEintrag.VorgangBezeichnung = tmpVorgang.Bezeichnung;
-                        tmpTransferHistorieEintrag.Tk.VorgangBezeichnung = Common.Enumerations.NeToMemberStatus.Vorhanden;
+                        tmpTransferHistorieEintrag.Tk.VorgangBezeichnung = Common.Enumerations.NeToMemberStatus.Gesetzt;
                         tmpTransferHistorieEintrag.Schluessel = tmpDataRow["Schluessel"].ToString();
-                        tmpTransferHistorieEintrag.Tk.Schluessel = Common.Enumerations.NeToMemberStatus.Vorhanden;
+                        tmpTransferHistorieEintrag.Tk.Schluessel = Common.Enumerations.NeToMemberStatus.Gesetzt;
                         // A date that cannot be parsed is swallowed, so the entry is still listed
                         // but its Datum stays unset and its Tk.Datum flag is not marked as
                         // present.
                         try
                         {
                             tmpTransferHistorieEintrag.Datum = DateTime.Parse(tmpDataRow["Datum"].ToString());
-                            tmpTransferHistorieEintrag.Tk.Datum = Common.Enumerations.NeToMemberStatus.Vorhanden;
+                            tmpTransferHistorieEintrag.Tk.Datum = Common.Enumerations.NeToMemberStatus.Gesetzt;
                         }
                         catch
                         {

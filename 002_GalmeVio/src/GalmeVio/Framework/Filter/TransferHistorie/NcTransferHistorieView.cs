@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GalmeVio.Framework.GUI.Enum;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Filter.Vorgaenge;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GalmeVio.Common.Datentypen;
 using GalmeVio.Common.Framework.GUI;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Framework.GUI.Steuerelemente;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Common.Framework.GUI;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Framework.Win32;
 
 namespace GalmeVio.Framework.GUI.Design
 {

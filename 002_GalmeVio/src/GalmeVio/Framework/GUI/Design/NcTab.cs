@@ -2,7 +2,6 @@ using System;
 using FarsiLibrary.Win;
 using System.Windows.Forms;
 using GalmeVio.Common.Framework.GUI;
-using GalmeVio.Framework.GUI.Dialoge;
 using GalmeVio.Framework.Uebersetzungen;
 
 namespace GalmeVio.Framework.GUI.Design

@@ -1,24 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GalmeVio.Framework.GUI.Properties;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using log4net;
 using GalmeVio.Common;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.General.Werkzeuge;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.General.LogDaemon;
-using GalmeVio.Framework.GUI.Vorgaenge;
-using GalmeVio.Framework.General.Ereignisse;
-using GalmeVio.Framework.General.Schnittstellen;
-using GalmeVio.Framework.General.DataOperator;
-using GalmeVio.Framework.General.Authentifizierung;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.Extensions.IEnumerable;
 using System.Windows.Forms;
-using GalmeVio.Framework.General.Exceptions.Mail;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente
 {

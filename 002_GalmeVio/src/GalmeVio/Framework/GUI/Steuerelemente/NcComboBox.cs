@@ -6,9 +6,7 @@ using System.Data;
 using GalmeVio.Common.TOs;
 using System.Reflection;
 using GalmeVio.Framework.Filter.Artikel;
-using GalmeVio.Framework.Filter.SuchLabel;
 using System.ComponentModel;
-using GalmeVio.Framework.GUI.Designer;
 using GalmeVio.Framework.General.Attribute;
 using System.Drawing;
 using GalmeVio.Framework.Uebersetzungen;
@@ -189,7 +187,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                 // The rights path is the form's full type name and the control name, joined by
                 // '->', e.g. "App.MainForm->cbxTyp". FindForm must return a form here.
                 string tPfad = string.Format("{0}->{1}", this.FindForm().GetType().FullName.ToString(), this.Name.ToString());
-                tAktiv = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, tPfad);
+                tAktiv = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, tPfad);
                 // aktiv only forces visibility; it does not re-enable a control that was disabled
                 // elsewhere.
                 if (tAktiv == NeRechteStatusEnum.aktiv)

@@ -11,14 +11,7 @@ using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Common.TKs;
 using GalmeVio.Common.Enumerations;
 using System.Drawing;
-using GalmeVio.Framework.GUI.Base;
-using GalmeVio.Framework.General.NcEnvironment;
-using GalmeVio.Framework.GUI.Dialogfenster;
-using GalmeVio.Framework.DataProvider;
-using GalmeVio.Comms.API;
 using GalmeVio.Framework.General;
-using GalmeVio.Common.TKs.Benachrichtigung;
-using GalmeVio.Framework.GUI.Berichte;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente
 {
@@ -337,7 +330,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                         lMemberStatusMuster = (NeToMemberStatus?) tErgebnis.GetProperty(iPropertyInfo.Name).GetValue(tkErgebnis, null);
                     }
 
-                    if (!lMemberStatusMuster.HasValue || !NcEnumHelper.IsSet(lMemberStatusMuster, NeToMemberStatus.NiData))
+                    if (!lMemberStatusMuster.HasValue || !NcEnumHelper.IsSet(lMemberStatusMuster, NeToMemberStatus.Gesetzt))
                         continue;
                 }
 

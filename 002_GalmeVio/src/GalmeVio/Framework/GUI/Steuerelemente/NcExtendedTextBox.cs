@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GalmeVio.Common.Framework;
-using Windows = GalmeVio.Common.Framework.Windows;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.General.SqlLib;
 using GalmeVio.Framework.Uebersetzungen;
-using EnvironmentNC = GalmeVio.Common.Framework.EnvironmentNC;
 using System.Drawing.Design;
-using GalmeVio.Framework.GUI.Vorlagen;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente
 {

@@ -1,7 +1,6 @@
 /// Einträge des NcTabStripButton
 
 using System.Windows.Forms;
-using ExternalCode;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente
 {

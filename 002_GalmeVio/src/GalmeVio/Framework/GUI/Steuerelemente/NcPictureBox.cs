@@ -124,7 +124,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
 
                 // The result is compared with this class's private enum, so the returned values
                 // must keep the numbers 10, 20 and 30.
-                leStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
+                leStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
 
                 // Any status other than the three listed leaves Visible and Enabled as they are.
                 // "aktiv" sets Visible back to true but does not set Enabled.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.WCF;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.General.Attribute;
 
@@ -12,11 +11,11 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
     /// </summary>
     public class NcPropAdressListe : NcEinstellungen
     {
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.AdressListe)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public List<string> AdressListe
         {
-            get { return EigenschaftLaden(new List<string>(), () => AdressListe); }
-            set { EigenschaftGeandert(() => AdressListe, value); }
+            get { return this.EigenschaftLaden(new List<string>(), () => AdressListe); }
+            set { this.EigenschaftGeandert(() => AdressListe, value); }
         }
 
         #region Konstruktor

@@ -150,7 +150,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                     FindForm().GetType().FullName.ToString(),
                     Name.ToString());
 
-                lbStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
+                lbStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
 
                 // Unknown status values change nothing. "aktiv" makes the control visible again
                 // but does not enable it.

@@ -139,7 +139,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                     FindForm().GetType().FullName.ToString(),
                     Name.ToString());
 
-                lbStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
+                lbStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
 
                 // Statuses outside the three values are ignored; "aktiv" does not undo an earlier
                 // Enabled = false.

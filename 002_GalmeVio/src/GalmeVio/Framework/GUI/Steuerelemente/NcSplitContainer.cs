@@ -273,7 +273,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                     FindForm().GetType().FullName.ToString(),
                     Name.ToString());
 
-                lbStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
+                lbStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lsFullControlPath);
 
                 // Only the three known statuses have an effect; "aktiv" does not re-enable the
                 // control.

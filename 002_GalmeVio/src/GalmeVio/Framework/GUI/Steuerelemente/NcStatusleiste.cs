@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.Einstellungen;
-using GalmeVio.Framework.Logging;
 using GalmeVio.Common.Framework;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente

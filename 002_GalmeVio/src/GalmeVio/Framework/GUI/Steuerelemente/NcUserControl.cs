@@ -116,7 +116,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                 // "MyApp.MainForm->btnOk"; FindForm() returns null if the control is not on a
                 // form, so this needs a parent form when rights are active.
                 string lControlId = string.Format("{0}->{1}", FindForm().GetType().FullName.ToString(), this.Name.ToString());
-                neRechteStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lControlId);
+                neRechteStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lControlId);
                 if (neRechteStatus == NeRechteStatusEnum.aktiv)
                     this.Visible = true;
                 if (neRechteStatus == NeRechteStatusEnum.disabled)

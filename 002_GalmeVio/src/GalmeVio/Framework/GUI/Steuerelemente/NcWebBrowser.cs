@@ -123,7 +123,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                     this.Name.ToString());
 
                 //pruefe.Recht.auf.Schreib.und.Leserechte
-                lRechtStatus = NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lUiName);
+                lRechtStatus = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, lUiName);
 
                 //Recht.ist.aktiv.GUI.sichtbar
                 if (lRechtStatus == NeRechteStatusEnum.aktiv)

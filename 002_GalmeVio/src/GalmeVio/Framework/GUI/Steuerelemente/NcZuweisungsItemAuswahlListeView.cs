@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.Data;
 using GalmeVio.Common;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente

@@ -1,5 +1,4 @@
 using System;
-using ExternalCode.TabStrip;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente
 {

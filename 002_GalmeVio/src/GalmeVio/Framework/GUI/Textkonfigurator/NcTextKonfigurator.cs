@@ -5,7 +5,6 @@ using GalmeVio.Common.TOs;
 using GalmeVio.Common.TKs;
 using System.Xml;
 using System.Text.RegularExpressions;
-using GalmeVio.Framework.General.Delegates;
 
 namespace GalmeVio.Framework.GUI.Textkonfigurator
 {

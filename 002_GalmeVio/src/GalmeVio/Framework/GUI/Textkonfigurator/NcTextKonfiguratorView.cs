@@ -311,7 +311,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
                     // field.
                     NeToMemberStatus lStatus = (NeToMemberStatus)lPropertyInfo.GetValue(pVariablenContainer.Tk, null);
 
-                    if (lStatus == NeToMemberStatus.Lesen || lStatus == NeToMemberStatus.Schreibend)
+                    if (lStatus == NeToMemberStatus.Gesetzt || lStatus == NeToMemberStatus.Transferieren)
                     {
                         NcTreeNode lChildTreeNode = new NcTreeNode();
                         lChildTreeNode.Name = lPropertyInfo.Name;
@@ -521,7 +521,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
                     {
                         NeToMemberStatus lStatus = (NeToMemberStatus)lPropertyInfo.GetValue(lVariablenContainer.Tk, null);
 
-                        if (lStatus == NeToMemberStatus.Lesen || lStatus == NeToMemberStatus.Schreibend)
+                        if (lStatus == NeToMemberStatus.Gesetzt || lStatus == NeToMemberStatus.Transferieren)
                         {
                             // Definiton des Feldnamens
                             String lFieldName = lPropertyInfo.Name;

@@ -6,7 +6,6 @@ using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.GUI.TextKonfigurator;
-using GalmeVio.Framework.Serialisierung;
 
 namespace GalmeVio.Framework.GUI.Textkonfigurator2
 {

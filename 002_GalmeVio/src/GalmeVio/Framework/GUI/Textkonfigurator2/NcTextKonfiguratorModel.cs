@@ -7,7 +7,6 @@ using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TKs;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.GUI.TextKonfigurator;
-using GalmeVio.Framework.Serialisierung;
 using System.Windows.Forms;
 
 namespace GalmeVio.Framework.GUI.Textkonfigurator2
@@ -186,7 +185,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
                         //der eigentliche Wert, der geprüft wird.
                         var value = (NeToMemberStatus)variableName.GetValue(variable, null);
                         //ist Daten oder Datensatztyp und keine TK ?
-                        if (value == NeToMemberStatus.Daten || value == NeToMemberStatus.Datensatztyp)
+                        if (value == NeToMemberStatus.Gesetzt || value == NeToMemberStatus.Transferieren)
                         {
                             //String in Listbox bereitstellen.
                             string tkStringInListBox = string.Format("{0} -> {1}", tkName, variableName.Name);

@@ -2,13 +2,9 @@ using System;
 using System.Threading;
 
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Common.Rechte;
 using GalmeVio.Common.TOs;
-using GalmeVio.Common.TOs.Static;
 using GalmeVio.Filter;
-using GalmeVio.Filter.Export.Wizard;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.Input;
 using GalmeVio.Framework.Filter.Export.Wizard;
 using GalmeVio.Framework.GUI.WizardNeu;
 
@@ -101,7 +97,7 @@ namespace GalmeVio.Framework.GUI.Wizard
             {
                 // Any failure, including a missing model or view, is reported as Fehler instead of
                 // propagating.
-                return NeWizardErgebnis.Fehler;
+                return NeWizardErgebnis.Fehlgeschlagen;
             }
         }
 
@@ -115,7 +111,7 @@ namespace GalmeVio.Framework.GUI.Wizard
             {
                 if (mModel == null)
                 {
-                    return NeEinstellungenStatus.Keine_Einstellungen;
+                    return NeEinstellungenStatus.Unvollstaendig;
                 }
                 
                 // The result is discarded; the call only runs ToString for its side effects.
@@ -182,7 +178,7 @@ namespace GalmeVio.Framework.GUI.Wizard
                 }
 
                 // Any other failure counts as no settings rather than propagating to the caller.
-                return NeEinstellungenStatus.Keine_Einstellungen;
+                return NeEinstellungenStatus.Unvollstaendig;
             }
             finally
             {
@@ -191,7 +187,7 @@ namespace GalmeVio.Framework.GUI.Wizard
 
             // Reached only when a ThreadAbortException or InvalidOperationException was swallowed;
             // a ThreadAbortException is still rethrown at the end of its catch block.
-            return NeEinstellungenStatus.Keine_Einstellungen;
+            return NeEinstellungenStatus.Unvollstaendig;
         }
     }
 }

@@ -189,7 +189,7 @@ namespace GalmeVio.Framework.GUI.Wizard
 
             if (WizardBeenden != null)
             {
-                WizardBeenden(NeWizardErgebnis.Speichern);
+                WizardBeenden(NeWizardErgebnis.Erfolgreich);
             }
         }
 
@@ -197,7 +197,7 @@ namespace GalmeVio.Framework.GUI.Wizard
         {
             if (WizardBeenden != null)
             {
-                WizardBeenden(NeWizardErgebnis.Abgebrochen);
+                WizardBeenden(NeWizardErgebnis.Fehlgeschlagen);
             }
         }
 
@@ -228,24 +228,24 @@ namespace GalmeVio.Framework.GUI.Wizard
                 // Status is nullable, so .Value throws if a view reports no status.
                 switch (kvp.Value.Status.Value)
                 {
-                    case NeEinstellungenStatus.OK:
-                        return NeEinstellungenStatus.OK;
-                    case NeEinstellungenStatus.Nachfragen:
+                    case NeEinstellungenStatus.Vollstaendig:
+                        return NeEinstellungenStatus.Vollstaendig;
+                    case NeEinstellungenStatus.TeilweiseVollstaendig:
                         nachfragen = true;  break;
                 }
             }
 
             if (nachfragen)
             {
-                return NeEinstellungenStatus.Nachfragen;
+                return NeEinstellungenStatus.TeilweiseVollstaendig;
             }else
 	        {
-                return NeEinstellungenStatus.ERROR;
+                return NeEinstellungenStatus.Unvollstaendig;
 	        }
         }
 
         /// <summary>
-        /// Runs the page's status check on the shared task group at priority Abzug10, then reports
+        /// Runs the page's status check on the shared task group at priority Niedrig, then reports
         /// the page name through WizardZustandGeandertEvent. That event is raised on a pool thread,
         /// not the UI thread.
         /// </summary>
@@ -273,7 +273,7 @@ namespace GalmeVio.Framework.GUI.Wizard
                 }
 
                 return null;
-            }, null, NeTaskPrioritaet.Abzug10);
+            }, null, NeTaskPrioritaet.Niedrig);
         }
 
         #endregion

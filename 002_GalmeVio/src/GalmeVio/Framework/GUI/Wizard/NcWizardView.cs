@@ -5,11 +5,8 @@ using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Filter;
 using GalmeVio.Framework.General;
-using GalmeVio.Filter.ManagedObjects;
-using GalmeVio.Common.Framework.GUI.DataView;
 using GalmeVio.Framework.GUI.Steuerelemente.IconListe;
 using System.Windows.Forms;
-using GalmeVio.Common.Logging;
 using GalmeVio.Framework.GUI.WizardNeu;
 
 namespace GalmeVio.Framework.GUI.Wizard
@@ -168,7 +165,7 @@ namespace GalmeVio.Framework.GUI.Wizard
         private void WizardBeendenEventHanlder(NeWizardErgebnis  pErgebnis)
         {
             gbxEinstellungen.Controls.Clear();
-            if (pErgebnis == NeWizardErgebnis.Abgeschlossen)
+            if (pErgebnis == NeWizardErgebnis.Erfolgreich)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -249,7 +246,7 @@ namespace GalmeVio.Framework.GUI.Wizard
                 #region Text aktuallisieren
                 if (tmpControl is NiWizardDataView && tmpControl is NiHelpControl && (tmpControl as NiHelpControl).EmbeddedHelpIDs != null && (tmpControl as NiHelpControl).EmbeddedHelpIDs.Length > 0)
                 {
-                    tmpHilfeText = NcEnvironment.Hilfe.EmbeddedHilfeAbrufen((tmpControl as NiHelpControl).EmbeddedHelpIDs, GalmeVio.Common.Enumerations.NeEmbeddedHilfeAusgabeFormate.RTF);
+                    tmpHilfeText = NcEnvironment.Hilfe.EmbeddedHilfeAbrufen((tmpControl as NiHelpControl).EmbeddedHelpIDs, GalmeVio.Common.Enumerations.NeEmbeddedHilfeAusgabeFormate.RTFText);
                     if (!string.IsNullOrEmpty(tmpHilfeText))
                     {
                         tmpHilfeAusblenden = false;
@@ -399,13 +396,13 @@ namespace GalmeVio.Framework.GUI.Wizard
                 {
                     switch (pFilterEinstellung.Status)
                     {
-                        case NeEinstellungenStatus.Fehlerhaft:
+                        case NeEinstellungenStatus.Vollstaendig:
                             pEintrag.Elemente["Icon"].Value = Framework.Properties.Resources.Konf_E_24x24;
                             break;
-                        case NeEinstellungenStatus.Geaendert:
+                        case NeEinstellungenStatus.TeilweiseVollstaendig:
                             pEintrag.Elemente["Icon"].Value = Framework.Properties.Resources.Konf_T_24x24;
                             break;
-                        case NeEinstellungenStatus.Unkonfiguriert:
+                        case NeEinstellungenStatus.Unvollstaendig:
                             pEintrag.Elemente["Icon"].Value = Framework.Properties.Resources.Konf_U_24x24;
                             break;
                     }
@@ -441,11 +438,11 @@ namespace GalmeVio.Framework.GUI.Wizard
 
             if (tmpDialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                return NeWizardErgebnis.Abgeschlossen;
+                return NeWizardErgebnis.Erfolgreich;
             }
             else
             {
-                return NeWizardErgebnis.Abgebrochen;
+                return NeWizardErgebnis.Fehlgeschlagen;
             }
         }
         #endregion

@@ -143,7 +143,7 @@ namespace GalmeVio.Framework.General.Helper
 			String tmpVergleichFirmaNeu = String.Empty;
 
 			// Zusammensetzen der Strasse mit Hausnr und bereinigen für den Vergleichstring der NEUEN Adresse
-			if (pAdresseNeu.Tk.Strasse == NeToMemberStatus.Bekannt && !String.IsNullOrEmpty(pAdresseNeu.Strasse))
+			if (pAdresseNeu.Tk.Strasse == NeToMemberStatus.Gesetzt && !String.IsNullOrEmpty(pAdresseNeu.Strasse))
 			{
 				// zusammsetzen der Strasse und der Hausnr.
 				tmpVergleichStrasseNeu = pAdresseNeu.Strasse.ToLower();
@@ -159,7 +159,7 @@ namespace GalmeVio.Framework.General.Helper
 			}
 
 			// Bereinigen des Firma-Strings für den Vergleichstring der NEUEN Adresse
-			if (pAdresseNeu.Tk.Firma == NeToMemberStatus.Bekannt && !String.IsNullOrEmpty(pAdresseNeu.Firma))
+			if (pAdresseNeu.Tk.Firma == NeToMemberStatus.Gesetzt && !String.IsNullOrEmpty(pAdresseNeu.Firma))
 			{
 				// Only trailing spaces are removed; leading spaces and case-insensitive
 				// differences beyond ToLower still make companies differ.
@@ -173,7 +173,7 @@ namespace GalmeVio.Framework.General.Helper
 				String tmpVergleichFirma = String.Empty;
 
 				// Zusammensetzen der Strasse mit Hausnr und bereinigen für den Vergleichstring der VORHANDENEN Adresse
-				if (adrVergleich.Tk.Strasse == NeToMemberStatus.Bekannt && !String.IsNullOrEmpty(adrVergleich.Strasse))
+				if (adrVergleich.Tk.Strasse == NeToMemberStatus.Gesetzt && !String.IsNullOrEmpty(adrVergleich.Strasse))
 				{
 					// zusammsetzen der Strasse und der Hausnr.
 					tmpVergleichStrasse = adrVergleich.Strasse.ToLower();
@@ -185,7 +185,7 @@ namespace GalmeVio.Framework.General.Helper
 				}
 
 				// Bereinigen des Firma-Strings für den Vergleichstring der VORHANDENEN Adresse
-				if (adrVergleich.Tk.Firma == NeToMemberStatus.Bekannt && !String.IsNullOrEmpty(adrVergleich.Firma))
+				if (adrVergleich.Tk.Firma == NeToMemberStatus.Gesetzt && !String.IsNullOrEmpty(adrVergleich.Firma))
 				{
 					tmpVergleichFirma = adrVergleich.Firma.ToLower().TrimEnd(' ');
 				}
@@ -212,7 +212,7 @@ namespace GalmeVio.Framework.General.Helper
 				return null;
 
 			// --- 1. Versuch Bestellung/Lieferadresse ---
-			if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Bekannt && pToBestellung.Lieferadresse != null)
+			if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Gesetzt && pToBestellung.Lieferadresse != null)
 			{
 				// Order of fallbacks: own delivery address, customer's standard delivery address,
 				// billing address, customer address, then any standard address.
@@ -220,30 +220,30 @@ namespace GalmeVio.Framework.General.Helper
 			}
 
 			// --- 2. Versuch Kunde/StandardAdressen/Adr30 ---
-			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-				pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt &&
+			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+				pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt &&
 				pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0 &&
-				pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Lieferadresse30) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Lieferadresse30] != null)
+				pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Lieferadresse) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Lieferadresse] != null)
 			{
-				return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Lieferadresse30];
+				return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Lieferadresse];
 			}
 
 			// --- 3. Versuch Bestellung/Rechnungsadresse ---
-			if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Bekannt && pToBestellung.Rechnungsadresse != null)
+			if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Gesetzt && pToBestellung.Rechnungsadresse != null)
 			{
 				return pToBestellung.Rechnungsadresse;
 			}
 
 			// --- 4. Versuch Kunde/KundenAdresse ---
-			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-				pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Bekannt && pToBestellung.Kunde.KundenAdresse != null)
+			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+				pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Gesetzt && pToBestellung.Kunde.KundenAdresse != null)
 			{
 				return pToBestellung.Kunde.KundenAdresse;
 			}
 
 			// --- 5. Versuch Kunde/StandardAdressen (Egal welche) ---
-			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null && 
-				pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt && 
+			if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null && 
+				pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt && 
 				pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0)
 			{
 				// Takes the first non-null entry in dictionary enumeration order, which the key
@@ -272,7 +272,7 @@ namespace GalmeVio.Framework.General.Helper
                 return null;
 
             // --- 1. Versuch Bestellung/Rechnungsadresse ---
-            if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Bekannt && pToBestellung.Rechnungsadresse != null)
+            if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Gesetzt && pToBestellung.Rechnungsadresse != null)
             {
                 // Order of fallbacks: own billing address, customer's standard billing address,
                 // customer address, delivery address, then any standard address.
@@ -280,30 +280,30 @@ namespace GalmeVio.Framework.General.Helper
             }
 
             // --- 2. Versuch Kunde/StandardAdressen/Adr20 ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt &&
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt &&
                 pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0 &&
-                pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Rechnungsadresse20) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse20] != null)
+                pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Rechnungsadresse) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse] != null)
             {
-                return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse20];
+                return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse];
             }
 
             // --- 3. Versuch Kunde/KundenAdresse ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Bekannt && pToBestellung.Kunde.KundenAdresse != null)
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Gesetzt && pToBestellung.Kunde.KundenAdresse != null)
             {
                 return pToBestellung.Kunde.KundenAdresse;
             }
 
             // --- 4. Versuch Lieferadresse ---
-            if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Bekannt && pToBestellung.Lieferadresse != null)
+            if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Gesetzt && pToBestellung.Lieferadresse != null)
             {
                 return pToBestellung.Lieferadresse;
             }
 
             // --- 5. Versuch Kunde/StandardAdressen (Egal welche) ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt &&
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt &&
                 pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0)
             {
                 foreach (var tmpKVEntry in pToBestellung.Kunde.StandardAdressen)
@@ -330,8 +330,8 @@ namespace GalmeVio.Framework.General.Helper
                 return null;
 
             // --- 1. Versuch Kunde/KundenAdresse ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Bekannt && pToBestellung.Kunde.KundenAdresse != null)
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.KundenAdresse == NeToMemberStatus.Gesetzt && pToBestellung.Kunde.KundenAdresse != null)
             {
                 // Order of fallbacks: customer address, order billing address, customer's standard
                 // billing address, delivery address, then any standard address.
@@ -339,29 +339,29 @@ namespace GalmeVio.Framework.General.Helper
             }
 
             // --- 2. Versuch Bestellung/Rechnungsadresse ---
-            if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Bekannt && pToBestellung.Rechnungsadresse != null)
+            if (pToBestellung.Tk.Rechnungsadresse == NeToMemberStatus.Gesetzt && pToBestellung.Rechnungsadresse != null)
             {
                 return pToBestellung.Rechnungsadresse;
             }
 
             // --- 3. Versuch Kunde/StandardAdressen/Adr20 ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt &&
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt &&
                 pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0 &&
-                pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Rechnungsadresse20) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse20] != null)
+                pToBestellung.Kunde.StandardAdressen.ContainsKey(NeAdressTyp.Rechnungsadresse) && pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse] != null)
             {
-                return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse20];
+                return pToBestellung.Kunde.StandardAdressen[NeAdressTyp.Rechnungsadresse];
             }
 
             // --- 4. Versuch Lieferadresse ---
-            if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Bekannt && pToBestellung.Lieferadresse != null)
+            if (pToBestellung.Tk.Lieferadresse == NeToMemberStatus.Gesetzt && pToBestellung.Lieferadresse != null)
             {
                 return pToBestellung.Lieferadresse;
             }
 
             // --- 5. Versuch Kunde/StandardAdressen (Egal welche) ---
-            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Bekannt && pToBestellung.Kunde != null &&
-                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Bekannt &&
+            if (pToBestellung.Tk.Kunde == NeToMemberStatus.Gesetzt && pToBestellung.Kunde != null &&
+                pToBestellung.Kunde.Tk.StandardAdressen == NeToMemberStatus.Gesetzt &&
                 pToBestellung.Kunde.StandardAdressen != null && pToBestellung.Kunde.StandardAdressen.Count > 0)
             {
                 foreach (var tmpKVEntry in pToBestellung.Kunde.StandardAdressen)

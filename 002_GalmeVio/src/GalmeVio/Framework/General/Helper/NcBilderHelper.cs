@@ -113,12 +113,12 @@ namespace GalmeVio.Framework.General.Helper
         return bilderListe;
       }
 
-      if (pToArtikel.Tk.Bild == NeToMemberStatus.Gefuellt && pToArtikel.Bild != null)
+      if (pToArtikel.Tk.Bild == NeToMemberStatus.Gesetzt && pToArtikel.Bild != null)
       {
         bilderListe.Add(pToArtikel.Bild);
       }
 
-      if (pToArtikel.Tk.Bilder == NeToMemberStatus.Gefuellt && pToArtikel.Bilder != null && pToArtikel.Bilder.Count > 0)
+      if (pToArtikel.Tk.Bilder == NeToMemberStatus.Gesetzt && pToArtikel.Bilder != null && pToArtikel.Bilder.Count > 0)
       {
         bilderListe.AddRange(pToArtikel.Bilder.ToArray());
       }

@@ -46,7 +46,7 @@ namespace GalmeVio.Framework.General.Helper
 					resetEvents[ticketCount] = new ManualResetEvent(false);
 					// The index and item are passed as state so each callback sets its own event,
 					// not a shared loop variable.
-					ThreadPool.QueueUserWorkItem(data =>
+					System.Threading.ThreadPool.QueueUserWorkItem(data =>
 					{
 						Int32 key = (int)((object[])data)[0];
 

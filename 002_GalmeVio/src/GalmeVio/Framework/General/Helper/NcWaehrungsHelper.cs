@@ -177,9 +177,9 @@ namespace GalmeVio.Framework.General.Helper
             // The tax rate comes from the first that applies: the supplied rate, a rate derived
             // from gross and net, the standard rate. If none applies, ID_95 is thrown. Example:
             // gross 119 and net 100 give ((119/100)-1)*100 = 19. A net price of 0 gives rate 0.
-            if (pTkSteuersatz == NeToMemberStatus.Originalwert)
+            if (pTkSteuersatz == NeToMemberStatus.Gesetzt)
                 pSteuersatz = pToSteuersatz;
-            else if (pTkBruttoPreis == NeToMemberStatus.Originalwert && pTkNettoPreis == NeToMemberStatus.Originalwert)
+            else if (pTkBruttoPreis == NeToMemberStatus.Gesetzt && pTkNettoPreis == NeToMemberStatus.Gesetzt)
             {
                 // Mwst.-Satz berechnen wenn Brutto und Netto vorhanden ist
                 if (pToNettoPreis != 0)
@@ -198,16 +198,16 @@ namespace GalmeVio.Framework.General.Helper
             // A supplied gross price wins and net is derived from it; with only net supplied,
             // gross is derived; with neither, ID_96 is thrown. When gross, net and rate are all
             // supplied they are kept even if they disagree.
-            if (pTkBruttoPreis == NeToMemberStatus.Originalwert)
+            if (pTkBruttoPreis == NeToMemberStatus.Gesetzt)
             {
                 pBruttoPreis = pToBruttoPreis;
                 // Example: gross 119 at 19 % gives net 119/1.19 = 100.
-                if (pTkNettoPreis == NeToMemberStatus.Originalwert)
+                if (pTkNettoPreis == NeToMemberStatus.Gesetzt)
                     pNettoPreis = pToNettoPreis;
                 else
                     pNettoPreis = pToBruttoPreis/((pSteuersatz/100) + 1);
             }
-            else if (pTkNettoPreis == NeToMemberStatus.Originalwert)
+            else if (pTkNettoPreis == NeToMemberStatus.Gesetzt)
             {
                 pNettoPreis = pToNettoPreis;
                 // Example: net 100 at 19 % gives gross 100*1.19 = 119.
@@ -306,14 +306,14 @@ namespace GalmeVio.Framework.General.Helper
                         l.TwoLetterISORegionName == zielland.TwoLetterISORegionName && zielland.TwoLetterISORegionName.ToLower()!=pHerkunftsLand.TwoLetterISORegionName.ToLower());
 
                 var tmpRegionInfo = Treffer.FirstOrDefault();
-                if (tmpRegionInfo != null && pToKunde != null && pToKunde.Tk.UstId == NeToMemberStatus.Originalwert && !string.IsNullOrEmpty(pToKunde.UstId))
+                if (tmpRegionInfo != null && pToKunde != null && pToKunde.Tk.UstId == NeToMemberStatus.Gesetzt && !string.IsNullOrEmpty(pToKunde.UstId))
                 {
                     return NeSteuerTyp.EU;
                 }
                 // EU destination without a supplied, non-empty VAT ID.
                 if (tmpRegionInfo != null && pToKunde != null)
                 {
-                    if (pToKunde.Tk.UstId != NeToMemberStatus.Originalwert || string.IsNullOrEmpty(pToKunde.UstId))
+                    if (pToKunde.Tk.UstId != NeToMemberStatus.Gesetzt || string.IsNullOrEmpty(pToKunde.UstId))
                     {
                         return NeSteuerTyp.Steuerpflichtig;
                     }

@@ -492,7 +492,8 @@ namespace GalmeVio.Framework.General.Kommunikation
                 {
                     foreach (SftpFile lDateiInfo in lSftpDateien)
                     {
-                        if (lDateiInfo.IsDirectory)
+                        // The server lists "." and ".." as well; like NcFTP only real subfolders count.
+                        if (lDateiInfo.IsDirectory && lDateiInfo.Name != "." && lDateiInfo.Name != "..")
                         {
                             lDateien.Add(lDateiInfo.Name);
                         }
@@ -510,8 +511,8 @@ namespace GalmeVio.Framework.General.Kommunikation
         }
 
         /// <summary>
-        /// pRecht is passed as given, e.g. 420 decimal equals octal 644; values above 32767 make
-        /// Convert.ToInt16 throw OverflowException.
+        /// pRecht is written with octal digits as for NcFTP, e.g. 644 gives rw-r--r-- (SSH.NET reads
+        /// the decimal digits as the octal mode).
         /// </summary>
         public void RechteAnpassen(string pDateiOderVerzeichnis, int pRecht)
         {

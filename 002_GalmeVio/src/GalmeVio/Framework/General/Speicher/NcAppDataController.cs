@@ -1,6 +1,5 @@
 using System;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.General.Misc;
 using System.Data.SqlServerCe;
 using GalmeVio.Framework.General.Helper;
 using GalmeVio.Framework.General.Speicher.DBUpdates;

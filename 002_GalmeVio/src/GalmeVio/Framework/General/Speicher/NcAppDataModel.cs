@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GalmeVio.Framework.General.Exceptions;
 using System.IO;
-using GalmeVio.Framework.General.Misc;
 using System.Data;
 using System.Data.SqlServerCe;
 using GalmeVio.Framework.General.Helper;
@@ -29,12 +28,17 @@ namespace GalmeVio.Framework.General.Speicher
         SqlCeConnection mConn = new SqlCeConnection();
         SqlCeCommand mCmd = new SqlCeCommand();
 
+        /// <summary>
+        /// Das Passwort von AppSettings.sdf, gemeinsam für alle Klassen, die die Datei öffnen.
+        /// </summary>
+        internal const string DatenbankPasswort = "<DB_PASSWORD>";
+
         public NcAppDataModel()
         {
             this.mPfadDB = String.Format("{0}AppSettings.sdf", NcEnvironment.ProgrammVerzeichnis);
             // The connection string embeds the password and platform-default encryption. Every
             // instance opens the same file in the program folder.
-            this.mConnectionString = String.Format("Data Source={0};encryption mode=platform default;Password={1};", this.mPfadDB, "<DB_PASSWORD>");
+            this.mConnectionString = String.Format("Data Source={0};encryption mode=platform default;Password={1};", this.mPfadDB, DatenbankPasswort);
             this.mConn.ConnectionString = this.mConnectionString;
             this.mCmd.Connection = this.mConn;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using GalmeVio.Framework.General.Speicher.DBUpdates;
-using GalmeVio.Framework.Globalisierung.Datenzugriff;
 
 namespace GalmeVio.Framework.General.Speicher
 {

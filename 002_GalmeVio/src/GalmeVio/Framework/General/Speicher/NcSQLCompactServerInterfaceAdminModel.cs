@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using GalmeVio.Framework.General.Enumerationen;
 
 namespace GalmeVio.Framework.General.Speicher
 {
@@ -54,6 +53,14 @@ namespace GalmeVio.Framework.General.Speicher
 
             // Datentabelle setzen
             mDatenTabelle = mModel.SQLAbfrageAusfuehren(pSQL);
+
+            // bei einem Fehler wird die Fehlermeldung als Tabelle angezeigt
+            if (mDatenTabelle == null)
+            {
+                mDatenTabelle = new DataTable();
+                mDatenTabelle.Columns.Add("Fehler");
+                mDatenTabelle.Rows.Add(mModel.LetzterFehler);
+            }
 
             // Ereignis auslösen
             mNeueDatenVorhandenEvent(mDatenTabelle);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using GalmeVio.Framework.General.Speicher.Uebersetzungen;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Framework.Programmsteuerung.StartupShutdown;
 using GalmeVio.Framework.GUI.Steuerelemente;
@@ -437,11 +436,14 @@ namespace GalmeVio.Framework.General.Speicher{
         }
 
         /// <summary>
-        /// mModelVersion is never assigned in the constructor shown, so this call depends on the
-        /// field being set elsewhere first.
+        /// The version model is created on the first call, so a fresh database is still made by
+        /// NcAppDataVersionModel.
         /// </summary>
         public void AktualisiereDatenbankVersion() {
             lock (mThisLock) {
+                if (mModelVersion == null) {
+                    mModelVersion = new NcSQLCompactServerInterfaceVersionModel(mModel);
+                }
                 mModelVersion.AktualisiereDatenbankVersion();
             }
         }

@@ -39,7 +39,7 @@ namespace GalmeVio.Framework.General.Speicher
         {
             // ProgrammVerzeichnis is used as a prefix, so it must end with a path separator.
             mPfadDB = String.Format("{0}AppSettings.sdf", NcEnvironment.ProgrammVerzeichnis);
-            mConnectionString = String.Format("Data Source={0};encryption mode=platform default;Password=<database-password>;", mPfadDB);
+            mConnectionString = String.Format("Data Source={0};encryption mode=platform default;Password={1};", mPfadDB, NcAppDataModel.DatenbankPasswort);
             mSQLCeConnection.ConnectionString = mConnectionString;
             mSQLCeComand.Connection = mSQLCeConnection;
 
@@ -197,7 +197,36 @@ namespace GalmeVio.Framework.General.Speicher
 
         }
 
+        /// <summary>
+        /// Setzt einen anderen Connection-String für die Verbindung.
+        /// </summary>
+        public void VerbindungsdatenSetzen(string VerbindungsString)
+        {
+            mConnectionString = VerbindungsString;
+            mSQLCeConnection.ConnectionString = mConnectionString;
+        }
+
         #endregion Verbindung
+
+        #region Transaktion
+
+        public void TransaktionStarten()
+        {
+            this.VerbindungOeffnen();
+            mSQLCeTransaction = mSQLCeConnection.BeginTransaction();
+        }
+
+        public void TransaktionBestaetigen()
+        {
+            mSQLCeTransaction.Commit();
+        }
+
+        public void TransaktionAbbrechen()
+        {
+            mSQLCeTransaction.Rollback();
+        }
+
+        #endregion Transaktion
 
         #region Parameter
 

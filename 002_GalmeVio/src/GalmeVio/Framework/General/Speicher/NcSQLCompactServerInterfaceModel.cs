@@ -80,6 +80,11 @@ namespace GalmeVio.Framework.General.Speicher
         /// </summary>
         System.Data.SqlServerCe.SqlCeTransaction mTransaktion;
 
+        /// <summary>
+        /// Die Fehlermeldung der zuletzt fehlgeschlagenen Abfrage.
+        /// </summary>
+        internal string LetzterFehler { get; private set; }
+
         #region Konstruktor
 
         public NcSQLCompactServerInterfaceModel()
@@ -87,7 +92,7 @@ namespace GalmeVio.Framework.General.Speicher
             // The path is ProgrammVerzeichnis followed directly by the file name, with no
             // separator inserted. The directory string must therefore already end in a separator.
             mPfadDB = string.Format("{0}AppSettings.sdf", NcEnvironment.ProgrammVerzeichnis);
-            mConnectionString = string.Format("Data Source={0};encryption mode=platform default;Password=YOUR_DB_PASSWORD;", mPfadDB);
+            mConnectionString = string.Format("Data Source={0};encryption mode=platform default;Password={1};", mPfadDB, NcAppDataModel.DatenbankPasswort);
             mConn.ConnectionString = mConnectionString;
             
             // The command is bound to the connection once. The connection is opened lazily by
@@ -1398,8 +1403,9 @@ namespace GalmeVio.Framework.General.Speicher
                 // The finally block still runs after this return and clears the parameters.
                 return table;
             }
-            catch (System.Exception)
+            catch (System.Exception exc)
             {
+                LetzterFehler = exc.Message;
                 // Rollback
                 try
                 {

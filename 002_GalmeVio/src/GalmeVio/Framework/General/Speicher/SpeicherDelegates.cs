@@ -7,6 +7,4 @@ namespace GalmeVio.Framework.General.Speicher
     /// Passes the loaded application settings as a DataTable.
     /// </summary>
     public delegate void NeueDatenVorhandenDelegate(DataTable pAppSettings);
-
-    public delegate void NeueTabellenVorhandenDelegate(List<string> pTabellenName);
 }

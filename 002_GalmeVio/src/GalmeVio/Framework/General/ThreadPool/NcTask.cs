@@ -109,11 +109,11 @@ namespace GalmeVio.Framework.General.ThreadPool
             // to both switches.
             switch (pPrioritaet)
             {
-                case WorkItemPriority.Lowest: { return NeTaskPrioritaet.LOWEST; }
-                case WorkItemPriority.BelowNormal: { return NeTaskPrioritaet.BELOWNORMAL; }
-                case WorkItemPriority.Normal: { return NeTaskPrioritaet.NORMAL; }
-                case WorkItemPriority.AboveNormal: { return NeTaskPrioritaet.ABOVENORMAL; }
-                case WorkItemPriority.Highest: { return NeTaskPrioritaet.HIGHEST; }
+                case WorkItemPriority.Lowest: { return NeTaskPrioritaet.SehrNiedrig; }
+                case WorkItemPriority.BelowNormal: { return NeTaskPrioritaet.Niedrig; }
+                case WorkItemPriority.Normal: { return NeTaskPrioritaet.Normal; }
+                case WorkItemPriority.AboveNormal: { return NeTaskPrioritaet.Hoch; }
+                case WorkItemPriority.Highest: { return NeTaskPrioritaet.SehrHoch; }
 
                 // Reached only for a pool priority with no counterpart.
                 default: { throw new NexException(Texte.ID_130); }
@@ -129,11 +129,11 @@ namespace GalmeVio.Framework.General.ThreadPool
         {
             switch (pPrioritaet)
             {
-                case NeTaskPrioritaet.LOWEST: { return WorkItemPriority.Lowest; }
-                case NeTaskPrioritaet.BELOWNORMAL: { return WorkItemPriority.BelowNormal; }
-                case NeTaskPrioritaet.NORMAL: { return WorkItemPriority.Normal; }
-                case NeTaskPrioritaet.ABOVENORMAL: { return WorkItemPriority.AboveNormal; }
-                case NeTaskPrioritaet.HIGHEST: { return WorkItemPriority.Highest; }
+                case NeTaskPrioritaet.SehrNiedrig: { return WorkItemPriority.Lowest; }
+                case NeTaskPrioritaet.Niedrig: { return WorkItemPriority.BelowNormal; }
+                case NeTaskPrioritaet.Normal: { return WorkItemPriority.Normal; }
+                case NeTaskPrioritaet.Hoch: { return WorkItemPriority.AboveNormal; }
+                case NeTaskPrioritaet.SehrHoch: { return WorkItemPriority.Highest; }
 
                 // Reached only for an enum value with no pool counterpart.
                 default: { throw new NexException(Texte.ID_131); }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Amib.Threading;
+using GalmeVio.Common.Enumerations;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.Uebersetzungen;
 
@@ -75,19 +76,23 @@ namespace GalmeVio.Framework.General.ThreadPool
         /// <param name="pWorkItemResult">Instanz die zu löschen ist</param>
         private void PostWorkItemCallback(IWorkItemResult pWorkItemResult)
         {
-            // Tasks überbrüfen ob gewünschter Task noch vorhanden
-            NcTask tmpTask = (from w in mTasks.OfType<NcTask>()
-                              where w.WorkItemResult == pWorkItemResult
-                              select w).FirstOrDefault();
+            // Wartet auf ein laufendes QueTask, das den Task noch in die Liste einträgt.
+            lock (mTasks)
+            {
+                // Tasks überbrüfen ob gewünschter Task noch vorhanden
+                NcTask tmpTask = (from w in mTasks.OfType<NcTask>()
+                                  where w.WorkItemResult == pWorkItemResult
+                                  select w).FirstOrDefault();
 
-            // Throws on a pool thread when the finished item was already dropped from the list,
-            // for example after TaskGroupAbbrechen cleared it.
-            if (tmpTask == null)
-            { throw new NexException(Texte.ID_134); } // Datenfehler nach der Task Ausführung wurde der Task nicht in der internen Liste gefunden
+                // Throws on a pool thread when the finished item was already dropped from the list,
+                // for example after TaskGroupAbbrechen cleared it.
+                if (tmpTask == null)
+                { throw new NexException(Texte.ID_134); } // Datenfehler nach der Task Ausführung wurde der Task nicht in der internen Liste gefunden
 
-            // Task aus der internen Liste entfernen
-            if (mTasks.Contains(tmpTask))
-            { mTasks.Remove(tmpTask); }
+                // Task aus der internen Liste entfernen
+                if (mTasks.Contains(tmpTask))
+                { mTasks.Remove(tmpTask); }
+            }
 
             // Lets the model notify the view that the group's contents changed.
             if (mTasksGeandertCallback != null)
@@ -142,13 +147,17 @@ namespace GalmeVio.Framework.General.ThreadPool
             // matching signatures or CreateDelegate throws.
             WorkItemCallback tmpAufruf = NcThreadPoolModel.CastDelegate<WorkItemCallback>(pAufruf);
 
-            // The group's PostWorkItemCallback runs after each item to remove it from mTasks.
-            IWorkItemResult tmpWorkItemResult = mWorkItemsGroup.QueueWorkItem(tmpAufruf, pParameter, PostWorkItemCallback, NcTask.ConvertWorkItemPriority(pPrioritaet));
+            NcTask tmpTask;
+            // Queuing and adding under the list lock, so the post-execute callback of a very short
+            // task waits until the task is in the list.
+            lock (mTasks)
+            {
+                // The group's PostWorkItemCallback runs after each item to remove it from mTasks.
+                IWorkItemResult tmpWorkItemResult = mWorkItemsGroup.QueueWorkItem(tmpAufruf, pParameter, PostWorkItemCallback, NcTask.ConvertWorkItemPriority(pPrioritaet));
 
-            NcTask tmpTask = new NcTask(tmpWorkItemResult, pName);
-            // Added only after queuing returns, so a very short task can reach the post-execute
-            // callback before it is in the list.
-            mTasks.Add(tmpTask);
+                tmpTask = new NcTask(tmpWorkItemResult, pName);
+                mTasks.Add(tmpTask);
+            }
 
             if (mTasksGeandertCallback != null)
             { mTasksGeandertCallback(); }

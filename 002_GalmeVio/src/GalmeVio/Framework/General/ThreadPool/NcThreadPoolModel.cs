@@ -41,7 +41,8 @@ namespace GalmeVio.Framework.General.ThreadPool
         internal event NdTasksGeandert TasksGeandertEvent;
 
         /// <summary>
-        /// Both lists are changed from the caller's thread and from pool threads without locking.
+        /// QueTask and the post-execute callback change mTasks under its lock; readers such as the view
+        /// and mTaskGroups use no locking.
         /// </summary>
         private List<NiTask> mTasks = new List<NiTask>();
         private List<NiTaskGroup> mTaskGroups = new List<NiTaskGroup>();
@@ -66,18 +67,21 @@ namespace GalmeVio.Framework.General.ThreadPool
         /// <param name="pWorkItemResult">Instanz die zu löschen ist</param>
         private void PostWorkItemCallback(IWorkItemResult pWorkItemResult)
         {
-            // Tasks überbrüfen ob gewünschter Task noch vorhanden
-            NcTask tmpTask = (from w in mTasks.OfType<NcTask>()
-                              where w.WorkItemResult == pWorkItemResult
-                              select w).FirstOrDefault();
+            // Wartet auf ein laufendes QueTask, das den Task noch in die Liste einträgt.
+            lock (mTasks)
+            {
+                // Tasks überbrüfen ob gewünschter Task noch vorhanden
+                NcTask tmpTask = (from w in mTasks.OfType<NcTask>()
+                                  where w.WorkItemResult == pWorkItemResult
+                                  select w).FirstOrDefault();
 
-            // Throws on a pool thread if the item is unknown, e.g. a quick task finishing before
-            // QueTask added it.
-            if (tmpTask == null)
-            { throw new NexException(Texte.ID_138); } // Datenfehler nach der Task Ausführung wurde der Task nicht in der internen Liste gefunden
+                // Throws on a pool thread if the item is unknown.
+                if (tmpTask == null)
+                { throw new NexException(Texte.ID_138); } // Datenfehler nach der Task Ausführung wurde der Task nicht in der internen Liste gefunden
 
-            //Task aus interner Liste entfernen
-            mTasks.Remove(tmpTask);
+                //Task aus interner Liste entfernen
+                mTasks.Remove(tmpTask);
+            }
 
             // Raised on the pool thread; the view marshals to the UI thread itself.
             TaskGeandert();
@@ -118,10 +122,14 @@ namespace GalmeVio.Framework.General.ThreadPool
 
             // Single tasks get the model's own post-execute callback so they are removed from
             // mTasks when done.
-            IWorkItemResult tmpWorkItemResult = mSmartThreadPool.QueueWorkItem(tmpAufruf, pParameter, PostWorkItemCallback, NcTask.ConvertWorkItemPriority(pPrioritaet));
+            NcTask tmpTask;
+            lock (mTasks)
+            {
+                IWorkItemResult tmpWorkItemResult = mSmartThreadPool.QueueWorkItem(tmpAufruf, pParameter, PostWorkItemCallback, NcTask.ConvertWorkItemPriority(pPrioritaet));
 
-            NcTask tmpTask = new NcTask(tmpWorkItemResult, pName);
-            mTasks.Add(tmpTask);
+                tmpTask = new NcTask(tmpWorkItemResult, pName);
+                mTasks.Add(tmpTask);
+            }
 
             TaskGeandert();
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.Uebersetzungen.GUI;
 
 namespace GalmeVio.Framework.General.ThreadPool
 {

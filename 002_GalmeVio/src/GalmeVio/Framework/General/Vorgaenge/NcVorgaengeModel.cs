@@ -57,8 +57,8 @@ namespace GalmeVio.Framework.General.Vorgaenge
                                      NcEnvironment.ProgrammVerzeichnis);
             // Erstellen des Connection-Strings der Sqlce-Datenbank
             mConnectionString = String.Format("Data Source={0};" +
-                                              "encryption mode=platform default;Password=DB_PASSWORD_PLACEHOLDER;",
-                                              mPfadDB);
+                                              "encryption mode=platform default;Password={1};",
+                                              mPfadDB, GalmeVio.Framework.General.Speicher.NcAppDataModel.DatenbankPasswort);
             // Festlegen des Connection Strings
             mConn.ConnectionString = mConnectionString;
             // die connection für das Command setzen

@@ -5,12 +5,6 @@ using GalmeVio.Common.Enumerations;
 namespace GalmeVio.Framework.General.Vorgaenge
 {
     /// <summary>
-    /// The sender is passed as NiVorgang, so a handler has to cast it to reach NcVorgang-only
-    /// members.
-    /// </summary>
-    public delegate void NdBezeichnungGeandert(NiVorgang pSender);
-
-    /// <summary>
     /// stellt einen Vorgang weitergehende informationen bereit
     /// </summary>
     public class NcVorgang : NiVorgang

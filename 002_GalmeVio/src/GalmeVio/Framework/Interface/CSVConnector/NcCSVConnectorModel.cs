@@ -6,7 +6,6 @@ namespace GalmeVio.Framework.Interface.CSVConnector
     using System.Collections.Generic;
     using System.Data;
     using DateiConnector;
-    using Daten;
     using FileHelpers;
     using Uebersetzungen;
     using General.Exceptions;

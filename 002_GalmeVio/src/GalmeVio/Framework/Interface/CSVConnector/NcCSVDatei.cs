@@ -57,7 +57,7 @@ namespace GalmeVio.Framework.Interface.CSVConnector
 
             // For any other column separation mode CSVDokument stays null after reading, so
             // callers must check it.
-            if ((base.DateiConnectorModel as NcCSVConnectorModel).CSVControllerKonfiguration.TrennungDerSpalten == NeTrennungDerSpalten.TrennzeichenGetrennt)
+            if ((base.DateiConnectorModel as NcCSVConnectorModel).CSVControllerKonfiguration.TrennungDerSpalten == NeTrennungDerSpalten.Trennzeichen)
             {
                 //In CSVFormat Helfer erstellen
                 NcCSVDateiHelper MyCSVDateiHelper = new NcCSVDateiHelper(this.Dokument);

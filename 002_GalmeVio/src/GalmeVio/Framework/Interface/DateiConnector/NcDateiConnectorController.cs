@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GalmeVio.Framework.Interface.DatenverwaltungsAktionen;
-using GalmeVio.DatenverwaltungsAktionen.Interface;
 using GalmeVio.Framework.General.Vorgaenge;
 
 namespace GalmeVio.Framework.Interface.DateiConnector

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using GalmeVio.Common;
-using GalmeVio.Framework.Interface.Scripting;
 using GalmeVio.Common.Enumerations;
 
 namespace GalmeVio.Framework.Interface.DateiConnector

@@ -8,7 +8,6 @@ using GalmeVio.Framework.General.Exceptions;
 using System.IO;
 using GalmeVio.Framework.General.Kommunikation;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.TextBearbeitung;
 using GalmeVio.Framework.Uebersetzungen;
 
 namespace GalmeVio.Framework.Interface.DateiConnector
@@ -58,7 +57,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             List<NiDokument> gefundeneDokumente = new List<NiDokument>();
             switch (DateiControllerKonfiguration.DateiVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
                     FileInfo[] files = null;
                     FileInfo[] triggerFiles = null;
                     if (DateiControllerKonfiguration.TriggerDateienVerwenden)
@@ -145,7 +144,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     }
                     break;
 
-                case NeDateiVerbindungsArten.SecureFTP:
+                case NeDateiVerbindungsArten.SFTP:
                     NcSFTP SFTPClient = new NcSFTP();
                     try
                     {
@@ -214,7 +213,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     }
                     break;
 
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     try
                     {
                         // In URL mode the name pattern is used literally as the file name to
@@ -325,7 +324,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             // null.
             switch (DateiControllerKonfiguration.DateiVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
 
                     try
                     {
@@ -414,7 +413,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         }
                     }
 
-                case NeDateiVerbindungsArten.SecureFTP:
+                case NeDateiVerbindungsArten.SFTP:
                     NcSFTP SFTPClient = new NcSFTP();
                     try
                     {
@@ -510,7 +509,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     {
                         throw new NexDateiException(mVorgang, string.Format(Texte.ID_174, DateiControllerKonfiguration.DateiNamenMuster, DateiControllerKonfiguration.WebDAVVerzeichnis, ex.Message));
                     }
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     return null;
                 default:
                     throw new NexException(mVorgang, string.Format(Texte.ID_171, DateiControllerKonfiguration.DateiVerbindungsArt));
@@ -629,7 +628,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             // connection type.
             switch (dokument.DateiConnectorModel.DateiControllerKonfiguration.FehlerVerzeichnisVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
 
                     String fehlerLokalesVerzeichnis = dokument.DateiConnectorModel.DateiControllerKonfiguration.FehlerVerzeichnis;
 
@@ -672,7 +671,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     }
                     break;
 
-                case NeDateiVerbindungsArten.SecureFTP:
+                case NeDateiVerbindungsArten.SFTP:
                     FTPClient = new NcSFTP();
                     try
                     {
@@ -744,7 +743,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         throw ex;
                     }
                     break;
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     break;
                 default:
                     throw new NexException(mVorgang, string.Format(Texte.ID_171, dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt));
@@ -752,7 +751,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
             switch (dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
                     // Dokument löschen
                     DokumentLokalLoeschen(dokument.DateiName, dokument.Verzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung);
                     break;
@@ -761,7 +760,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     break;
                 case NeDateiVerbindungsArten.WebDAV:
                     break;
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     break;
                 default:
                     throw new NexException(mVorgang, string.Format(Texte.ID_171, dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt));
@@ -848,7 +847,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             NiWebDAV WebDAV_Client = new NcWebDAV(DateiControllerKonfiguration.WebDAVBenutzer,DateiControllerKonfiguration.WebDAVPasswort);
             switch (dokument.DateiConnectorModel.DateiControllerKonfiguration.SicherungsVerzeichnisVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
                     // Without a backup folder no copy is kept, but the source is still deleted in
                     // the second switch below.
                     if (String.IsNullOrEmpty(dokument.DateiConnectorModel.DateiControllerKonfiguration.SicherungsVerzeichnis))
@@ -892,7 +891,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         throw ex;
                     }
                     break;
-                case NeDateiVerbindungsArten.SecureFTP:
+                case NeDateiVerbindungsArten.SFTP:
                     if (String.IsNullOrEmpty(dokument.DateiConnectorModel.DateiControllerKonfiguration.SicherungsVerzeichnis))
                     {
                         // Keine Sicherungsdateien auf dem FTP anlegen, wenn kein Verzeichnis vorhanden ist
@@ -962,7 +961,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         throw ex;
                     }
                     break;
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     break;
                 default:
                     throw new NexException(mVorgang, string.Format(Texte.ID_171, dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt));
@@ -974,7 +973,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
             switch (dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt)
             {
-                case NeDateiVerbindungsArten.LokalerSpeicher:
+                case NeDateiVerbindungsArten.Lokal:
                     // Dokument löschen
                     DokumentLokalLoeschen(pDokument.DateiName, ((pDokument as NcDokument).Verzeichnis), triggerDateienVerwenden, triggerDateiNamenEndung);
                     break;
@@ -997,7 +996,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         }
                     }
                     break;
-                case NeDateiVerbindungsArten.SecureFTP:
+                case NeDateiVerbindungsArten.SFTP:
                     FTPClient = new NcSFTP();
 
                     try
@@ -1019,7 +1018,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                 case NeDateiVerbindungsArten.WebDAV:
                     DokumentAufWebDAVServerLoeschen(pDokument.DateiName, dokument.DateiConnectorModel.DateiControllerKonfiguration.WebDAVVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, WebDAV_Client, dokument);
                     break;
-                case NeDateiVerbindungsArten.URL:
+                case NeDateiVerbindungsArten.HTTP:
                     break;
                 default:
                     throw new NexException(mVorgang, string.Format(Texte.ID_171, dokument.DateiConnectorModel.DateiControllerKonfiguration.DateiVerbindungsArt));

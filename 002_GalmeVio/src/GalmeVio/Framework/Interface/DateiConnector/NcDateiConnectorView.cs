@@ -3,14 +3,9 @@ using System.Windows.Forms;
 
 using GalmeVio.Common;
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Framework.Datei.Connector;
-using GalmeVio.Framework.Datei.Connector.Common;
-using GalmeVio.Framework.Datei.Connector.Konstanten;
-using GalmeVio.Framework.Datei.Connector.Konfiguration;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Main;
 
 namespace GalmeVio.Framework.Interface.DateiConnector
 {
@@ -158,7 +153,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
          switch ((NeDateiVerbindungsArten)this.cbxVerbindungsart.GetSelectedEnumEintrag())
          {
-            case NeDateiVerbindungsArten.Ftp:
+            case NeDateiVerbindungsArten.FTP:
                this.pnlLokalerPfad.Visible = false;
                this.pnlFTP.Visible = true;
                this.pnlSFTP.Visible = false;
@@ -175,7 +170,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
                break;
 
-            case NeDateiVerbindungsArten.SFtp:
+            case NeDateiVerbindungsArten.SFTP:
                this.pnlLokalerPfad.Visible = false;
                this.pnlFTP.Visible = true;
                this.pnlSFTP.Visible = true;
@@ -219,7 +214,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
                break;
 
-            case NeDateiVerbindungsArten.Http:
+            case NeDateiVerbindungsArten.HTTP:
                // HTTP has no file handling, so the whole file-handling block and the file name
                // panel are hidden.
                this.flDateiBehandlung.Visible = false;
@@ -344,8 +339,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector
          // picker.
          switch ((NeDateiVerbindungsArten)this.cbxSicherungVerbindungsart.GetSelectedEnumEintrag())
          {
-            case NeDateiVerbindungsArten.Ftp:
-            case NeDateiVerbindungsArten.SFtp:
+            case NeDateiVerbindungsArten.FTP:
+            case NeDateiVerbindungsArten.SFTP:
             case NeDateiVerbindungsArten.FtpsExplizit:
                this.pnlSicherungFTPVerzeichnis.Visible = true;
                this.pnlSicherungLokalesVerzeichnis.Visible = false;
@@ -358,7 +353,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
                break;
 
-            case NeDateiVerbindungsArten.Http:
+            case NeDateiVerbindungsArten.HTTP:
                this.pnlSicherungFTPVerzeichnis.Visible = false;
                this.pnlSicherungLokalesVerzeichnis.Visible = false;
 
@@ -386,8 +381,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
          switch ((NeDateiVerbindungsArten)this.cbxFehlerVerbindungsart.GetSelectedEnumEintrag())
          {
-            case NeDateiVerbindungsArten.Ftp:
-            case NeDateiVerbindungsArten.SFtp:
+            case NeDateiVerbindungsArten.FTP:
+            case NeDateiVerbindungsArten.SFTP:
             case NeDateiVerbindungsArten.FtpsExplizit:
                this.pnlFehlerFTPVerzeichnis.Visible = true;
                this.pnlFehlerLokalesVerzeichnis.Visible = false;
@@ -400,7 +395,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
                break;
 
-            case NeDateiVerbindungsArten.Http:
+            case NeDateiVerbindungsArten.HTTP:
                this.pnlFehlerFTPVerzeichnis.Visible = false;
                this.pnlFehlerLokalesVerzeichnis.Visible = false;
 
@@ -859,8 +854,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                      break;
 
                   case NeDateiVerbindungsArten.FtpsExplizit:
-                  case NeDateiVerbindungsArten.SFtp:
-                  case NeDateiVerbindungsArten.Ftp:
+                  case NeDateiVerbindungsArten.SFTP:
+                  case NeDateiVerbindungsArten.FTP:
                      lstrSichVerz = this.txtSicherungFTPVerzeichnis.Text;
                      break;
                }
@@ -882,8 +877,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                      break;
 
                   case NeDateiVerbindungsArten.FtpsExplizit:
-                  case NeDateiVerbindungsArten.SFtp:
-                  case NeDateiVerbindungsArten.Ftp:
+                  case NeDateiVerbindungsArten.SFTP:
+                  case NeDateiVerbindungsArten.FTP:
                      lstrFehlerVerz = this.txtFehlerFTPVerzeichnis.Text;
                      break;
                }

@@ -8,8 +8,6 @@ namespace GalmeVio.Framework.Interface.DateiConnector
     using GalmeVio.Framework.General.Attribute;
     using GalmeVio.Framework.General.Vorgaenge;
     using GalmeVio.Common.Enumerations;
-    using GalmeVio.Framework.Interface.General;
-    using GalmeVio.Framework.Daten;
 
     #endregion Using Directives
 
@@ -31,7 +29,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             // Each setting is loaded with its default and saved through an expression naming the
             // property itself, so the property name serves as the storage key and renaming it
             // loses stored values.
-            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.LokalesLaufwerk, () => this.DateiVerbindungsArt); }
+            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.Lokal, () => this.DateiVerbindungsArt); }
             set { this.EigenschaftGeandert(() => this.DateiVerbindungsArt, value); }
         }
 
@@ -229,7 +227,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
         {
             // Backup and error folders each have their own connection type, so they may use a
             // different transport from the source files.
-            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.LokalesLaufwerk, () => this.SicherungsVerzeichnisVerbindungsArt); }
+            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.Lokal, () => this.SicherungsVerzeichnisVerbindungsArt); }
             set { this.EigenschaftGeandert(() => this.SicherungsVerzeichnisVerbindungsArt, value); }
         }
 
@@ -252,7 +250,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
         [NaEinstellung()]
         public NeDateiVerbindungsArten FehlerVerzeichnisVerbindungsArt
         {
-            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.LokalesLaufwerk, () => this.FehlerVerzeichnisVerbindungsArt); }
+            get { return this.EigenschaftLaden(NeDateiVerbindungsArten.Lokal, () => this.FehlerVerzeichnisVerbindungsArt); }
             set { this.EigenschaftGeandert(() => this.FehlerVerzeichnisVerbindungsArt, value); }
         }
 

@@ -17,7 +17,6 @@ using GalmeVio.Framework.General.Helper;
 using GalmeVio.Framework.General;
 using Renci.SshNet;
 using System.Data;
-using GalmeVio.Framework.General.Kommunikation.DatenBankKlassen;
 using Independentsoft.Webdav;
 
 namespace GalmeVio.Framework.Interface.PHPConnector
@@ -420,33 +419,33 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
             switch (pDateiAnfrageTyp)
             {
-                case NeDateiAnfrageTyp.AUFLISTEN:
+                case NeDateiAnfrageTyp.Auflisten:
                     return new NcAuflistenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.DATEIERSTELLEN:
+                case NeDateiAnfrageTyp.DateiErstellen:
                     return new NcDateiErstellenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.DATEILOESCHEN:
+                case NeDateiAnfrageTyp.DateiLoeschen:
                     return new NcDateiLoeschenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.DATEIAUSLESEN:
+                case NeDateiAnfrageTyp.DateiAuslesen:
                     return new NcDateiAuslesenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.DATEIVERSCHIEBEN:
+                case NeDateiAnfrageTyp.DateiVerschieben:
                     return new NcDateiVerschiebenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.DATEIKOPIEREN:
+                case NeDateiAnfrageTyp.DateiKopieren:
                     return new NcDateiKopierenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.ORDNERERSTELLEN:
+                case NeDateiAnfrageTyp.OrdnerErstellen:
                     return new NcOrdnerErstellenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.ORDNERLOESCHEN:
+                case NeDateiAnfrageTyp.OrdnerLoeschen:
                     return new NcOrdnerLoeschenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.ORDNERVERSCHIEBEN:
+                case NeDateiAnfrageTyp.OrdnerVerschieben:
                     return new NcOrdnerVerschiebenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.ORDNERKOPIEREN:
+                case NeDateiAnfrageTyp.OrdnerKopieren:
                     return new NcOrdnerKopierenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.BERECHTIGUNGENAUSLESEN:
+                case NeDateiAnfrageTyp.BerechtigungenAuslesen:
                     return new NcBerechtigungenAuslesenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.ABSOLUTENPFADAUSLESEN:
+                case NeDateiAnfrageTyp.AbsolutenPfadAuslesen:
                     return new NcAbsolutenPfadAuslesenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.PRUEFSUMMEAUSLESEN:
+                case NeDateiAnfrageTyp.PruefsummeAuslesen:
                     return new NcPruefsummeAuslesenAnfrage(pIDZaehler.ToString());
-                case NeDateiAnfrageTyp.BILDANPASSEN:
+                case NeDateiAnfrageTyp.BildAnpassen:
                     return new NcBildAnpassenAnfrage(pIDZaehler.ToString());
                 default:
                     throw new NexException(string.Format(Texte.ID_234, pDateiAnfrageTyp.ToString()));
@@ -509,7 +508,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 {
                     AnfragenListe.Clear();
                 }
-                NiMySQLAnfrage tmpSQLAnfrage = (NiMySQLAnfrage)NeueMySQLAnfrage(NeSQLAbfrageTyp.SQLABFRAGE);
+                NiMySQLAnfrage tmpSQLAnfrage = (NiMySQLAnfrage)NeueMySQLAnfrage(NeSQLAbfrageTyp.Abfrage);
                 tmpSQLAnfrage.SQLAusdruck = SQLAnweisung;
 
                 if (mParameter.Count > 0)
@@ -561,7 +560,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 {
                     AnfragenListe.Clear();
                 }
-                NiMySQLAnfrage tmpSQLAnfrage = (NiMySQLAnfrage)NeueMySQLAnfrage(NeSQLAbfrageTyp.SQLBEFEHL);
+                NiMySQLAnfrage tmpSQLAnfrage = (NiMySQLAnfrage)NeueMySQLAnfrage(NeSQLAbfrageTyp.Befehl);
                 tmpSQLAnfrage.SQLAusdruck = SQLAnweisung;
 
                 if (mParameter.Count > 0)
@@ -614,6 +613,47 @@ namespace GalmeVio.Framework.Interface.PHPConnector
         public void VerbindungBeenden()
         {
 
+        }
+
+        /// <summary>
+        /// Die Zugangsdaten zur Datenbank liegen beim PHP-Connector auf dem Server; hier ist nichts zu setzen.
+        /// </summary>
+        public void VerbindungsdatenSetzen(string VerbindungsString)
+        {
+        }
+
+        /// <summary>
+        /// Ab jetzt werden die Anfragen gesammelt und beim Bestätigen gemeinsam in einer Transaktion ausgeführt.
+        /// </summary>
+        public void TransaktionStarten()
+        {
+            Transaktion = true;
+            AnfragenAufzeichnen();
+        }
+
+        /// <summary>
+        /// Die gesammelten Anfragen in einer Transaktion ausführen; ein Fehler wirft eine Exception (der Server rollt zurück).
+        /// </summary>
+        public void TransaktionBestaetigen()
+        {
+            try
+            {
+                AufgezeichneteAnfragenAusfuehren(true);
+            }
+            finally
+            {
+                Transaktion = false;
+                AufgezeichneteAnfragenLoeschen();
+            }
+        }
+
+        /// <summary>
+        /// Die gesammelten Anfragen verwerfen, ohne sie auszuführen.
+        /// </summary>
+        public void TransaktionAbbrechen()
+        {
+            Transaktion = false;
+            AufgezeichneteAnfragenLoeschen();
         }
 
         public void ParameterHinzufuegen(string pParameterName, object pParameterWert)

@@ -351,11 +351,11 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 vPHPDateizugriff.AllowAutoRedirect = false;
                 //INI Datei kopieren falls noch nicht vorhanden
 
-                NiBerechtigungenAuslesenAnfrage vBerechtigungenAnfrage = (NiBerechtigungenAuslesenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.BERECHTIGUNGEN_AUSLESEN);
+                NiBerechtigungenAuslesenAnfrage vBerechtigungenAnfrage = (NiBerechtigungenAuslesenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.BerechtigungenAuslesen);
                 vBerechtigungenAnfrage.Pfad = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vBerechtigungenAnfrage);
 
-                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                 vAuflistenAnfrage.Verzeichnis = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
 
@@ -381,7 +381,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                     {
                         vPHPDateizugriff.AnfragenListe.Clear();
 
-                        NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.CREATE_FILE);
+                        NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
                         vDateiErstellenAnfrage.Pfad = "[inisetup]";
 
                         if (string.IsNullOrEmpty(KonfigurationsDatei))
@@ -395,7 +395,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                         vPHPDateizugriff.AnfragenListe.Add(vDateiErstellenAnfrage);
 
-                        vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                        vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                         vAuflistenAnfrage.Verzeichnis = @"./";
                         vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
 
@@ -431,7 +431,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                     AufrufVerzoegerung = this.AufrufVerzoegerung
                 });
                 {
-                    NiVariablenAnfrage vAnfrage = (NiVariablenAnfrage)vPHPS.NeueVariablenAnfrage(NeVariablen.CONNECTOR_VERSION);
+                    NiVariablenAnfrage vAnfrage = (NiVariablenAnfrage)vPHPS.NeueVariablenAnfrage(NeVariablen.PHPConnectorVersion);
                     vPHPS.AnfragenListe.Add(vAnfrage);
                     vPHPS.AnfragenAusfuehren();
 
@@ -457,7 +457,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
             {
                 NiPHPConnector vPHPDateizugriff = PHPConnectorErstellen();
 
-                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                 vAuflistenAnfrage.Verzeichnis = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
                 vPHPDateizugriff.AnfragenAusfuehren();
@@ -474,7 +474,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                         {
                             vPHPDateizugriff.AnfragenListe.Clear();
 
-                            NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.CREATE_FILE);
+                            NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
                             vDateiErstellenAnfrage.Pfad = @"./.htpasswd";
                             vDateiErstellenAnfrage.Inhalt = string.Format("{0}:{{SHA}}{1}", RenviTiaHtaccessBenutzer, NcCryptographyHelper.SH1HashErzeugen(RenviTiaHtaccessPasswort));
                             vPHPDateizugriff.AnfragenListe.Add(vDateiErstellenAnfrage);
@@ -485,7 +485,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                         {
                             vPHPDateizugriff.AnfragenListe.Clear();
 
-                            NiAbsolutenPfadAuslesenAnfrage vAbsolutenPfadAuslesenAnfrage = (NiAbsolutenPfadAuslesenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.ABSOLUTEN_PFAD_AUSLESEN);
+                            NiAbsolutenPfadAuslesenAnfrage vAbsolutenPfadAuslesenAnfrage = (NiAbsolutenPfadAuslesenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AbsolutenPfadAuslesen);
                             vAbsolutenPfadAuslesenAnfrage.RelativerPfad = @"./.htpasswd";
                             vPHPDateizugriff.AnfragenListe.Add(vAbsolutenPfadAuslesenAnfrage);
                             vPHPDateizugriff.AnfragenAusfuehren();
@@ -506,7 +506,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                             vPHPDateizugriff.AnfragenListe.Clear();
 
-                            NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.CREATE_FILE);
+                            NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
                             vDateiErstellenAnfrage.Pfad = @"./.htaccess";
                             vDateiErstellenAnfrage.Inhalt = string.Format("AuthType Basic {0}AuthName \"Please enter your ID and password\" {0}AuthUserFile {1} {0}require valid-user{0} ", Environment.NewLine, vAbsoluterPfad);
                             vPHPDateizugriff.AnfragenListe.Add(vDateiErstellenAnfrage);
@@ -522,7 +522,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                         vPHPDateizugriff.AnfragenListe.Clear();
 
-                        NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.CREATE_FILE);
+                        NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
                         vDateiErstellenAnfrage.Pfad = @"[htaccess]";
                         vDateiErstellenAnfrage.Inhalt = string.Format("{0}:{{SHA}}{1}", RenviTiaHtaccessBenutzer, NcCryptographyHelper.SH1HashErzeugen(RenviTiaHtaccessPasswort));
                         vPHPDateizugriff.AnfragenListe.Add(vDateiErstellenAnfrage);
@@ -545,10 +545,10 @@ namespace GalmeVio.Framework.Interface.PHPConnector
             NiPHPConnector vPHPDateizugriff = PHPConnectorErstellen();
             vPHPDateizugriff.AnfragenListe.Clear();
 
-            NiVariablenAnfrage vGZipAnfrage = (NiVariablenAnfrage)vPHPDateizugriff.NeueVariablenAnfrage(NeVariablen.MYSQL_GZIP);
+            NiVariablenAnfrage vGZipAnfrage = (NiVariablenAnfrage)vPHPDateizugriff.NeueVariablenAnfrage(NeVariablen.GZipVorhanden);
             vPHPDateizugriff.AnfragenListe.Add(vGZipAnfrage);
 
-            NiVariablenAnfrage vConnectorVersionAnfrage = (NiVariablenAnfrage)vPHPDateizugriff.NeueVariablenAnfrage(NeVariablen.CONNECTOR_VERSION);
+            NiVariablenAnfrage vConnectorVersionAnfrage = (NiVariablenAnfrage)vPHPDateizugriff.NeueVariablenAnfrage(NeVariablen.PHPConnectorVersion);
             vPHPDateizugriff.AnfragenListe.Add(vConnectorVersionAnfrage);
 
             vPHPDateizugriff.AnfragenAusfuehren();
@@ -598,12 +598,12 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                 vPHPDateizugriff.AnfragenListe.Clear();
 
-                NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.CREATE_FILE);
+                NiDateiErstellenAnfrage vDateiErstellenAnfrage = (NiDateiErstellenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
                 vDateiErstellenAnfrage.Pfad = string.Format(@"./{0}", vNeuerHttpDateiname);
                 vDateiErstellenAnfrage.Inhalt = pPHPConnectorDatei;
                 vPHPDateizugriff.AnfragenListe.Add(vDateiErstellenAnfrage);
 
-                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                NiAuflistenAnfrage vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                 vAuflistenAnfrage.Verzeichnis = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
 
@@ -627,12 +627,12 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 // schiebe die alte datei in ordner als backup
                 vPHPDateizugriff.AnfragenListe.Clear();
 
-                NiDateiVerschiebenAnfrage vDateiVerschiebenAnfrage = (NiDateiVerschiebenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.VERSCHIEBEN);
+                NiDateiVerschiebenAnfrage vDateiVerschiebenAnfrage = (NiDateiVerschiebenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiVerschieben);
                 vDateiVerschiebenAnfrage.QuellPfad = string.Format(@"./{0}", vHTTPDateiName);
                 vDateiVerschiebenAnfrage.ZielPfad = string.Format(@"./{0}", vDateiSicherungsname);
                 vPHPDateizugriff.AnfragenListe.Add(vDateiVerschiebenAnfrage);
 
-                vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                 vAuflistenAnfrage.Verzeichnis = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
 
@@ -652,12 +652,12 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 // schieben die neue datei in an den ursprünglichen ort
                 vPHPDateizugriff.AnfragenListe.Clear();
 
-                vDateiVerschiebenAnfrage = (NiDateiVerschiebenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.VERSCHIEBEN);
+                vDateiVerschiebenAnfrage = (NiDateiVerschiebenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiVerschieben);
                 vDateiVerschiebenAnfrage.QuellPfad = string.Format(@"./{0}", vNeuerHttpDateiname);
                 vDateiVerschiebenAnfrage.ZielPfad = string.Format(@"./{0}", vHTTPDateiName);
                 vPHPDateizugriff.AnfragenListe.Add(vDateiVerschiebenAnfrage);
 
-                vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.AUFLISTEN);
+                vAuflistenAnfrage = (NiAuflistenAnfrage)vPHPDateizugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
                 vAuflistenAnfrage.Verzeichnis = @"./";
                 vPHPDateizugriff.AnfragenListe.Add(vAuflistenAnfrage);
 

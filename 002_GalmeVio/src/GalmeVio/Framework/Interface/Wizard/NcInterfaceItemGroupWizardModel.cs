@@ -119,7 +119,7 @@ namespace GalmeVio.Framework.Interface.Wizard
 
                     if (this.WizardBeenden != null)
                     {
-                        this.WizardBeenden(NeWizardErgebnis.Beenden);
+                        this.WizardBeenden(NeWizardErgebnis.Erfolgreich);
                         return;
                     }
                 }

@@ -81,7 +81,7 @@ namespace GalmeVio.Framework.Interface.Wizard
 
                 // A control that does not implement NiFilterItemEinstellung always reports
                 // Standard.
-                return NeEinstellungenStatus.Standard;
+                return NeEinstellungenStatus.Vollstaendig;
             }
         }
         #endregion

@@ -13,14 +13,14 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// Datei Verbindungsart
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeDateiVerbindungsArten DateiVerbindungsArt
         {
             get
             {
                 // Falls back to a local file connection when nothing has been stored yet; the
                 // lambda names the property under which the value is stored.
-                return this.EigenschaftLaden<NeDateiVerbindungsArten>(NeDateiVerbindungsArten.Datei, () => this.DateiVerbindungsArt);
+                return this.EigenschaftLaden<NeDateiVerbindungsArten>(NeDateiVerbindungsArten.Lokal, () => this.DateiVerbindungsArt);
             }
 
             set
@@ -34,7 +34,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// Muster des Dateinamens
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string DateiNamenMuster
         {
             get
@@ -55,7 +55,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// XML lokales Verzeichnis
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string LokalesVerzeichnis
         {
             get
@@ -78,7 +78,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// FTP Server
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string FTPServer
         {
             get
@@ -97,7 +97,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// FTP Verzeichnis
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string FTPVerzeichnis
         {
             get
@@ -114,7 +114,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// FTP Benutzername
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string FTPBenutzer
         {
             get
@@ -131,7 +131,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         /// <summary>
         /// FTP Passwort
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Systemeinstellung)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string FTPPasswort
         {
             get

@@ -7,14 +7,10 @@ using System.Xml.Xsl;
 using System.IO;
 using System.Xml;
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Framework.General.Nachrichten;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.General.Kommunikation;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.Voraussetzungen;
-using GalmeVio.Framework.RelFramework;
-using GalmeVio.Framework.Nachrichten;
 using GalmeVio.Framework.Uebersetzungen;
 
 namespace GalmeVio.Framework.Interface.XMLConnector
@@ -390,8 +386,8 @@ namespace GalmeVio.Framework.Interface.XMLConnector
                             // Without a counter, the first name is the pattern with "*" removed.
                             // For example, "out*.xml" gives "out.xml", and later files become
                             // "out1.xml", "out2.xml" and so on.
-                            string tmpDateiName = XMLControllerKonfiguration.DateiNamenMuster.Replace("*", "");
-                            tmpDateiPath = Path.Combine(XMLControllerKonfiguration.LokalesVerzeichnis, tmpDateiName);
+                            string tmpLokalerDateiName = XMLControllerKonfiguration.DateiNamenMuster.Replace("*", "");
+                            tmpDateiPath = Path.Combine(XMLControllerKonfiguration.LokalesVerzeichnis, tmpLokalerDateiName);
 
                             if (File.Exists(tmpDateiPath))
                             {
@@ -403,8 +399,8 @@ namespace GalmeVio.Framework.Interface.XMLConnector
                                 // pick the same name.
                                 while (!tmpDateinameVorhanden)
                                 {
-                                    tmpDateiName = XMLControllerKonfiguration.DateiNamenMuster.Replace("*", tmpNummer.ToString());
-                                    tmpDateiPath = Path.Combine(XMLControllerKonfiguration.LokalesVerzeichnis, tmpDateiName);
+                                    tmpLokalerDateiName = XMLControllerKonfiguration.DateiNamenMuster.Replace("*", tmpNummer.ToString());
+                                    tmpDateiPath = Path.Combine(XMLControllerKonfiguration.LokalesVerzeichnis, tmpLokalerDateiName);
 
                                     if (!File.Exists(tmpDateiPath))
                                     {

@@ -13,7 +13,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
     {
         public string DateiNamenMuster { get; set; }
 
-        private NeDateiVerbindungsArten mDateiVerbindungsArt = NeDateiVerbindungsArten.Datei;
+        private NeDateiVerbindungsArten mDateiVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         public NeDateiVerbindungsArten DateiVerbindungsArt
         {
             get { return this.mDateiVerbindungsArt; }
@@ -26,7 +26,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         public string FTPBenutzer { get; set; }
         public string FTPPasswort { get; set; }
 
-        private NeDateiVerbindungsArten mSicherungsVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Datei;
+        private NeDateiVerbindungsArten mSicherungsVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         public NeDateiVerbindungsArten SicherungsVerzeichnisVerbindungsArt
         {
             get { return this.mSicherungsVerzeichnisVerbindungsArt; }
@@ -35,7 +35,7 @@ namespace GalmeVio.Framework.Interface.XMLConnector
 
         public string SicherungsVerzeichnis { get; set; }
 
-        private NeDateiVerbindungsArten mFehlerVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Datei;
+        private NeDateiVerbindungsArten mFehlerVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         public NeDateiVerbindungsArten FehlerVerzeichnisVerbindungsArt
         {
             get { return this.mFehlerVerzeichnisVerbindungsArt; }

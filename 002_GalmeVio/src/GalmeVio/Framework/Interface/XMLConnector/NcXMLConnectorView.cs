@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.Common.Objekt;
 using GalmeVio.Framework.Uebersetzungen;
 
 namespace GalmeVio.Framework.Interface.XMLConnector
@@ -84,11 +83,11 @@ namespace GalmeVio.Framework.Interface.XMLConnector
             // otherwise this throws.
             switch ((NeDateiVerbindungsArten)cbxVerbindungsart.GetSelectedEnumEintrag())
             {
-                case NeDateiVerbindungsArten.XML_Lokal:
+                case NeDateiVerbindungsArten.Lokal:
                     this.pnlFTP.Visible = false;
                     this.pnlLokalerPfad.Visible = true;
                     break;
-                case NeDateiVerbindungsArten.XML_FTP:
+                case NeDateiVerbindungsArten.FTP:
                     this.pnlLokalerPfad.Visible = false;
                     this.pnlFTP.Visible = true;
                     break;

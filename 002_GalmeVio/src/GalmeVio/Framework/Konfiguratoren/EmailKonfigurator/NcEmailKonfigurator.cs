@@ -11,7 +11,6 @@ using GalmeVio.Filter;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.GUI.Dialoge.DialogController;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.GUI.Textkonfigurator2;
 using GalmeVio.Framework.Uebersetzungen;
@@ -308,7 +307,7 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
         {
             // This is the default result. Only the sender check below can change it, so with the
             // sender section hidden the status stays Warnung.
-            Status = NeEinstellungenStatus.Warnung;
+            Status = NeEinstellungenStatus.TeilweiseVollstaendig;
 
             // Validierungen der Felder laut Erfordernissen.
             if (AbsenderKonfigurieren)
@@ -320,11 +319,11 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
                     this.Invoke((MethodInvoker)delegate
                     {
                         if (string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
-                            Status = NeEinstellungenStatus.OK;
+                            Status = NeEinstellungenStatus.Vollstaendig;
                     });
                 else
                     if (string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
-                        Status = NeEinstellungenStatus.OK;
+                        Status = NeEinstellungenStatus.Vollstaendig;
             }
         }
 

@@ -18,7 +18,7 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
         /// Gibt das Email-Konto des Absenders zurück.
         /// </summary>
         /// <returns>Namen des Email-Kontos.</returns>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.ReportItem)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string AbsenderKonto
         {
             // Reads the value stored for the Vorgang, or the first argument when nothing is
@@ -27,14 +27,14 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
             set { this.EigenschaftGeandert(() => AbsenderKonto, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.ReportItem)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string Betreff
         {
             get { return this.EigenschaftLaden(string.Empty, () => Betreff); }
             set { this.EigenschaftGeandert(() => Betreff, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.ReportItem)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string Nachricht
         {
             // Holds the serialized text chain from ErstelleTextKetteSerialisiert, not plain
@@ -43,7 +43,7 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
             set { this.EigenschaftGeandert(() => Nachricht, value); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.ReportItem)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public List<string> Anhaenge
         {
             // When nothing is stored, a new empty list is returned, so callers get a list rather

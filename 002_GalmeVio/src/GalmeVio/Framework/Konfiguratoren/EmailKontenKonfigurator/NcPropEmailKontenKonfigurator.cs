@@ -1,5 +1,4 @@
 using System;
-using GalmeVio.Common.Framework.Sonstiges;
 using GalmeVio.Framework.General.Attribute;
 using GalmeVio.Framework.General;
 
@@ -19,7 +18,7 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator
 
         #region Öffentliche Eigenschaften
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Benutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public string SMTPServer
         {
             set { this.EigenschaftGeandert(() => SMTPServer, value); }
@@ -29,14 +28,14 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator
 
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Benutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public string Benutzername
         {
             set { this.EigenschaftGeandert(() => Benutzername, value); }
             get { return this.EigenschaftLaden<string>(String.Empty, () => Benutzername); }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Benutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public string Passwort
         {
             set { this.EigenschaftGeandert(() => Passwort, value); }

@@ -15,7 +15,7 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator
         /// Gibt die Liste der Email-Konten zurück.
         /// </summary>
         /// <returns>Liste der Email-Konten.</returns>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.EmailKonto)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public List<string> EmailKonten
         {
             get

@@ -45,7 +45,7 @@ namespace GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator {
       KonfiguratorStatus(NeKonfiguratorStatus.UnSelected);
       // Only these three levels can be checked; other levels stored on a report are not shown and
       // are dropped when the report is saved again.
-      clbLogLevel.Items.Add(NeLoggingLevel.Info);
+      clbLogLevel.Items.Add(NeLoggingLevel.Information);
       clbLogLevel.Items.Add(NeLoggingLevel.Warnung);
       clbLogLevel.Items.Add(NeLoggingLevel.Fehler);
     }

@@ -5,9 +5,7 @@ using GalmeVio.Framework.Diagnose;
 using GalmeVio.Framework.Diagnose.Logging;
 using GalmeVio.Framework.Uebersetzungen;
 using System.Net.Mail;
-using GalmeVio.Common.Framework.Helfer;
 using System.Linq.Expressions;
-using GalmeVio.Common.Framework.Sonstiges;
 using GalmeVio.Framework.General;
 
 using GalmeVio.Framework.General.Exceptions;

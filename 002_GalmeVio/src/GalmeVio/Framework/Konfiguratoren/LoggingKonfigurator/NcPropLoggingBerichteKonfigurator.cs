@@ -19,7 +19,7 @@ namespace GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator
 
         #region Öffentliche Eigenschaften
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Benutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public List<String> LoggingBerichte
         {
             set { this.EigenschaftGeandert(() => LoggingBerichte, value); }

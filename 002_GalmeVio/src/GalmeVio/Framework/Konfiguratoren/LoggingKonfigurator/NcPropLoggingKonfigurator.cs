@@ -15,20 +15,20 @@ namespace GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator {
 
     #endregion
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Datei)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
     public string EmpfaengerEmailAdresse {
       get { return this.EigenschaftLaden(string.Empty, () => EmpfaengerEmailAdresse); }
       set { this.EigenschaftGeandert(() => EmpfaengerEmailAdresse, value); }
     }
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Datei)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
     public string AbsenderEmailKonto {
       // The sender account is stored as a string, not as an object.
       get { return this.EigenschaftLaden(string.Empty, () => AbsenderEmailKonto); }
       set { this.EigenschaftGeandert(() => AbsenderEmailKonto, value); }
     }
 
-    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Datei)]
+    [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
     public List<string> AktiveLogLevel {
       // Levels are stored as strings; callers convert them to NeLoggingLevel.
       get { return this.EigenschaftLaden(new List<string>(), () => AktiveLogLevel); }

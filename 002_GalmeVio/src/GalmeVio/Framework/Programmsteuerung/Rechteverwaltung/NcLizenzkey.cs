@@ -6,14 +6,7 @@ using System.Windows.Forms;
 using GalmeVio.Common.Framework;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.GUI;
-using GalmeVio.Framework.GUI.GUI;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Framework.Startup;
-using GalmeVio.Framework.Systemkern;
-using GalmeVio.Framework.Systemkern.Datenbank;
-using GalmeVio.Framework.Systemkern.Datenbank.BusinessObject;
-using GalmeVio.Framework.Systemkern.Datenbank.BusinessObject.Collection;
-using GalmeVio.Framework.Systemkern.Datenbank.BusinessObject.ModulPer;
 using GalmeVio.Framework.Uebersetzungen;
 
 namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung

@@ -2,7 +2,6 @@ using System;
 using GalmeVio.Common.Framework;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Attribute;
-using GalmeVio.Framework.General.BusinessObject.Attribute;
 
 namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
 {
@@ -11,7 +10,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
 	/// </summary>
 	public class NcPropBenutzerwaltung : NcEinstellungen
 	{
-		[NaEinstellung(NaEinstellung.NeEinstellungsTyp.Versteckt)]
+		[NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public string  LizenzKey
 		{
 			// string.Empty is passed as the default for when no key is stored.

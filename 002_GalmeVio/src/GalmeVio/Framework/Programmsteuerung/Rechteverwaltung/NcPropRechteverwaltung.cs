@@ -14,7 +14,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         /// Stored as a system-wide setting, so the licence key is shared by all users; an empty
         /// string is returned when none is stored.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.W530System)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public string LizenzKey { get { return this.EigenschaftLaden<string>(string.Empty, () => LizenzKey); } set { this.EigenschaftGeandert(() => LizenzKey, value); } }
 
         /// <summary>
@@ -22,10 +22,10 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         /// null check. Changes to the returned list are stored only when the property is assigned
         /// again.
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.W530System)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public List<string> LexwareHinweisAusgeblendet { get { return this.EigenschaftLaden<List<string>>(new List<string>(), () => LexwareHinweisAusgeblendet); } set { this.EigenschaftGeandert(() => LexwareHinweisAusgeblendet, value); } }
         
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.W530System)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.Allgemein)]
         public List<string> UpgradeAngefragt { get { return this.EigenschaftLaden<List<string>>(new List<string>(), () => UpgradeAngefragt); } set { this.EigenschaftGeandert(() => UpgradeAngefragt, value); } }
 
     }

@@ -6,21 +6,15 @@ using System.Windows.Forms;
 using GalmeVio.Common;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.Framework;
-using GalmeVio.Common.Framework.Programmsteuerung;
 using GalmeVio.Common.Framework.GUI.Steuerelemente.CustomDialog;
 using System.ServiceModel;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.NcSerialisierung;
-using GalmeVio.Framework.Programmsteuerung.Vorgaenge;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Uebersetzungen;
 using System.Management;
 using System.Diagnostics;
-using GalmeVio.Framework.GUI.Steuerelemente.NcMeldung;
-using GalmeVio.Framework.RenviTiaLizenzWebservice;
-using GalmeVio.Framework.Programmsteuerung.Kommunikation;
-using GalmeVio.Framework.GUI.Optionen;
+using GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService;
 using GalmeVio.Framework.Diagnose.Service;
 using GalmeVio.Framework.RenviTiaClientWebservice;
 using GalmeVio.Framework.GUI.Steuerelemente.CustomDialog;
@@ -187,7 +181,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         /// <returns></returns>
         public bool PruefeFreeLizenzVorhanden()
         {
-            if (mKunde.LizenzTyp == NeLizenzTyp.Optional && mKunde.ErlaubteTransfermengeBestellungen == 50)
+            if (mKunde.LizenzTyp == NeLizenzTyp.Mietlizenz && mKunde.ErlaubteTransfermengeBestellungen == 50)
             {
                 return true;
             }
@@ -274,7 +268,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
 
             foreach (KeyValuePair<string, NeRechteStatus> tRecht in mOfflineRechte)
             {
-                if (tRecht.Key.StartsWith(pSchluessel) && tRecht.Key != pSchluessel && tRecht.Value == NeRechteStatus.InLizenz)
+                if (tRecht.Key.StartsWith(pSchluessel) && tRecht.Key != pSchluessel && tRecht.Value == NeRechteStatus.aktiv)
                 {
                     lRechte.Add(tRecht.Key.Substring(pSchluessel.Length + 2, tRecht.Key.Length - pSchluessel.Length - 2));
                 }
@@ -302,7 +296,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             if (!mOfflineRechte.ContainsKey(pRechtePfad))
             {
                 NcEnvironment.Log.Error(false, Texte.ID_298, pNameSteuerelement, pRechtePfad);
-                return NeRechteStatus.NichtVorhanden;
+                return NeRechteStatus.disabled;
             }
             else
             {
@@ -321,7 +315,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         public bool BestellungenTransferierenErlaubt(out int pRestmenge)
         {
             pRestmenge = 0;
-            if (Kunde.ErlaubteTransfermengeBestellungen == 0 || Kunde.LizenzTyp == NeLizenzTyp.Vollversion)
+            if (Kunde.ErlaubteTransfermengeBestellungen == 0 || Kunde.LizenzTyp == NeLizenzTyp.Kauflizenz)
             {
                 pRestmenge = int.MaxValue;
                 return true;
@@ -395,7 +389,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         public bool ArtikelTransferierenErlaubt(NiVorgang pVorgang)
         {
             if (Kunde.ErlaubteAnzahlArtikeltransfers == 0 ||
-                Kunde.LizenzTyp == NeLizenzTyp.Vollversion ||
+                Kunde.LizenzTyp == NeLizenzTyp.Kauflizenz ||
                 Kunde.ErlaubteTransfermengeBestellungen > 50 ||
                 Kunde.ErlaubteTransfermengeBestellungen == 0)
             {
@@ -594,6 +588,12 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
                 return mRenviTiaLaueftInDerCloud.Value;
             }
 
+            //Ohne Kundendaten (noch nicht abgerufen oder Abruf fehlgeschlagen) gilt: nicht in der Cloud
+            if (Kunde == null)
+            {
+                return false;
+            }
+
             if (!string.IsNullOrEmpty(Kunde.CloudBenutzer) && !string.IsNullOrEmpty(Environment.UserName))
             {
                 string tCloudBenutzer = Kunde.CloudBenutzer;
@@ -723,8 +723,13 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             //Eindeutige Endpunktadresse, um es von anderen Anhaltespunkten in der gleichen XML-Datei zu unterscheiden.
             //Through due to the wildcard webbindings can be used as well.
 
-            //neue Webservice-Adresse
-            EndpointAddress tEndpointAddresslizenz = new EndpointAddress("https://licence-server.example/soap");
+            //neue Webservice-Adresse, aus der Programmkonfiguration (appSettings "LizenzServerAdresse"), sonst die feste Adresse
+            string tAdresse = System.Configuration.ConfigurationManager.AppSettings["LizenzServerAdresse"];
+            if (string.IsNullOrEmpty(tAdresse))
+            {
+                tAdresse = "https://licence-server.example/soap";
+            }
+            EndpointAddress tEndpointAddresslizenz = new EndpointAddress(tAdresse);
 
             BasicHttpBinding tBindlizenz = new BasicHttpBinding();
             tBindlizenz.AllowCookies = false;
@@ -743,7 +748,14 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             tBindlizenz.ReaderQuotas.MaxStringContentLength = 8192;
 
             //https
-            tBindlizenz.Security.Mode = BasicHttpSecurityMode.Transport;
+            if (tAdresse.StartsWith("https"))
+            {
+                tBindlizenz.Security.Mode = BasicHttpSecurityMode.Transport;
+            }
+            else
+            {
+                tBindlizenz.Security.Mode = BasicHttpSecurityMode.None;
+            }
             tBindlizenz.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
             QUAROLIXWebServicePortTypeClient tRenviTiaLizenzWebService;
@@ -780,17 +792,17 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
                 {
                     if (lService.KommandoAktiv("ServiceModeAn")) //true, wenn service aktiv ist, in diesem Fall "Einrichten" auf OFF setzen, 
                     {
-                        mOfflineRechte["Service"] = NeRechteStatus.InLizenz;
+                        mOfflineRechte["Service"] = NeRechteStatus.aktiv;
                     }
                     else    //Nachfragen, ob der ServiceModus eingeschaltet werden soll
                     {
                         if (!mOfflineRechte.ContainsKey("Service") ||
-                            (mOfflineRechte.ContainsKey("Service") && mOfflineRechte["Service"] != NeRechteStatus.InLizenz))
+                            (mOfflineRechte.ContainsKey("Service") && mOfflineRechte["Service"] != NeRechteStatus.aktiv))
                         {
                             DialogResult tResult = System.Windows.Forms.MessageBox.Show("Soll der Service-Mode eingeschaltet werden?", "Service-Mode", MessageBoxButtons.YesNo);
                             if (tResult == System.Windows.Forms.DialogResult.Yes)
                             {
-                                mOfflineRechte["Service"] = NeRechteStatus.InLizenz;
+                                mOfflineRechte["Service"] = NeRechteStatus.aktiv;
                             }
                         }
                     }
@@ -812,7 +824,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             GetKundenRechte kundenRechte = mRenviTiaLizenzWebService.GetKundenRechte(mRegistrierungsschluessel);
             if (kundenRechte.Erfolgreich)
             {
-                EinzelnesRechtZusammensetzen(kundenRechte.Inhalt.GetKundenRechteReturn1, string.Empty, NeRechteStatus.InLizenz);
+                EinzelnesRechtZusammensetzen(kundenRechte.Inhalt.GetKundenRechteReturn1, string.Empty, NeRechteStatus.aktiv);
             }
 
 
@@ -842,22 +854,22 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
                     }
 
                     //Parent beschränkt -> Liste weiter handhaben.
-                    tWert = NeRechteStatus.NichtInLizenz;
+                    tWert = NeRechteStatus.inaktiv;
                     if (tKundenRecht.aktiv == 1)
                     {
-                        if (pWert == NeRechteStatus.InLizenz)
+                        if (pWert == NeRechteStatus.aktiv)
                         {
-                            tWert = NeRechteStatus.InLizenz;
+                            tWert = NeRechteStatus.aktiv;
                         }
                         else
                         {
-                            tWert = NeRechteStatus.NichtInLizenz;
+                            tWert = NeRechteStatus.inaktiv;
                         }
                     }
                     else
                     {
                         //Parent in Liste übernehmen, wenn zusammen mit dem letzten Value = beschränkt 
-                        tWert = NeRechteStatus.NichtInLizenz;
+                        tWert = NeRechteStatus.inaktiv;
                     }
 
                     EinzelnesRechtZusammensetzen(tKundenRecht.children, tKey, tWert);
@@ -877,7 +889,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             NcPropRechteverwaltung tProps = new NcPropRechteverwaltung();
             List<string> tAlleAngefragtenUpgrades = tProps.UpgradeAngefragt;
            
-            if (NcEnvironment.Rechteverwaltung.Kunde.LizenzTyp == NeLizenzTyp.Optional
+            if (NcEnvironment.Rechteverwaltung.Kunde.LizenzTyp == NeLizenzTyp.Mietlizenz
                 && !tAlleAngefragtenUpgrades.Contains(tStrVersion))
             {
                 DialogResult tAenderungsAnfrage = System.Windows.Forms.MessageBox.Show(null, string.Format("Die neue Version RenviTia Pro {0} ist ab sofort verfügbar.\n", tStrVersion) +
@@ -902,7 +914,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
 
                     string tTicketInhalt = string.Format("Upgrade auf RenviTia Pro {0}\n\n" +
                                                          "{1}", tStrVersion, tScheluessel);
-                    tReturn = tService.AddTicket(tScheluessel, TicketType.Sales, null, string.Format("Upgrade auf RenviTia Pro {0}", tStrVersion), tTicketInhalt, string.Empty, null, null);
+                    tReturn = tService.AddTicket(tScheluessel, FollowUpTicketType.Sales, null, string.Format("Upgrade auf RenviTia Pro {0}", tStrVersion), tTicketInhalt, string.Empty, null, null);
                     if (tReturn != null && tReturn.Success)
                     {
                         tAlleAngefragtenUpgrades.Add(tStrVersion);

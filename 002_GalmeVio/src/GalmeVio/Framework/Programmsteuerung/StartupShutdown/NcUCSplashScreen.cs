@@ -59,10 +59,10 @@ namespace GalmeVio.Framework.Programmsteuerung.StartupShutdown
         internal void Initialisieren()
         {
             GalmeVio.Common.NiKunde lKunde = NcEnvironment.Rechteverwaltung.Kunde;
-            // Only WinPro licences get a tier-specific image, chosen by the allowed order quota:
+            // Only rental (Mietlizenz) licences get a tier-specific image, chosen by the allowed order quota:
             // 50 gives Free, 300 and 600 their own images, 0 gives Flat. Any other quota or
             // licence type gets the standard image.
-            if (lKunde != null && lKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.WinPro)
+            if (lKunde != null && lKunde.LizenzTyp == GalmeVio.Common.Enumerations.NeLizenzTyp.Mietlizenz)
             {
                 if (lKunde.ErlaubteTransfermengeBestellungen == 50)
                 {

@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.Programmsteuerung.StartupShutdown;
-using GalmeVio.Framework.RenviTiaLizenzWebservice;
+using GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService;
 using GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
 using GalmeVio.Framework.Uebersetzungen;
 
@@ -57,7 +57,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Update
             if (NcEnvironment.Rechteverwaltung.PruefeTestlizenzVorhanden(NcEnvironment.Rechteverwaltung.Registrierungsschluessel) == true)
             {
                 tmpDatum = DateTime.MinValue;
-                if (NcEnvironment.Rechteverwaltung.PruefeTestlizenzGueltig(NcEnvironment.Rechteverwaltung.Registrierungsschluessel, out tmpDatum) == false)
+                if (NcEnvironment.Rechteverwaltung.PruefeTestlizenzGueltig(NcEnvironment.Rechteverwaltung.Registrierungsschluessel, ref tmpDatum) == false)
                 {
                     string tmpNachricht = string.Format(Texte.ID_306, tmpDatum.ToLongDateString(), Environment.NewLine);
                     string tmpTitel = Texte.ID_307;

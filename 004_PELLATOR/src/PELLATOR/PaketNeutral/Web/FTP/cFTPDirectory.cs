@@ -166,7 +166,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
                     // listing.
                     if (this.currentDirectoryUri.OriginalString.Equals(tmpCwd))
                     {
-                        this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Host);
+                        this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Authority);
                     }
 
                     string tmpLine;
@@ -491,7 +491,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
                 if (pathUri.OriginalString.Contains(tmpCwd))
                 {
                     string kurzeAngabe = pathUri.OriginalString.Replace(tmpCwd, "/");
-                    return new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + pathUri.Host + "/" + kurzeAngabe);
+                    return new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + pathUri.Authority + "/" + kurzeAngabe);
                 }
                 else return pathUri;
             }
@@ -604,7 +604,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
             // triggers has any effect.
             if (newFolderUri.OriginalString.Equals(this.GetCurrentWorkingDirectory()))
             {
-                this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Host);
+                this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Authority);
             }
 
             this.requestUri = newFolderUri;
@@ -822,7 +822,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
                     // PWD is sent against the bare host URI, so the reply gives the login
                     // directory of the session, not the folder in requestUri. requestUri is put
                     // back before returning, but if GetResponse throws, it stays on the bare host.
-                    this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Host);
+                    this.requestUri = new Uri(Uri.UriSchemeFtp + Uri.SchemeDelimiter + this.requestUri.Authority);
                     this.SetRequestBasics(WebRequestMethods.Ftp.PrintWorkingDirectory);
 
                     FtpWebResponse response = (FtpWebResponse)this.request.GetResponse();
@@ -1068,7 +1068,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
                 // The relative path is requestUri with the scheme and host text removed. Any other
                 // occurrence of the host string in the path is removed as well.
                 tmpFile.relativePath = this.requestUri.ToString().Replace("ftp://","");
-                tmpFile.relativePath = tmpFile.relativePath.Replace(this.requestUri.Host, "");
+                tmpFile.relativePath = tmpFile.relativePath.Replace(this.requestUri.Authority, "");
                 if (tmpFile.isDirectory) { tmpFile.relativePath = tmpFile.relativePath + tmpFile.name + "/"; }
 
                 if (tmpFile.isDirectory)
@@ -1134,7 +1134,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 
 
                 tmpFile.relativePath = this.requestUri.ToString().Replace("ftp://", "");
-                tmpFile.relativePath = tmpFile.relativePath.Replace(this.requestUri.Host, "");
+                tmpFile.relativePath = tmpFile.relativePath.Replace(this.requestUri.Authority, "");
                 if (tmpFile.isDirectory) { tmpFile.relativePath = tmpFile.relativePath + tmpFile.name + "/"; }
 
                 if (tmpFile.isDirectory)

@@ -12,10 +12,7 @@ using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General.ThreadPool;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.GUI;
-using GalmeVio.Framework.RecordSets;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.Utilities;
-using GalmeVio.Framework.Verbindungen;
 using GalmeVio.Filter;
 using GalmeVio.Filter.Bestellungen;
 using GalmeVio.Filter.Bestellungen.Export;
@@ -23,7 +20,6 @@ using GalmeVio.Filter.Bestellungen.Import;
 using GalmeVio.Filter.Export;
 using GalmeVio.Filter.Import;
 using GalmeVio.Filter.Kunden;
-using GalmeVio.Filter.Produkte;
 using GalmeVio.Framework.Filter;
 using GalmeVio.Framework.Filter.Bestellungen;
 
@@ -222,7 +218,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                 // unsubscribed in finally.
                 this.ImportFilterItem.FortschrittsMeldung += this.StatusGeaendert;
                 //Logging-Gruppe anlegen
-                this.LoggingGruppeAnlegen(NeVorgangStatus.mAbgerufeneAuftraegeImportieren);
+                this.LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
                 try
                 {
                     try
@@ -251,7 +247,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                     if (this.mUebertragungGestartet == false)
                         this.VorgangBeendet();
                     //Logging-Gruppe abschließen
-                    this.LoggingGruppeAbschliessen(NeVorgangStatus.mAbgerufeneAuftraegeImportiert);
+                    this.LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
                     this.ImportFilterItem.FortschrittsMeldung -= this.StatusGeaendert;
 
                     if (this.View != null)
@@ -259,7 +255,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                 }
                 // The task delegate returns no result.
                 return null;
-            }, priority: NeTaskPrioritaet.mHigh);
+            }, pPrioritaet: NeTaskPrioritaet.Hoch);
         }
 
         #endregion
@@ -286,7 +282,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
 
                 this.ImportFilterItem.FortschrittsMeldung += this.StatusGeaendert;
                 //Logging-Gruppe anlegen
-                this.LoggingGruppeAnlegen(NeVorgangStatus.mAuftraegeUebertragen);
+                this.LoggingGruppeAnlegen(NeVorgangStatus.UebertragenGestartet);
                 try
                 {
                     // A null or empty list skips the import but still ends the Vorgang and closes
@@ -302,13 +298,13 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                     this.mUebertragungGestartet = false;
                     this.VorgangBeendet();
                     //Logging-Gruppe abschließen
-                    this.LoggingGruppeAbschliessen(NeVorgangStatus.mAuftraegeUebertragenBeendet);
+                    this.LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     this.ImportFilterItem.FortschrittsMeldung -= this.StatusGeaendert;
                     if (this.View != null)
                         this.View.StatusAnzeigeBeenden();
                 }
                 return null;
-            }, priority: NeTaskPrioritaet.mHigh);
+            }, pPrioritaet: NeTaskPrioritaet.Hoch);
         }
 
         #endregion

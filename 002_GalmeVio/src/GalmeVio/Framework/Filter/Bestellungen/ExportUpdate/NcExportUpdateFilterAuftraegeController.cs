@@ -181,7 +181,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
             // Subscribed inside the task and removed in finally, so progress reports go only to
             // this run.
             ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(StatusGeaendert);
-            LoggingGruppeAnlegen(NeVorgangStatus.ExportFilterAbrufengestartet);
+            LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
 
             try
             {
@@ -207,7 +207,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
                if (!mUebertragungGestartet)
                   VorgangBeendet();
 
-               LoggingGruppeAbschliessen(NeVorgangStatus.ExportFilterAbrufenabgeschlossen);
+               LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
                ImportFilterItem.FortschrittsMeldung -= StatusGeaendert;
 
                if (View != null)
@@ -240,7 +240,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
                View.StatusTextAnzeigen(Texte.ID_11);
 
             ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(StatusGeaendert);
-            LoggingGruppeAnlegen(NeVorgangStatus.ExportFilterUebertragengestartet);
+            LoggingGruppeAnlegen(NeVorgangStatus.UebertragenGestartet);
 
             try
             {
@@ -255,7 +255,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
                mUebertragungGestartet = false;
                VorgangBeendet();
 
-               LoggingGruppeAbschliessen(NeVorgangStatus.ExportFilterUebertragungabgeschlossen);
+               LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
 
                ImportFilterItem.FortschrittsMeldung -= StatusGeaendert;
 

@@ -94,11 +94,11 @@ namespace GalmeVio.Framework.Filter.Export.Buchungen
                 // model call.
                 this.ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(this.StatusGeaendert);
 
-                LoggingGruppeAnlegen(NeVorgangStatus.BuchungenAbgerufenTeil1);
+                LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
 
                 (Model as NcExportFilterBuchungenModel).BuchungenAbrufen(pFilterwerte);
 
-                LoggingGruppeAbschliessen(NeVorgangStatus.BuchungenAbgerufenTeil2);
+                LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
 
                 // A new delegate removes the one added above, because delegate equality compares
                 // target and method, not the instance.
@@ -148,7 +148,7 @@ namespace GalmeVio.Framework.Filter.Export.Buchungen
 
                     this.ImportFilterItem.FortschrittsMeldung += new NdFortschrittsMeldung(this.StatusGeaendert);
 
-                    LoggingGruppeAnlegen(NeVorgangStatus.BuchungenUebetragenTeil1);
+                    LoggingGruppeAnlegen(NeVorgangStatus.UebertragenGestartet);
                     
                     // The finally block closes the logging group, removes the handler and ends the
                     // status display even when the import throws.
@@ -158,7 +158,7 @@ namespace GalmeVio.Framework.Filter.Export.Buchungen
                     }
                     finally
                     {
-                        LoggingGruppeAbschliessen(NeVorgangStatus.BuchungenUebetragenTeil2);
+                        LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
 
                         this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(this.StatusGeaendert);
                         if (View != null)

@@ -181,9 +181,9 @@ namespace GalmeVio.Framework.Filter.Export.Buchungen
                     // marked as not set in Tk. This happens only if the booking was not already in
                     // the unassigned list.
                     vBuchung.Auftrag = null;
-                    vBuchung.Tk.Auftrag = NeToMemberStatus.UnGesetzt;
+                    vBuchung.Tk.Auftrag = NeToMemberStatus.NichtGesetzt;
                     vBuchung.BruttoAuftragsDifferenz = 0.0;
-                    vBuchung.Tk.BruttoAuftragsDifferenz = NeToMemberStatus.UnGesetzt;
+                    vBuchung.Tk.BruttoAuftragsDifferenz = NeToMemberStatus.NichtGesetzt;
                     mNichtZugeordneteBuchungen.Add(vBuchung);
                     vListeNichtZugeordneteBuchungen = true;
                 }

@@ -218,7 +218,7 @@ namespace GalmeVio.Framework.Filter.Export.Wizard
 
           if (WizardBeenden != null)
           {
-            WizardBeenden(GalmeVio.Framework.GUI.WizardNeu.NeWizardErgebnis.EinstellungenGesetzt);
+            WizardBeenden(GalmeVio.Framework.GUI.WizardNeu.NeWizardErgebnis.Erfolgreich);
             // The return happens only when a handler is attached; otherwise the code falls through
             // and moves on to the first state.
             return;

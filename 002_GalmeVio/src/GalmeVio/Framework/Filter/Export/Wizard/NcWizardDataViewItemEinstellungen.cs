@@ -71,7 +71,7 @@ namespace GalmeVio.Framework.Filter.Export.Wizard
 				{
 					return (mUserControl as NiFilterItemEinstellung).Status;
 				}
-				return NeEinstellungenStatus.SeiteNichtKomplettAusgefuellt;
+				return NeEinstellungenStatus.Unvollstaendig;
 			}
 		}
 			#endregion

@@ -6,7 +6,6 @@ using GalmeVio.Common.TOs;
 using GalmeVio.Filter;
 using GalmeVio.Filter.Buchungen.Export;
 using GalmeVio.Filter.Buchungen.Import;
-using GalmeVio.Framework.General.Interfaces;
 using GalmeVio.Framework.General.Vorgaenge;
 
 namespace GalmeVio.Framework.Filter.Import.Buchungen

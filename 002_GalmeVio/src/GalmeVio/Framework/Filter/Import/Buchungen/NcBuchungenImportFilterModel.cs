@@ -131,7 +131,7 @@ namespace GalmeVio.Framework.Filter.Import.Buchungen
             /***************************/
             /*  Transaktionsnummer     */
             /***************************/
-            if ((pBuchung.Tk.TransaktionsID == NeToMemberStatus.Sichtbar) 
+            if ((pBuchung.Tk.TransaktionsID == NeToMemberStatus.Gesetzt) 
                     && (!String.IsNullOrEmpty(pBuchung.TransaktionsID))
                     && (!liIdentifikationsNr.Contains(pBuchung.TransaktionsID)))
             {
@@ -143,7 +143,7 @@ namespace GalmeVio.Framework.Filter.Import.Buchungen
             /******************************/
             /*  Auftragsnummern           */
             /******************************/
-            if ((pBuchung.Tk.AuftragsNr == NeToMemberStatus.Sichtbar)
+            if ((pBuchung.Tk.AuftragsNr == NeToMemberStatus.Gesetzt)
                     && (!String.IsNullOrEmpty(pBuchung.AuftragsNr))
                     && (!liIdentifikationsNr.Contains(pBuchung.AuftragsNr)))
             {

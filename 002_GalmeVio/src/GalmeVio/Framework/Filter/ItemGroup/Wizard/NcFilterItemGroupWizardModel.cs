@@ -104,7 +104,7 @@ namespace GalmeVio.Framework.Filter.ItemGroup.Wizard
 
                     if (WizardBeenden != null)
                     {
-                        WizardBeenden(NeWizardErgebnis.Speichern);
+                        WizardBeenden(NeWizardErgebnis.Erfolgreich);
                         // The method only returns early when a finish handler is attached.
                         // Otherwise execution falls through to the code below.
                         return;
@@ -266,7 +266,7 @@ namespace GalmeVio.Framework.Filter.ItemGroup.Wizard
                     return (mUserControl as NiFilterItemEinstellung).Status;
                 }
 
-                return NeEinstellungenStatus.OK;
+                return NeEinstellungenStatus.Vollstaendig;
             }
         }
 

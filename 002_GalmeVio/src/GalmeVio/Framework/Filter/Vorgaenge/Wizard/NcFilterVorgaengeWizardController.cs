@@ -1,6 +1,4 @@
 using GalmeVio.Framework.GUI.Wizard;
-using GalmeVio.Common.Log;
-using GalmeVio.Framework.GenConstants;
 using GalmeVio.Framework.General.Exceptions;
 using System.Windows;
 using GalmeVio.Framework.GUI.WizardNeu;

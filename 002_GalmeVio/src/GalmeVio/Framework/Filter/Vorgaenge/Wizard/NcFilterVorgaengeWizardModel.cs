@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GalmeVio.Framework.GUI.Wizard;
 using GalmeVio.Framework.GUI.WizardNeu;
 using GalmeVio.Framework.General.Exceptions;
-using GalmeVio.Framework.GUI.ModelView;
 
 namespace GalmeVio.Framework.Filter.Vorgaenge.Wizard
 {

@@ -57,7 +57,7 @@ namespace GalmeVio.Framework.Filter.Vorgaenge.Wizard
 
                 // A panel that is not a NiFilterItemEinstellung always reports Unbestimmt rather
                 // than null.
-                return NeEinstellungenStatus.Unbestimmt;
+                return NeEinstellungenStatus.Unvollstaendig;
             }
         }
 

@@ -230,7 +230,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Abort",
                             ControlText = "Abbrechen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.Abort,
                         });
@@ -239,7 +239,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Retry",
                             ControlText = "Wiederholen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.Retry,
                         });
@@ -248,7 +248,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Ignore",
                             ControlText = "Ignorieren",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Third,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button3,
                             PositionLeftToRight = 3,
                             ControlClicked = CustomDialogResult.Ignore,
                         });
@@ -272,7 +272,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "OK",
                             ControlText = "OK",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.OK,
                         });
@@ -281,7 +281,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Cancel",
                             ControlText = "Abbrechen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.Cancel,
                         });
@@ -293,7 +293,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Retry",
                             ControlText = "Wiederholen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.Retry,
                         });
@@ -302,7 +302,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Cancel",
                             ControlText = "Abbrechen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.Cancel,
                         });
@@ -314,7 +314,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Yes",
                             ControlText = "Ja",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.Yes,
                         });
@@ -323,7 +323,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "No",
                             ControlText = "Nein",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.No,
                         });
@@ -335,7 +335,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Yes",
                             ControlText = "Ja",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.Yes,
                         });
@@ -344,7 +344,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "No",
                             ControlText = "Nein",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.No,
                         });
@@ -353,19 +353,19 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Cancel",
                             ControlText = "Abbrechen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Third,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button3,
                             PositionLeftToRight = 3,
                             ControlClicked = CustomDialogResult.Cancel,
                         });
 
                     break;
 
-                case CustomDialogButtons.YesNoToAll:
+                case CustomDialogButtons.YesNoAll:
                     mButtonDefinitionen.Add(new NcControlDefinition()
                         {
                             ControlId = "Yes",
                             ControlText = "Ja",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.Yes,
                         });
@@ -374,7 +374,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "No",
                             ControlText = "Nein",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.No,
                         });
@@ -383,9 +383,9 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "All",
                             ControlText = "Alle",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Third,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button3,
                             PositionLeftToRight = 3,
-                            ControlClicked = CustomDialogResult.YesToAll,
+                            ControlClicked = CustomDialogResult.All,
                         });
 
                     break;
@@ -397,7 +397,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "OK",
                             ControlText = "OK",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.First,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button1,
                             PositionLeftToRight = 1,
                             ControlClicked = CustomDialogResult.OK,
                         });
@@ -406,7 +406,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
                         {
                             ControlId = "Cancel",
                             ControlText = "Abbrechen",
-                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Second,
+                            IsCheckedOrSelected = pStandardButton == CustomDialogDefaultButton.Button2,
                             PositionLeftToRight = 2,
                             ControlClicked = CustomDialogResult.Cancel,
                         });

@@ -1,6 +1,5 @@
 using System;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using GalmeVio.Framework.General.Ereignisse;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente.CustomDialog
 {

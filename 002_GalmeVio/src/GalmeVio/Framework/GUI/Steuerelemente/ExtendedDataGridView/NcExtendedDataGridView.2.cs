@@ -11,15 +11,12 @@ using GalmeVio.Common.TKs;
 using GalmeVio.Common.TOs;
 using GalmeVio.Framework.Filter.TOs;
 using GalmeVio.Common.Enumerations;
-using GalmeVio.Framework.Filter.Filters;
 using GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.General.NcEnvironment;
 using GalmeVio.Framework.General.Helper;
 using GalmeVio.Framework.General.Attribute;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.General.Ressourcen;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
 
@@ -300,7 +297,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
             // the LicenseManager check covers those.
             if (this.DesignMode || (LicenseManager.UsageMode == LicenseUsageMode.Designtime)) return;
 
-            HelpRequested += Hilfe.HilfeEventHandler;
+            HelpRequested += NcEnvironment.Hilfe.HilfeEventHandler;
         }
 
         /// <summary>
@@ -353,6 +350,14 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
             this.FelderTKHinzufuegen(pConfigTK, pConfigTo, pTkNameAnzeigen, null);
         }
 
+        /// <summary>
+        /// Felder des Haupt-TOs: ohne TK-Prefix in der Überschrift.
+        /// </summary>
+        public void FelderTKHinzufuegen(NiTk pConfigTK, NiTo pConfigTo)
+        {
+            this.FelderTKHinzufuegen(pConfigTK, pConfigTo, false, null);
+        }
+
         public void FelderTKHinzufuegen(NiTk pConfigTK, NiTo pConfigTo, NeInstanzTypen pInstanz)
         {
             // Passing an instance always shows the prefix, and the instance name replaces the TK
@@ -391,7 +396,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
                     NeToMemberStatus tmpStatus = (NeToMemberStatus)tmpTKPropertyInfo.GetValue(pConfigTK, null);                    
                     // Only members marked Information or Selektierbar become fields. Any other
                     // status leaves the property out.
-                    if (tmpStatus == NeToMemberStatus.Information || tmpStatus == NeToMemberStatus.Selektierbar)
+                    if (tmpStatus == NeToMemberStatus.Gesetzt || tmpStatus == NeToMemberStatus.Transferieren)
                     {
                         // Feldname übernehmen
                         tmpFeld.Feldname = tmpTKPropertyInfo.Name;

@@ -6,11 +6,9 @@ using System.Drawing;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Common.TOs;
 using System.Linq.Expressions;
-using GalmeVio.Framework.GUI.Vorgaenge;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Attribute;
 using GalmeVio.Framework.General.Vorgaenge;
-using GalmeVio.Framework.General.Ereignisse;
 using log4net;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
@@ -292,11 +290,11 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
 
     internal class NcPropExtendedDataGridView : NcEinstellungen
     {
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.DataGridView)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public List<String> Felder
         {
-            get { return EigenschaftLaden(new List<String>(), () => Felder); }
-            set { EigenschaftGeandert(() => Felder, value); }
+            get { return this.EigenschaftLaden(new List<String>(), () => Felder); }
+            set { this.EigenschaftGeandert(() => Felder, value); }
         }
 
         #region Konstruktor

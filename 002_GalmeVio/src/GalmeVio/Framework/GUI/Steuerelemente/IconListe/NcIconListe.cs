@@ -11,7 +11,6 @@ using Framework.General;
 using GalmeVio.Framework.Uebersetzungen;
 using GalmeVio.Framework.General.Exceptions;
 using GalmeVio.Framework.General;
-using GalmeVio.Framework.Datenbank;
 
 namespace GalmeVio.Framework.GUI.Steuerelemente.IconListe
 {

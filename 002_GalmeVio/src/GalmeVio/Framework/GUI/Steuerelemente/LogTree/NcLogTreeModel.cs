@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Diagnose.Logging;
-using GalmeVio.Framework.GUI.Controls;
 using System.Windows.Forms;
 using GalmeVio.Framework.General;
 using GalmeVio.Framework.General.Exceptions;
@@ -89,22 +88,22 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
         {
             switch (pLevel)
             {
-                case NeLoggingLevel.Info:
+                case NeLoggingLevel.Information:
                     mFilterInfo = pEin;
                     break;
-                case NeLoggingLevel.Warn:
+                case NeLoggingLevel.Warnung:
                     mFilterWarn = pEin;
                     break;
-                case NeLoggingLevel.Error:
+                case NeLoggingLevel.Fehler:
                     mFilterError = pEin;
                     break;
-                case NeLoggingLevel.Severe:
+                case NeLoggingLevel.SchwerwiegenderFehler:
                     mFilterError = pEin;
                     break;
                 case NeLoggingLevel.Debug:
                     mFilterDebug = pEin;
                     break;
-                case NeLoggingLevel.Unknown:
+                case NeLoggingLevel.Unbekannt:
                     mFilterUnknown = pEin;
                     break;
             }
@@ -124,17 +123,17 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 		{
 			switch (pLevel)
 			{
-				case NeLoggingLevel.Info:
+				case NeLoggingLevel.Information:
 					return !mFilterInfo;
-				case NeLoggingLevel.Warn:
+				case NeLoggingLevel.Warnung:
 					return !mFilterWarn;
-				case NeLoggingLevel.Error:
+				case NeLoggingLevel.Fehler:
 					return !mFilterError;
-				case NeLoggingLevel.Severe:
+				case NeLoggingLevel.SchwerwiegenderFehler:
 					return !mFilterError;
 				case NeLoggingLevel.Debug:
 					return !mFilterDebug;
-				case NeLoggingLevel.Unknown:
+				case NeLoggingLevel.Unbekannt:
 					return !mFilterUnknown;
 				default:
 					return true;
@@ -182,13 +181,13 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 			{
 				case NeLoggingLevel.Debug:
 					return "Debug";
-				case NeLoggingLevel.Error:
+				case NeLoggingLevel.Fehler:
 					return "Fehler";
-				case NeLoggingLevel.Severe:
+				case NeLoggingLevel.SchwerwiegenderFehler:
 					return "Fehler";
-				case NeLoggingLevel.Info:
+				case NeLoggingLevel.Information:
 					return "Info";
-				case NeLoggingLevel.Warn:
+				case NeLoggingLevel.Warnung:
 					return "Warn";
 				default:
 					return "Fehler";
@@ -231,11 +230,11 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
         }
 
 		/// <summary>
-		/// Opens and closes groups by status. Automated groups ignore BeendetFolder and
-		/// Gescheitert. For an unknown key, BeendetFolder and GeschehenFolder are ignored and any
-		/// other status opens the group. For an open key, Beendet or Gescheitert closes the folder
-		/// and reopens the group at the new timestamp, and BeendetFolder or GeschehenFolder only
-		/// closes it. Other statuses change nothing.
+		/// Opens and closes groups by status. Automated groups ignore UebertragenBeendet and
+		/// Gescheitert. For an unknown key, UebertragenBeendet and GeschehenFolder are ignored and
+		/// any other status opens the group. For an open key, AbrufenBeendet or Gescheitert closes
+		/// the folder and reopens the group at the new timestamp, and UebertragenBeendet or
+		/// GeschehenFolder only closes it. Other statuses change nothing.
 		/// </summary>
 		public void LogGroupStatusMelden(NiLoggingGruppe pLoggingGruppe)
 		{
@@ -244,7 +243,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 			{
 				if (pLoggingGruppe.Automatisiert)
 				{
-					if ((pLoggingGruppe.Status == NeVorgangStatus.BeendetFolder) || (pLoggingGruppe.Status == NeVorgangStatus.Gescheitert))
+					if ((pLoggingGruppe.Status == NeVorgangStatus.UebertragenBeendet) || (pLoggingGruppe.Status == NeVorgangStatus.Gescheitert))
 					{
 						return;
 					}
@@ -257,7 +256,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 				if (mGroupNodeTable.ContainsKey(tmpKey)==false)
 				{
 					// Item ist nicht vorhanden
-					if ((pLoggingGruppe.Status == NeVorgangStatus.BeendetFolder)||(pLoggingGruppe.Status == NeVorgangStatus.GeschehenFolder))
+					if ((pLoggingGruppe.Status == NeVorgangStatus.UebertragenBeendet)||(pLoggingGruppe.Status == NeVorgangStatus.GeschehenFolder))
 					{
 						return; 
 					}
@@ -268,7 +267,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 				}
 				else // Item ist vorhanden
 				{
-						if ((pLoggingGruppe.Status == NeVorgangStatus.Beendet)||(pLoggingGruppe.Status == NeVorgangStatus.Gescheitert))
+						if ((pLoggingGruppe.Status == NeVorgangStatus.AbrufenBeendet)||(pLoggingGruppe.Status == NeVorgangStatus.Gescheitert))
 						{
 							FolderSchliessen(pLoggingGruppe, tmpKey);
 							// FolderSchliessen has already removed the key, so these Adds cannot
@@ -276,7 +275,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
 							mGroupNodeTable.Add(tmpKey, null);
 							mGroupTimeTable.Add(tmpKey, pLoggingGruppe.TimeStamp);
 						}
-						if ((pLoggingGruppe.Status == NeVorgangStatus.BeendetFolder) || (pLoggingGruppe.Status == NeVorgangStatus.GeschehenFolder))
+						if ((pLoggingGruppe.Status == NeVorgangStatus.UebertragenBeendet) || (pLoggingGruppe.Status == NeVorgangStatus.GeschehenFolder))
 						{
 							FolderSchliessen(pLoggingGruppe, tmpKey);
 							return;

@@ -20,7 +20,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
     {
         ///////////////////////////////////////////////////////////////////////////////
         // Private Properties
-        private NeRechteStatus mServiceMode = NeRechteStatus.KeinZugriff;
+        private NeRechteStatus mServiceMode = NeRechteStatus.disabled;
         private NcLogTreeModel mTreeModel;
         private List<NcListViewItem> mLoggingListViewItems = new List<NcListViewItem>();
         private Object mLock = new object();
@@ -68,12 +68,12 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
                     // Without full service rights a debug entry is dropped before it is stored.
                     // Granting rights later cannot bring back debug entries that were already
                     // received.
-                    if (mServiceMode != NeRechteStatus.Vollangriff)
+                    if (mServiceMode != NeRechteStatus.aktiv)
                     {
                         return;
                     }
                     break;
-                case NeLoggingLevel.Schwerwiegend:
+                case NeLoggingLevel.SchwerwiegenderFehler:
                     tmpListViewItem.ImageKey = "Fehler";
                     break;
                 case NeLoggingLevel.Fehler:
@@ -378,7 +378,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
             mServiceMode = NcEnvironment.Rechteverwaltung.PruefeRecht("Service", this.ToString());
             // Only Vollangriff counts as service access. Any other status hides the debug
             // checkbox.
-            if (mServiceMode != NeRechteStatus.Vollangriff)
+            if (mServiceMode != NeRechteStatus.aktiv)
             {
                 // Wenn es nicht das Recht gibt, werden die Debugmeldungen ausgeblendet.
                 cbxDebug.Checked = true;
@@ -478,7 +478,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
         /// Verbindet die LoggingListe mit dem übergebenen Logger.
         /// </summary>
         /// <param name="pLogger">der Logger, von dem die Einträge empfangen werden sollen</param>
-        public void LoggerSetzen(NiLogger pLogger)
+        public void LoggerSetzen(GalmeVio.Framework.Diagnose.Logging.NiLogger pLogger)
         {
             if (pLogger == null)
             {
@@ -583,7 +583,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
                         return true;
                     }
                     break;
-                case NeLoggingLevel.Schwerwiegend:
+                case NeLoggingLevel.SchwerwiegenderFehler:
                     // Schwerwiegend entries share the Fehler checkbox with Fehler entries.
                     if (!cbxFehler.Checked)
                     {

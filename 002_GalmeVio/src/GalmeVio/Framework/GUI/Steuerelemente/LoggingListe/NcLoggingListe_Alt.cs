@@ -53,16 +53,16 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
                     // list; the icon set above is then discarded.
                     if (mServiceMode != NeRechteStatus.aktiv) return;
                     break;
-                case NeLoggingLevel.Error:
+                case NeLoggingLevel.Fehler:
                     tmpEintrag.Elemente["Icon"].Value = Resources.Log_Fehler_16x16;
                     break;
-                case NeLoggingLevel.Fatal:
+                case NeLoggingLevel.SchwerwiegenderFehler:
                     tmpEintrag.Elemente["Icon"].Value = Resources.Log_Fehler_16x16;
                     break;
-                case NeLoggingLevel.Info:
+                case NeLoggingLevel.Information:
                     tmpEintrag.Elemente["Icon"].Value = Resources.Log_Info_16x16;
                     break;
-                case NeLoggingLevel.Warn:
+                case NeLoggingLevel.Warnung:
                     tmpEintrag.Elemente["Icon"].Value = Resources.Log_Warn_16x16;
                     break;
                 // Unknown levels are shown with the error icon. ListeAktuallisieren has no case
@@ -184,7 +184,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
         /// <summary>
         /// Subscribes to new entries and replays the ones already logged. Null is ignored.
         /// </summary>
-        public void LoggerSetzen(NiLogger pLogger)
+        public void LoggerSetzen(GalmeVio.Framework.Diagnose.Logging.NiLogger pLogger)
         {
             if (pLogger == null)
                 return;
@@ -243,18 +243,18 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
                 // NeLoggingLevel.
                 switch ((NeLoggingLevel)item.Value.Elemente["Level"].Value)
                 {
-                    case NeLoggingLevel.Info:
+                    case NeLoggingLevel.Information:
                         item.Value.Visible = !cbxInformationen.Checked;
                         break;
-                    case NeLoggingLevel.Warn:
+                    case NeLoggingLevel.Warnung:
                         item.Value.Visible = !cbxWarnungen.Checked;
                         break;
-                    case NeLoggingLevel.Error:
+                    case NeLoggingLevel.Fehler:
                         item.Value.Visible = !cbxFehler.Checked;
                         break;
                     // Fatal entries follow the error checkbox, because there is no separate
                     // checkbox for them.
-                    case NeLoggingLevel.Fatal:
+                    case NeLoggingLevel.SchwerwiegenderFehler:
                         item.Value.Visible = !cbxFehler.Checked;
                         break;
                     case NeLoggingLevel.Debug:

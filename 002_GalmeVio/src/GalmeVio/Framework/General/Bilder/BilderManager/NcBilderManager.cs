@@ -92,7 +92,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             //Dateiliste einlesen
             NiPHPConnector lvPHPConnector = mPHPConnectorController.PHPConnectorErstellen();
 
-            NiAuflistenAnfrage lvAuflistenAnfrage = (NiAuflistenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.NiAuflistenAnfrage);
+            NiAuflistenAnfrage lvAuflistenAnfrage = (NiAuflistenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.Auflisten);
             lvAuflistenAnfrage.Verzeichnis = mPropBilderManager.BilderOrdner;
             lvAuflistenAnfrage.RekursivAuslesen = true;
 
@@ -117,7 +117,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
                 foreach(string lvDatei in lvDateien)
                 {
                     
-                    NiPruefsummeAuslesenAnfrage lvPruefsummeAuslesenAnfrage = (NiPruefsummeAuslesenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.NiPruefsummeAuslesenAnfrage);
+                    NiPruefsummeAuslesenAnfrage lvPruefsummeAuslesenAnfrage = (NiPruefsummeAuslesenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.PruefsummeAuslesen);
 
                     lvPruefsummeAuslesenAnfrage.Pfad = mPropBilderManager.BilderOrdner;
 
@@ -191,7 +191,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
 
                 // The article number must be loaded and non-empty because it forms the first
                 // folder of the image path.
-                if ((pToMasterArtikel.Tk.ArtikelNr != NeToMemberStatus.Tk) || String.IsNullOrEmpty(pToMasterArtikel.ArtikelNr))
+                if ((pToMasterArtikel.Tk.ArtikelNr != NeToMemberStatus.Gesetzt) || String.IsNullOrEmpty(pToMasterArtikel.ArtikelNr))
                 {
                     throw new NexWarnException(mVorgang, Texte.ID_65);
                 }
@@ -209,7 +209,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
 
                 if (pToSlaveArtikel != null)
                 {
-                    if ((pToSlaveArtikel.Tk.ArtikelNr != NeToMemberStatus.Tk) || String.IsNullOrEmpty(pToSlaveArtikel.ArtikelNr))
+                    if ((pToSlaveArtikel.Tk.ArtikelNr != NeToMemberStatus.Gesetzt) || String.IsNullOrEmpty(pToSlaveArtikel.ArtikelNr))
                     {
                         throw new NexWarnException(mVorgang, Texte.ID_66);
                     }
@@ -232,12 +232,12 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
                     String lvPruefsumme = String.Empty;
                     switch (pToBild.Zugriffsart)
                     {
-                        case (NeBildZugriffsArt.NeUnbekannt):
+                        case (NeBildZugriffsArt.Lokal):
                             {
                                 // A stored MD5 hash avoids reading the file; it has to be in the
                                 // same form as the server's checksum, or every image is uploaded
                                 // on each run.
-                                if (pToBild.Tk.MD5Hash == NeToMemberStatus.Tk && !String.IsNullOrEmpty(pToBild.MD5Hash))
+                                if (pToBild.Tk.MD5Hash == NeToMemberStatus.Gesetzt && !String.IsNullOrEmpty(pToBild.MD5Hash))
                                 {
                                     lvPruefsumme = pToBild.MD5Hash;
                                 }
@@ -259,14 +259,14 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
                             }
 
 
-                        case (NeBildZugriffsArt.NeFtp):
+                        case (NeBildZugriffsArt.Web):
                             {
                                 throw new NexWarnException(mVorgang, Texte.ID_68);
                             }
 
-                        case (NeBildZugriffsArt.NeToBild):
+                        case (NeBildZugriffsArt.ToBild):
                             {
-                                if (pToBild.Tk.Bild != NeToMemberStatus.Tk || pToBild.Bild == null)
+                                if (pToBild.Tk.Bild != NeToMemberStatus.Gesetzt || pToBild.Bild == null)
                                 {
                                     throw new NexWarnException(mVorgang, Texte.ID_69);
                                 }
@@ -334,7 +334,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             // before any URL is set.
             NiPHPConnector lvPHPConnector = mPHPConnectorController.PHPConnectorErstellen();
 
-            NiDateiErstellenAnfrage lvBildAnlegen = (NiDateiErstellenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.NiDateiErstellenAnfrage);
+            NiDateiErstellenAnfrage lvBildAnlegen = (NiDateiErstellenAnfrage)lvPHPConnector.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiErstellen);
 
             String lvPfad = mPropBilderManager.BilderOrdner;
 
@@ -352,7 +352,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
 
             switch (pToBild.Zugriffsart)
             {
-                case (NeBildZugriffsArt.NeUnbekannt):
+                case (NeBildZugriffsArt.Lokal):
                     {
                         if (!File.Exists(pToBild.Pfad))
                         {
@@ -365,14 +365,14 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
                     }
 
 
-                case (NeBildZugriffsArt.NeFtp):
+                case (NeBildZugriffsArt.Web):
                     {
                         throw new NexWarnException(mVorgang, Texte.ID_68);
                     }
 
-                case (NeBildZugriffsArt.NeToBild):
+                case (NeBildZugriffsArt.ToBild):
                     {
-                        if (pToBild.Tk.Bild != NeToMemberStatus.Tk || pToBild.Bild == null)
+                        if (pToBild.Tk.Bild != NeToMemberStatus.Gesetzt || pToBild.Bild == null)
                         {
                             throw new NexWarnException(mVorgang, Texte.ID_69);
                         }

@@ -142,11 +142,11 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
                         !string.IsNullOrEmpty(mPropBilderManager.BilderOrdner) &&
                         !string.IsNullOrEmpty(mPropBilderManager.BilderURL))
                     {
-                        Status = NeEinstellungenStatus.Editiert;
+                        Status = NeEinstellungenStatus.Vollstaendig;
                     }
                     else
                     {
-                        Status = NeEinstellungenStatus.NichtEditierbar;
+                        Status = NeEinstellungenStatus.Unvollstaendig;
                     }
                 }
             }
@@ -154,7 +154,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             {
                 // Any exception, including one from the connection test, makes the page
                 // NichtEditierbar.
-                Status = NeEinstellungenStatus.NichtEditierbar;
+                Status = NeEinstellungenStatus.Unvollstaendig;
             }
         }
 

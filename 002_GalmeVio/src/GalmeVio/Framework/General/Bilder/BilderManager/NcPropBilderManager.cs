@@ -14,7 +14,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
         /// <summary>
         /// Pfad zum Bilderordner
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.TERP)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string BilderOrdner
         {
             get
@@ -31,7 +31,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
         /// <summary>
         /// URL zum Bilderordner
         /// </summary>
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.TERP)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string BilderURL
         {
             get

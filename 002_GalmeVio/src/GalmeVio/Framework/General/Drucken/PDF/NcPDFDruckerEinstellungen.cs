@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GalmeVio.Framework.Uebersetzungen;
-using GalmeVio.Framework.Extensions;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using System.Drawing.Printing;

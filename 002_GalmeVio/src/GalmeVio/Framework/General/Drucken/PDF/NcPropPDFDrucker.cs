@@ -18,7 +18,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
         /// </summary>
         private List<string> mDruckProfile = new List<string>();
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public List<string> DruckProfile
         {
             get
@@ -33,7 +33,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string Drucker
         {
             get
@@ -49,7 +49,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string PapierQuelle
         {
             get
@@ -64,7 +64,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public bool DruckbereichManuellFestlegen
         {
             get
@@ -79,7 +79,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string ManuellerDruckbereich
         {
             get
@@ -94,7 +94,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeAusrichtungenDruckbereich AusrichtungenDruckbereich
         {
             get
@@ -108,7 +108,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public int AnzahlKopien
         {
             get
@@ -125,7 +125,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NePapiergroessen Papiergroesse
         {
             get
@@ -139,7 +139,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeAusrichtungenFormat AusrichtungenFormat
         {
             get
@@ -153,7 +153,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public int RandLinks
         {
             get
@@ -170,7 +170,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public int RandOben
         {
             get
@@ -185,7 +185,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeQualitaeten Qualitaet
         {
             get
@@ -199,7 +199,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public string Aufloesung
         {
             get
@@ -214,7 +214,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeDuplex Duplexdruck
         {
             get
@@ -228,7 +228,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public NeSkalierung Skalierung
         {
             get
@@ -242,7 +242,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
             }
         }
 
-        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.eMitbenutzer)]
+        [NaEinstellung(NaEinstellung.NeEinstellungsTyp.QuellUndZielAbhaengig)]
         public int FaktorSkalierung
         {
             get

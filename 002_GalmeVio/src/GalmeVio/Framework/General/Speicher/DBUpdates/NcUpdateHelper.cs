@@ -2,11 +2,6 @@ using System;
 using GalmeVio.Filter;
 using GalmeVio.Interface;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.Envoi.Zuordnung;
-using GalmeVio.Filter.Export.BedarfZusammenstellung;
-using GalmeVio.Filter.Export.ErweiterteAuftraege;
-using GalmeVio.Filter.Export.Auftraege;
-using GalmeVio.Filter.Import.GeliebterArtikel;
 
 namespace GalmeVio.Framework.General.Speicher.DBUpdates
 {

@@ -1,6 +1,5 @@
 using GalmeVio.Framework.General.Speicher;
 using System.Data;
-using GalmeVio.Framework.General.Speicher.ModelBasis;
 
 namespace GalmeVio.Framework.General.Speicher.DBUpdates
 {

@@ -1,17 +1,10 @@
 using GalmeVio.Filter;
 using GalmeVio.Interface;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.Envoi.Zuordnung;
-using GalmeVio.Filter.Export.BedarfZusammenstellung;
-using GalmeVio.Filter.Export.ErweiterteAuftraege;
-using GalmeVio.Filter.Export.Auftraege;
 
-using GalmeVio.Framework.Envoi.Zuordnung.Eigenschaft;
-using GalmeVio.Filter.Import.Inventur;
 using System.Xml.Serialization;
 using System.IO;
 
-using DatenZuordnung = GalmeVio.Framework.Envoi.Zuordnung.Eigenschaft;
 
 namespace GalmeVio.Framework.General.Speicher.DBUpdates
 {

@@ -3,16 +3,9 @@ using System.Linq;
 using GalmeVio.Filter;
 using GalmeVio.Interface;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.Envoi.Zuordnung;
-using GalmeVio.Filter.Export.BedarfZusammenstellung;
-using GalmeVio.Filter.Export.ErweiterteAuftraege;
-using GalmeVio.Filter.Export.Auftraege;
 
-using GalmeVio.Framework.Envoi.Zuordnung.Eigenschaft;
-using GalmeVio.Filter.Import.Inventur;
 using System.Xml.Serialization;
 
-using DatenZuordnung = GalmeVio.Framework.Envoi.Zuordnung.Eigenschaft;
 
 namespace GalmeVio.Framework.General.Speicher.DBUpdates
 {

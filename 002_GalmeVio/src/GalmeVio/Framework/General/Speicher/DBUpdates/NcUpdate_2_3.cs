@@ -2,14 +2,8 @@ using System;
 using GalmeVio.Filter;
 using GalmeVio.Interface;
 using GalmeVio.Framework.General.Helper;
-using GalmeVio.Framework.Envoi.Zuordnung;
-using GalmeVio.Filter.Export.BedarfZusammenstellung;
-using GalmeVio.Filter.Export.ErweiterteAuftraege;
-using GalmeVio.Filter.Export.Auftraege;
 using System.Data;
-using GalmeVio.Filter.Import.GeliebterArtikel;
 
-using GalmeVio.Framework.Envoi.Zuordnung.Eigenschaft;
 
 namespace GalmeVio.Framework.General.Speicher.DBUpdates
 {

@@ -20,7 +20,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Schema;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

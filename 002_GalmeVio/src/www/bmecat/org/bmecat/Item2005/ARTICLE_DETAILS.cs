@@ -649,7 +649,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         

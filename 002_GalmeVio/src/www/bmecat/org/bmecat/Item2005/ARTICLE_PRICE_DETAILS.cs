@@ -255,7 +255,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 get {
                     // Local origin: this type exists only inside ARTICLE_PRICE_DETAILS, not as a
                     // global element.
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -121,7 +121,7 @@ namespace www.bmecat.org.bmecat.Item2005
     {
       get
       {
-        return SchemaOrigin.CodeGen;
+        return SchemaOrigin.Element;
       }
     }
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -227,7 +227,7 @@ namespace www.bmecat.org.bmecat.Item2005
     {
       get
       {
-        return SchemaOrigin.CodeGen;
+        return SchemaOrigin.Element;
       }
     }
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace www.bmecat.org.bmecat.Item2005
 {
@@ -184,7 +184,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return SchemaOrigin.CurrentSchema;
+                return SchemaOrigin.Element;
             }
         }
 
@@ -328,7 +328,7 @@ namespace www.bmecat.org.bmecat.Item2005
                 {
                     // LocalElement marks this as an anonymous type that is local to SUPPLIER, not
                     // a global schema type.
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Element;
                 }
             }
 

@@ -6,7 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace www.bmecat.org.bmecat.Item2005
 {
@@ -80,7 +80,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return SchemaOrigin.CurrentSchema;
+                return SchemaOrigin.Element;
             }
         }
 

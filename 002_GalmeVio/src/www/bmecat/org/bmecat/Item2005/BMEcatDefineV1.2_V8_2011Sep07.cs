@@ -506,7 +506,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -21,7 +21,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// than copying it into a new tree.
         /// </summary>
         public static explicit operator CONFIG_FORMULA(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_FORMULA>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_FORMULA>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -86,14 +86,14 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
 		

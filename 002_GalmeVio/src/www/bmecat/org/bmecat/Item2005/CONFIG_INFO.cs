@@ -21,7 +21,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// is made.
         /// </summary>
         public static explicit operator CONFIG_INFO(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_INFO>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_INFO>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -88,14 +88,14 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
 		

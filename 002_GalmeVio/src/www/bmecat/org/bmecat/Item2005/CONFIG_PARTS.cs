@@ -30,7 +30,7 @@ namespace www.bmecat.org.bmecat.Item2005
 		/// </summary>
 		public static explicit operator CONFIG_PARTS(global::System.Xml.Linq.XElement xe)
 		{
-			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_PARTS>(xe, global::LinqToXsdTypeManager.Instance);
+			return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_PARTS>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace www.bmecat.org.bmecat.Item2005
 				// Builds the list wrapper on first access, so the getter never returns null.
 				if ((PART_ALTERNATIVEField == null))
 				{
-					PART_ALTERNATIVEField = new global::Xml.Schema.Linq.XTypedList<PART_ALTERNATIVE>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PART_ALTERNATIVE", "http://www.bmecat.org/bmecat/2005"));
+					PART_ALTERNATIVEField = new global::Xml.Schema.Linq.XTypedList<PART_ALTERNATIVE>(this, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("PART_ALTERNATIVE", "http://www.bmecat.org/bmecat/2005"));
 				}
 				return PART_ALTERNATIVEField;
 			}
@@ -79,7 +79,7 @@ namespace www.bmecat.org.bmecat.Item2005
 				// With no wrapper yet, Initialize both creates it and loads the given items.
 				if ((PART_ALTERNATIVEField == null))
 				{
-					PART_ALTERNATIVEField = global::Xml.Schema.Linq.XTypedList<PART_ALTERNATIVE>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PART_ALTERNATIVE", "http://www.bmecat.org/bmecat/2005"));
+					PART_ALTERNATIVEField = global::Xml.Schema.Linq.XTypedList<PART_ALTERNATIVE>.Initialize(this, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("PART_ALTERNATIVE", "http://www.bmecat.org/bmecat/2005"));
 					return;
 				}
 				// An existing wrapper has its contents replaced by those of value.
@@ -126,7 +126,7 @@ namespace www.bmecat.org.bmecat.Item2005
 		{
 			get
 			{
-				return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+				return global::Xml.Schema.Linq.SchemaOrigin.Element;
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace www.bmecat.org.bmecat.Item2005
 		{
 			get
 			{
-				return global::LinqToXsdTypeManager.Instance;
+				return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// element.
         /// </summary>
         public static explicit operator CONFIG_RULES(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_RULES>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_RULES>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 // First access builds the wrapper, so callers always receive a list, possibly
                 // empty.
                 if ((this.TERMField == null)) {
-                    this.TERMField = new global::Xml.Schema.Linq.XTypedList<TERM>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TERM", "http://www.bmecat.org/bmecat/2005"));
+                    this.TERMField = new global::Xml.Schema.Linq.XTypedList<TERM>(this, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("TERM", "http://www.bmecat.org/bmecat/2005"));
                 }
                 return this.TERMField;
             }
@@ -68,7 +68,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 // Without a wrapper, Initialize creates it and fills it from value in a single
                 // step.
                 if ((this.TERMField == null)) {
-                    this.TERMField = global::Xml.Schema.Linq.XTypedList<TERM>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TERM", "http://www.bmecat.org/bmecat/2005"));
+                    this.TERMField = global::Xml.Schema.Linq.XTypedList<TERM>.Initialize(this, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("TERM", "http://www.bmecat.org/bmecat/2005"));
                     return;
                 }
                 // An existing wrapper is refilled from value instead of being replaced by a new
@@ -94,14 +94,14 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
 		

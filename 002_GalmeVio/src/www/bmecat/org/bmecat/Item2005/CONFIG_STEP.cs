@@ -4,7 +4,6 @@ using System.Text;
 using www.bmecat.org.bmecat.Item2005;
 using System.Collections;
 using System.Data.SqlClient;
-using Common.Xml;
 using Microsoft.VisualBasic;
 using System.Web;
 using System.Xml;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using www.bmecat.org.bmecat.Item2005;
 using System.Data.SqlClient;
-using Common.Xml;
 using Microsoft.VisualBasic;
 using System.Web;
 using System.Xml;

@@ -14,7 +14,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             /// characters; whitespace is preserved, so " single" with a leading space is not one of
             /// the enumerated values.
             /// </summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(((global::System.Xml.Schema.XmlSchemaSimpleType)(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String))), new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.Enumeration | global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength, ((global::System.Object[])(new global::System.Object[] {
                             "multiple",
                             "single"})), 0, 0, null, null, 20, null, null, 1, null, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
@@ -53,7 +53,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.BmeCat;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -261,7 +261,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.BmeCat;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -366,7 +366,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             /// Restricts the identifier to 1 to 50 characters with whitespace preserved, so an
             /// empty string, or a 51-character value, fails on assignment.
             /// </summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(((global::System.Xml.Schema.XmlSchemaSimpleType)(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String))), new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.MinLength | global::Xml.Schema.Linq.RestrictionFlags.MaxLength, null, 0, 0, null, null, 50, null, null, 1, null, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
         
@@ -404,7 +404,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.BmeCat;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -491,7 +491,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private static class MEANS_OF_TRANSPORT_NAME1LocalType {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(((global::System.Xml.Schema.XmlSchemaSimpleType)(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String))), null);
         }
         
@@ -527,7 +527,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.BmeCat;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

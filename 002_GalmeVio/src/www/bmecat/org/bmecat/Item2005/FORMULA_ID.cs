@@ -71,7 +71,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -171,7 +171,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Element;
             }
         }
         

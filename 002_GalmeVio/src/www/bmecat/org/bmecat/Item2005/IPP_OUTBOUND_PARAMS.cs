@@ -8,8 +8,6 @@ namespace www.bmecat.org.bmecat.Item2005 {
     using System.Diagnostics;
     using System.IO;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.RegularExpressions;
     
     
     /// <summary>

@@ -520,4 +520,51 @@ namespace www.bmecat.org.bmecat.Item2005
         public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(
             XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer), null);
     }
+
+    /// <summary>
+    /// Ländercode nach ISO 3166-1 (zwei Großbuchstaben), wahlweise mit Regionscode nach ISO 3166-2.
+    /// </summary>
+    public sealed class dtCOUNTRIES
+    {
+        private dtCOUNTRIES()
+        {
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(
+            XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String),
+            new RestrictionFacets(RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0,
+                new string[] { "[A-Z]{2}(\\-[A-Z0-9]{1,3}){0,1}" }, 0, XmlSchemaWhiteSpace.Preserve));
+    }
+
+    /// <summary>
+    /// Sprachcode nach ISO 639-2 (drei Kleinbuchstaben).
+    /// </summary>
+    public sealed class dtLANG
+    {
+        private dtLANG()
+        {
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(
+            XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String),
+            new RestrictionFacets(RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0,
+                new string[] { "[a-z]{3}" }, 0, XmlSchemaWhiteSpace.Preserve));
+    }
+
+    /// <summary>
+    /// Preis- bzw. Mengeneinheit als Code nach UN/ECE Recommendation 20 (ein bis drei Zeichen).
+    /// </summary>
+    public sealed class dtPUNIT
+    {
+        private dtPUNIT()
+        {
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(
+            XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String),
+            new RestrictionFacets(RestrictionFlags.MinLength | RestrictionFlags.MaxLength, null, 0, 0, null, null, 3, null, null, 1, null, 0, XmlSchemaWhiteSpace.Preserve));
+    }
 }

@@ -5,8 +5,6 @@ namespace www.bmecat.org.bmecat.Item2005 {
     using System.Collections.Generic;
     using System.IO;
     using System.Text;
-    using W3.Org;
-    using www.bmecat.org.bmecat.D2005_06;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
     using System.Xml.Linq;
@@ -304,7 +302,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -406,7 +404,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -485,7 +483,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -559,7 +557,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -634,7 +632,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -707,7 +705,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -780,7 +778,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalElement;
+                return SchemaOrigin.Element;
             }
         }
         

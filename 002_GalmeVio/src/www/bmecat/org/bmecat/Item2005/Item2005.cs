@@ -151,7 +151,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.BuildSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -422,7 +422,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.BuildSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

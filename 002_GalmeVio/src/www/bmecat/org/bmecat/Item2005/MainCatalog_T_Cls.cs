@@ -8,7 +8,6 @@ namespace www.bmecat.org.bmecat.Item2005 {
     using System.Text;
     using System.IO;
     using Xml.Schema.Linq;
-    using www.bmecat.org.bmecat.Item;
     
     
     public class IPP_IDREF : XTypedElement, IXMetaData {
@@ -63,7 +62,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -151,7 +150,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -222,7 +221,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -355,7 +354,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -448,7 +447,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -519,7 +518,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -596,7 +595,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -673,7 +672,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalXsd;
+                return SchemaOrigin.Element;
             }
         }
         

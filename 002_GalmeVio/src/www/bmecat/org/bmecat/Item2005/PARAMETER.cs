@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.IO;
 
 using Xml.Schema.Linq;
-using www.bmecat.org.bmecat._2005;
 
 namespace www.bmecat.org.bmecat.Item2005
 {

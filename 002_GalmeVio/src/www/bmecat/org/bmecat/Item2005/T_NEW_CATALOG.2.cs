@@ -4,7 +4,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
     /// Element wrapper for FTEMPLATE. All child elements live in the inner typeFTEMPLATE content,
     /// and each property below forwards to that content, so both views edit one XML tree.
     /// </summary>
-    public class FTEMPLATE : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class FTEMPLATE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private typeFTEMPLATE ContentField;
         
@@ -15,7 +15,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         public static explicit operator FTEMPLATE(global::System.Xml.Linq.XElement xe) {
             // This passes both the wrapper and content types, so the XElement gets an inner
             // typeFTEMPLATE as well as the outer FTEMPLATE.
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<FTEMPLATE, typeFTEMPLATE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FTEMPLATE, typeFTEMPLATE>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -171,23 +171,23 @@ namespace www.bmecat.org.bmecat.Item2005 {
             }
         }
         
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 // Child element metadata comes from the inner content, because this wrapper
                 // declares no local elements of its own.
-                global::System.Xml.Schema.Linq.IXMetaData me = this.Content;
+                global::Xml.Schema.Linq.IXMetaData me = this.Content;
                 return me.LocalElementsDictionary;
             }
         }
         
-        global::System.Xml.Schema.Linq.XTypedElement global::System.Xml.Schema.Linq.IXMetaData.Content {
+        global::Xml.Schema.Linq.XTypedElement global::Xml.Schema.Linq.IXMetaData.Content {
             get {
                 return this.Content;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 // Qualified element name in the 2005 namespace. It must match the schema exactly,
                 // or loading and naming will not line up.
@@ -196,51 +196,51 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
                 // This reports the type as coming from a schema element declaration, not from a
                 // named complex type.
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 // This returns the one shared type manager, which maps element names to these
                 // wrapper classes during loading.
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
             // This writes the untyped tree, so anything set through the typed properties is
             // included. The caller owns the stream and keeps it open.
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static FTEMPLATE Load(string xmlFile) {
             // The file is read and its root becomes an FTEMPLATE with typed content. The type
             // manager is passed so that nested elements get their typed classes.
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<FTEMPLATE, typeFTEMPLATE>(xmlFile, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<FTEMPLATE, typeFTEMPLATE>(xmlFile, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         public static FTEMPLATE Load(global::System.Xml.Linq.XDocument xmlFile) {
             // This turns the root of an already parsed document into a typed element, without
             // reading a file.
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<FTEMPLATE, typeFTEMPLATE>(xmlFile, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<FTEMPLATE, typeFTEMPLATE>(xmlFile, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         public static FTEMPLATE Parse(string xml) {
             // This works like Load but reads from a string of XML text instead of a file path.
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<FTEMPLATE, typeFTEMPLATE>(xml, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<FTEMPLATE, typeFTEMPLATE>(xml, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
         /// Only the content is cloned, and the copy is wrapped in a new FTEMPLATE. Because the
         /// clone has no parent, SetInnerType uses it as it is instead of cloning it again.
         /// </summary>
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // The cast holds because Clone on typeFTEMPLATE returns a typeFTEMPLATE.
             return new FTEMPLATE(((typeFTEMPLATE)(this.Content.Clone())));
         }
@@ -249,15 +249,15 @@ namespace www.bmecat.org.bmecat.Item2005 {
             // The content is cloned when it already belongs to another tree, so an instance passed
             // to the constructor is never shared between two parents. Later edits through this
             // wrapper therefore do not reach the caller's original.
-            this.ContentField = ((typeFTEMPLATE)(global::System.Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            this.ContentField = ((typeFTEMPLATE)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             // The content takes the FTEMPLATE element name here. This must run after the field is
             // assigned, so that the name lands on the instance the wrapper actually holds.
-            global::System.Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
+            global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             // The default content model is used, so child order is not enforced by this wrapper.
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
@@ -265,7 +265,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
     /// Simple-content element that holds its value as element text. It has no inner content object,
     /// so Untyped is the only store.
     /// </summary>
-    public class GENERATION_DATE : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {   
+    public class GENERATION_DATE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {   
         /// <summary>
         /// Initializes a new instance of class GENERATION_DATE from XML data that is stored 
         /// in the supplied XElement (XML tree).
@@ -273,7 +273,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         public static explicit operator GENERATION_DATE(global::System.Xml.Linq.XElement xe) {
             // This overload passes only the wrapper type, because simple-content elements have no
             // inner content type.
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<GENERATION_DATE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GENERATION_DATE>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -297,7 +297,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 // The getter reads the text as a plain xs:string, with no date parsing. The value
                 // comes back exactly as it is stored.
                 global::System.Xml.Linq.XElement v = this.Untyped;
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             // The value is checked against dtDATETIME.TypeDefinition before it is stored, so a
             // string that fails that definition is rejected and the element keeps its old value.
@@ -307,68 +307,68 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("GENERATION_DATE", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
             // This saves the element, including its current text, to the caller's stream in the
             // given encoding.
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static GENERATION_DATE Load(string xmlFile) {
             // This overload passes no type manager. The element carries only text, so there are no
             // nested typed children to map.
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GENERATION_DATE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GENERATION_DATE>(xmlFile);
         }
         
         public static GENERATION_DATE Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GENERATION_DATE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GENERATION_DATE>(xmlFile);
         }
         
         public static GENERATION_DATE Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<GENERATION_DATE>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<GENERATION_DATE>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // The library clone copies the underlying element, so the copy has no parent and does
             // not share the original tree.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             // Simple-content elements have no child model, so the default applies.
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
     /// <summary>
     /// Simple-content element holding an integer order value as a decimal.
     /// </summary>
-    public class GROUP_ORDER : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class GROUP_ORDER : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class GROUP_ORDER from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator GROUP_ORDER(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUP_ORDER>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUP_ORDER>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -390,7 +390,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The text is parsed with the built-in xs:integer datatype into a decimal. decimal
                 // holds integers of up to 28 to 29 digits, far beyond what long allows.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // Assignments are validated against dtINTEGER.TypeDefinition, so a fractional
@@ -400,48 +400,48 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("GROUP_ORDER", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static GROUP_ORDER Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUP_ORDER>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUP_ORDER>(xmlFile);
         }
         
         public static GROUP_ORDER Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUP_ORDER>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUP_ORDER>(xmlFile);
         }
         
         public static GROUP_ORDER Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<GROUP_ORDER>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<GROUP_ORDER>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
@@ -449,13 +449,13 @@ namespace www.bmecat.org.bmecat.Item2005 {
     /// Simple-content element holding an integer order value as a decimal. It has the same parse
     /// and validation rules as GROUP_ORDER.
     /// </summary>
-    public class GROUP_PRODUCT_ORDER : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class GROUP_PRODUCT_ORDER : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class GROUP_PRODUCT_ORDER from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator GROUP_PRODUCT_ORDER(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUP_PRODUCT_ORDER>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUP_PRODUCT_ORDER>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -477,7 +477,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The text is parsed as xs:integer into a decimal. For example, an element with
                 // the text "12" gives 12m.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Integer).Datatype);
             }
             set {
                 // Values are checked against dtINTEGER.TypeDefinition when assigned.
@@ -486,48 +486,48 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("GROUP_PRODUCT_ORDER", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static GROUP_PRODUCT_ORDER Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUP_PRODUCT_ORDER>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUP_PRODUCT_ORDER>(xmlFile);
         }
         
         public static GROUP_PRODUCT_ORDER Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUP_PRODUCT_ORDER>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUP_PRODUCT_ORDER>(xmlFile);
         }
         
         public static GROUP_PRODUCT_ORDER Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<GROUP_PRODUCT_ORDER>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<GROUP_PRODUCT_ORDER>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
@@ -535,13 +535,13 @@ namespace www.bmecat.org.bmecat.Item2005 {
     /// Simple-content flag element. Its value is exposed as a string but validated against a
     /// boolean definition.
     /// </summary>
-    public class GROUPID_HIERARCHY : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class GROUPID_HIERARCHY : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class GROUPID_HIERARCHY from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator GROUPID_HIERARCHY(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUPID_HIERARCHY>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GROUPID_HIERARCHY>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -562,7 +562,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             get {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The value is read back as raw xs:string text and is not converted to bool.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Validation uses dtBOOLEAN.TypeDefinition, so the string must satisfy that
@@ -572,48 +572,48 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("GROUPID_HIERARCHY", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static GROUPID_HIERARCHY Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUPID_HIERARCHY>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUPID_HIERARCHY>(xmlFile);
         }
         
         public static GROUPID_HIERARCHY Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<GROUPID_HIERARCHY>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<GROUPID_HIERARCHY>(xmlFile);
         }
         
         public static GROUPID_HIERARCHY Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<GROUPID_HIERARCHY>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<GROUPID_HIERARCHY>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
@@ -621,13 +621,13 @@ namespace www.bmecat.org.bmecat.Item2005 {
     /// Simple-content flag element. The string value is validated against dtBOOLEAN.TypeDefinition,
     /// the same rule as GROUPID_HIERARCHY.
     /// </summary>
-    public class INHERITANCE : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class INHERITANCE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class INHERITANCE from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator INHERITANCE(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<INHERITANCE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INHERITANCE>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -648,7 +648,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             get {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The stored text is returned unchanged as a string.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Assigned strings must pass the dtBOOLEAN definition.
@@ -657,61 +657,61 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("INHERITANCE", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static INHERITANCE Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<INHERITANCE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<INHERITANCE>(xmlFile);
         }
         
         public static INHERITANCE Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<INHERITANCE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<INHERITANCE>(xmlFile);
         }
         
         public static INHERITANCE Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<INHERITANCE>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<INHERITANCE>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
     /// <summary>
     /// Simple-content element holding a decimal number.
     /// </summary>
-    public class INTERVALVALUE : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class INTERVALVALUE : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class INTERVALVALUE from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator INTERVALVALUE(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERVALVALUE>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<INTERVALVALUE>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -733,7 +733,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The text is parsed with the built-in xs:decimal datatype. For example, "0.25"
                 // gives 0.25m.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Decimal).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Decimal).Datatype);
             }
             set {
                 // Assignments are validated against dtNUMBER.TypeDefinition rather than the
@@ -743,61 +743,61 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("INTERVALVALUE", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static INTERVALVALUE Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<INTERVALVALUE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<INTERVALVALUE>(xmlFile);
         }
         
         public static INTERVALVALUE Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<INTERVALVALUE>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<INTERVALVALUE>(xmlFile);
         }
         
         public static INTERVALVALUE Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<INTERVALVALUE>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<INTERVALVALUE>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 
     /// <summary>
     /// Simple-content id element. Its string value is validated against typeIPP_ID.TypeDefinition.
     /// </summary>
-    public class IPP_ID : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData {
+    public class IPP_ID : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Initializes a new instance of class IPP_ID from XML data that is stored 
         /// in the supplied XElement (XML tree).
         /// </summary>
         public static explicit operator IPP_ID(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<IPP_ID>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<IPP_ID>(xe, global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -818,7 +818,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             get {
                 global::System.Xml.Linq.XElement v = this.Untyped;
                 // The getter reads the element text as a plain string.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(v, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The value is checked against typeIPP_ID.TypeDefinition, so any restrictions
@@ -828,48 +828,48 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return global::System.Xml.Linq.XName.Get("IPP_ID", "http://www.bmecat.org/bmecat/2005");
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::www.bmecat.org.bmecat.Item2005.LinqToXsdTypeManager.Instance;
             }
         }
         
         public void Save(global::System.IO.MemoryStream pMemoryStream, global::System.Text.Encoding pEncoding) {
-            global::System.Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
+            global::Xml.Schema.Linq.XTypedServices.Save(pMemoryStream, this.Untyped, pEncoding);
         }
         
         public static IPP_ID Load(string xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<IPP_ID>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<IPP_ID>(xmlFile);
         }
         
         public static IPP_ID Load(global::System.Xml.Linq.XDocument xmlFile) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Load<IPP_ID>(xmlFile);
+            return global::Xml.Schema.Linq.XTypedServices.Load<IPP_ID>(xmlFile);
         }
         
         public static IPP_ID Parse(string xml) {
-            return global::System.Xml.Schema.Linq.XTypedServices.Parse<IPP_ID>(xml);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<IPP_ID>(xml);
         }
         
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 }

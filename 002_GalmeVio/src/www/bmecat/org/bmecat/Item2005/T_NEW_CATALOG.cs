@@ -708,7 +708,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -896,7 +896,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -1232,7 +1232,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -1416,7 +1416,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 

@@ -127,7 +127,7 @@ namespace www.bmecat.org.bmecat.Item2005
 			
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-				get { return Xml.Schema.Linq.SchemaOrigin.LocalElement; }
+				get { return Xml.Schema.Linq.SchemaOrigin.Fragment; }
 			}
 			
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -272,7 +272,7 @@ namespace www.bmecat.org.bmecat.Item2005
 			
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-				get { return Xml.Schema.Linq.SchemaOrigin.LocalElement; }
+				get { return Xml.Schema.Linq.SchemaOrigin.Fragment; }
 			}
 			
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -438,7 +438,7 @@ namespace www.bmecat.org.bmecat.Item2005
             {
                 get
                 {
-                    return SchemaOrigin.XsdInference;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -625,7 +625,7 @@ namespace www.bmecat.org.bmecat.Item2005
             {
                 get
                 {
-                    return SchemaOrigin.XsdInference;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -968,7 +968,7 @@ namespace www.bmecat.org.bmecat.Item2005
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.XsdInference;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -1273,7 +1273,7 @@ namespace www.bmecat.org.bmecat.Item2005
             {
                 get
                 {
-                    return SchemaOrigin.XsdInference;
+                    return SchemaOrigin.Fragment;
                 }
             }
 

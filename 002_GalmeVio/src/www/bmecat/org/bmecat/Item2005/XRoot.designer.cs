@@ -1,7 +1,5 @@
 namespace www.bmecat.org.bmecat.Item2005
 {
-    using common;
-    using clientAsset;
     using System.Xml.Linq;
     using System.Xml.Schema;
     using Xml.Schema.Linq;

@@ -327,7 +327,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.XSD; }
+            get { return SchemaOrigin.Element; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -472,7 +472,7 @@ namespace www.bmecat.org.bmecat.Item2005
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return SchemaOrigin.Inline; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -655,7 +655,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.XSD; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

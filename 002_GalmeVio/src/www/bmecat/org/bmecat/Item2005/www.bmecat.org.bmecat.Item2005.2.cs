@@ -215,7 +215,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 get {
                     // LocalElement marks this type as defined inside BUYER, not as a global
                     // element, although its schema name is still ADDRESS.
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -59,7 +59,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -141,7 +141,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -208,7 +208,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -275,7 +275,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -342,7 +342,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -409,7 +409,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -476,7 +476,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
-			get { return SchemaOrigin.XDocument; }
+			get { return SchemaOrigin.Element; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

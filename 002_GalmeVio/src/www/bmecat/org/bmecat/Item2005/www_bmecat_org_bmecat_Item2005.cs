@@ -101,7 +101,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
             get {
                 // The element is declared with an anonymous type, so type lookup goes by this
                 // element name and not by a named schema type.
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -200,7 +200,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -286,7 +286,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -368,7 +368,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -448,7 +448,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -623,7 +623,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -717,7 +717,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using www.opentrans.org.XMLSchema.Item1.Item0;
-using GalmeVio.Framework.Messages;
 
 namespace GalmeVio.Framework.General.Parsers.OpenTRANS.v1
 {
@@ -42,8 +41,7 @@ namespace GalmeVio.Framework.General.Parsers.OpenTRANS.v1
                 {                  
 
                     // Each node is reparsed as its own document so ORDER.Load sees the order as
-                    // the root; a non-element node such as a comment fails to parse here and ends
-                    // the whole call with null.
+                    // the root.
                     XDocument tItemDocument = XDocument.Parse(tBestellungItem.ToString());
 
                     //und das XML in das Objekt einlesen
@@ -81,23 +79,19 @@ namespace GalmeVio.Framework.General.Parsers.OpenTRANS.v1
 
             oOrderKnoten = new List<XNode>();
 
-            // Compares the full name, so a root carrying a namespace matches neither case and
-            // yields an empty list.
-            switch (pXMLDatei.Root.Name.ToString())
+            // Compares the local name, so the openTRANS namespace of the root does not matter.
+            switch (pXMLDatei.Root.Name.LocalName)
             {
-                // Every child node is taken, not only ORDER elements, so text or comments come
-                // along too.
+                // Only the child elements are taken, so text or comments are left out.
                 case "ORDER_LIST":
-                    // Element() on the document returns its root here, since the case already
-                    // matched the root name.
-                    tOrderList = pXMLDatei.Element("ORDER_LIST");
+                    tOrderList = pXMLDatei.Root;
 
                     // ORDER_LIST gefunden
                     if (tOrderList != null)
                     {
                         // Snapshot of the children so the list does not change if the document
                         // does.
-                        oOrderKnoten = tOrderList.Nodes().ToList();
+                        oOrderKnoten = tOrderList.Elements().ToList<XNode>();
                     }
                     // An empty ORDER_LIST gives an empty list.
                     break;
@@ -105,9 +99,7 @@ namespace GalmeVio.Framework.General.Parsers.OpenTRANS.v1
                 // A single order document yields one node.
                 case "ORDER":
                     // ORDER ist der Root-Knoten
-                    oOrderKnoten.Add(pXMLDatei.FirstNode);
-                    // FirstNode is the first top-level node, which is the root only when no
-                    // comment or processing instruction comes before it.
+                    oOrderKnoten.Add(pXMLDatei.Root);
                     break;
             }
 

@@ -18,7 +18,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     /// request type to the base, only the file request type differs.
     /// </summary>
     internal NcAuflistenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.Auflisten)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.Auflisten)
     {
     }
 

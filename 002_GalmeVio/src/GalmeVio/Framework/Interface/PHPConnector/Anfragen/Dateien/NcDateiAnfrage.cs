@@ -1,4 +1,3 @@
-using GalmeVio.Common.Exceptions;
 using System.Xml;
 using GalmeVio.Framework.General.Helper;
 using GalmeVio.Common.Enumerations;
@@ -29,9 +28,9 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien {
     #region Mitglieder
 
     /// <summary>
-    /// Default for the file request type; each constructor replaces it with the concrete type.
+    /// No file request type until set; each constructor replaces it with the concrete type.
     /// </summary>
-    private NeDateiAnfrageTyp mDateiAnfrageTyp = NeDateiAnfrageTyp.BIS_DATEIANFRAGE_TYPEN;
+    private NeDateiAnfrageTyp mDateiAnfrageTyp;
 
     #endregion
 

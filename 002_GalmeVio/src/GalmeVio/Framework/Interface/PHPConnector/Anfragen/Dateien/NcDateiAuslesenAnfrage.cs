@@ -16,7 +16,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string Pfad { get; set; }
 
     internal NcDateiAuslesenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.DateiAuslesen)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.DateiAuslesen)
     {
     }
 

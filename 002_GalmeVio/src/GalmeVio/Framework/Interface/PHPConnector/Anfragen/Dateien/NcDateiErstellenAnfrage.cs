@@ -18,7 +18,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public bool InhaltIstBase64 { get; set; }
 
     internal NcDateiErstellenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.DateiErstellen)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.DateiErstellen)
     {
     }
 

@@ -17,7 +17,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string ZielPfad { get; set; }
 
     internal NcDateiKopierenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.DateiKopieren)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.DateiKopieren)
     {
     }
 

@@ -16,7 +16,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string Pfad { get; set; }
 
     internal NcDateiLoeschenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.DateiLoeschen)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.DateiLoeschen)
     {
     }
     

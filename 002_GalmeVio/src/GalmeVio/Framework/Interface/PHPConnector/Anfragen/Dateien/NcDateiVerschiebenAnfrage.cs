@@ -17,7 +17,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string ZielPfad { get; set; }
 
     internal NcDateiVerschiebenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.DateiVerschieben)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.DateiVerschieben)
     {
     }
 

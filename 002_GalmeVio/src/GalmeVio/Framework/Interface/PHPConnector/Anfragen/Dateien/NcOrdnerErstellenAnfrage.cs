@@ -16,7 +16,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string Verzeichnis { get; set; }
 
     internal NcOrdnerErstellenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.OrdnerErstellen)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.OrdnerErstellen)
     {
     }
 

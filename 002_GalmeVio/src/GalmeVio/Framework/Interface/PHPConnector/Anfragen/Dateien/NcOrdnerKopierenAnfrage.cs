@@ -17,7 +17,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string ZielVerzeichnis { get; set; }
 
     internal NcOrdnerKopierenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.OrdnerKopieren)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.OrdnerKopieren)
     {
     }
 

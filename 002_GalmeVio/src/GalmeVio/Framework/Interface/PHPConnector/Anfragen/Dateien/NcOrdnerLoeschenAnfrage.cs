@@ -16,7 +16,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string Verzeichnis { get; set; }
 
     internal NcOrdnerLoeschenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.OrdnerLoeschen)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.OrdnerLoeschen)
     {
     }
 

@@ -18,7 +18,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public string ZielVerzeichnis { get; set; }
 
     internal NcOrdnerVerschiebenAnfrage(string pID)
-      : base(pID, NePHPConnectorAnfrageTypen.Ordner, NeDateiAnfrageTyp.OrdnerVerschieben)
+      : base(pID, NePHPConnectorAnfrageTypen.Datei, NeDateiAnfrageTyp.OrdnerVerschieben)
     {
     }
 

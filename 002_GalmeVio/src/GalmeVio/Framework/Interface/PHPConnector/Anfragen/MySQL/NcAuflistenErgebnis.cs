@@ -41,9 +41,8 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.MySQL
 
       XmlNodeList lListKnoten;
 
-      // The "//" path searches the whole owner document, not only this reply node, so Ordner
-      // elements anywhere in it are collected.
-      lListKnoten = pErgebnisKnoten.SelectNodes("//Ordner");
+      // Only the Ordner elements below this reply node count, not those of other replies.
+      lListKnoten = pErgebnisKnoten.SelectNodes(".//Ordner");
       if (lListKnoten != null)
       {
         foreach (XmlNode lKnoten in lListKnoten)
@@ -55,7 +54,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.MySQL
       }
 
 
-      lListKnoten = pErgebnisKnoten.SelectNodes("//Datei");
+      lListKnoten = pErgebnisKnoten.SelectNodes(".//Datei");
       if (lListKnoten != null)
       {
         foreach (XmlNode lKnoten in lListKnoten)

@@ -301,7 +301,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Incorporate;
+                return SchemaOrigin.Element;
             }
         }
         

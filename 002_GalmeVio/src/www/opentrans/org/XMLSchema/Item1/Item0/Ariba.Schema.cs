@@ -78,7 +78,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
             get {
                 // Global origin marks this as a top-level schema element rather than a local one,
                 // which lets it be the root of a loaded or parsed document.
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -219,7 +219,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -352,7 +352,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -486,7 +486,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -624,7 +624,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -758,7 +758,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -893,7 +893,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -1027,7 +1027,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

@@ -48,7 +48,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         SchemaOrigin IXMetaData.TypeOrigin {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Element;
             }
         }
 

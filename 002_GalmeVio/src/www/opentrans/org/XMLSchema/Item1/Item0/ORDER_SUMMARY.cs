@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 
 namespace www.opentrans.org.XMLSchema.Item1.Item0 {

@@ -50,7 +50,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.LocalSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

@@ -3,7 +3,6 @@ using Xml.Schema.Linq;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
-using Xml.Schema.Linq.CodeGen;
 namespace www.opentrans.org.XMLSchema.Item1.Item0
 {
 		/// <remarks>
@@ -30,7 +29,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-			get { return SchemaOrigin.XsdDom;}
+			get { return SchemaOrigin.Fragment;}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -3,7 +3,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 
 namespace www.opentrans.org.XMLSchema.Item1.Item0 {
@@ -212,7 +211,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0 {
             get {
                 // Marked as a local element, which means it is expected only inside its parent
                 // header and not as a document root.
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
 

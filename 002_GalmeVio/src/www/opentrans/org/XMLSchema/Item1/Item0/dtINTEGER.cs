@@ -1,7 +1,6 @@
 using Xml.Schema.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
-using Xml.Schema.Linq.CodeGen;
 namespace www.opentrans.org.XMLSchema.Item1.Item0
 {
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Xml.Schema.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
-using Xml.Schema.Linq.CodeGen;
 namespace www.opentrans.org.XMLSchema.Item1.Item0
 {
 		/// <summary>

@@ -58,7 +58,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
             get {
                 // The element is declared locally in the schema and not as a named global type.
                 // Metadata consumers rely on that origin when resolving the type.
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -177,7 +177,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -280,7 +280,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -378,7 +378,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -477,7 +477,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -574,7 +574,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -671,7 +671,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
@@ -767,7 +767,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 

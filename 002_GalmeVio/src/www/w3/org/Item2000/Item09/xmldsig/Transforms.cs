@@ -136,7 +136,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.SchemaSet;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -256,7 +256,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.SchemaSet;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -379,7 +379,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.SchemaSet;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -484,7 +484,7 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return (SchemaOrigin.SchemaSet);
+                return (SchemaOrigin.Fragment);
             }
         }
         

@@ -79,7 +79,7 @@ namespace www.w3.org.Item2005.Item05.xmlmime
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
 			// Reports the element as having a simple text content model, which fits TypedValue.
-			get { return SchemaOrigin.Text; }
+			get { return SchemaOrigin.Fragment; }
 		}
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -184,7 +184,7 @@ namespace www.w3.org.Item2005.Item05.xmlmime
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
 			// Text-only element, matching TypedValue.
-			get { return SchemaOrigin.Text; }
+			get { return SchemaOrigin.Fragment; }
 		}
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,0 +1,94 @@
+extern alias Hauptprogramm;
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
+using Xunit;
+
+namespace GalmeVio.Tests.GUI
+{
+    public class SteuerelementeTests
+    {
+        [Fact]
+        public void TabStripWechseltReiterUndMeldetAuswahl()
+        {
+            NcTabStrip vTabStrip = new NcTabStrip();
+            NcTabStripButton vErster = new NcTabStripButton("Artikel");
+            NcTabStripButton vZweiter = new NcTabStripButton("Kunden");
+            vTabStrip.Items.AddRange(new ToolStripItem[] { vErster, vZweiter });
+            vTabStrip.SelectedTab = vErster;
+            List<NcTabStripButton> vGemeldet = new List<NcTabStripButton>();
+            vTabStrip.SelectedTabChanged += (s, e) => vGemeldet.Add(e.SelectedTab);
+
+            vZweiter.PerformClick();
+
+            Assert.Same(vZweiter, vTabStrip.SelectedTab);
+            Assert.True(vZweiter.IsSelected);
+            Assert.False(vErster.IsSelected);
+            Assert.Equal(new[] { vZweiter }, vGemeldet);
+        }
+
+        [Fact]
+        public void MenueleisteFuegtHinzuFindetUndEntfernt()
+        {
+            NcMenueleiste vLeiste = new NcMenueleiste();
+            NcItem vService = new NcItem("Service");
+            NcItem vTaskmanager = new NcItem("Taskmanager");
+            vService.SubItems.Add(vTaskmanager);
+
+            vLeiste.AddItem(vService);
+
+            Assert.Same(vService, vLeiste.GetItem("service"));
+            ToolStripMenuItem vEintrag = Assert.IsType<ToolStripMenuItem>(Assert.Single(vLeiste.Items.Cast<ToolStripItem>()));
+            Assert.Equal("Service", vEintrag.Text);
+            Assert.Equal("Taskmanager", Assert.Single(vEintrag.DropDownItems.Cast<ToolStripItem>()).Text);
+
+            vLeiste.RemoveItem(vService);
+
+            Assert.Null(vLeiste.GetItem("Service"));
+            Assert.Empty(vLeiste.Items);
+        }
+
+        [Fact]
+        public void StatusAnzeigeZeigtFortschrittUndMeldetAbbruch()
+        {
+            // Host ohne Fenster: die Steuerelemente bekommen kein Handle (und damit keine Hilfe).
+            Panel vHost = new Panel();
+            NcStatusAnzeige vAnzeige = new NcStatusAnzeige(vHost);
+            int vAbbrueche = 0;
+            vAnzeige.VorgangAbbrechenEvent += () => vAbbrueche++;
+
+            vAnzeige.Anzeigen("Artikel abrufen", "Seite 1 von 3");
+            vAnzeige.StatusText = "Seite 2 von 3";
+
+            Assert.Same(vHost, vAnzeige.Parent);
+            Assert.True(vAnzeige.Visible);
+            Assert.Equal("Seite 2 von 3", vAnzeige.StatusText);
+            Assert.Equal(ProgressBarStyle.Marquee, vAnzeige.Controls.OfType<ProgressBar>().Single().Style);
+
+            NcButton vAbbrechen = vAnzeige.Controls.OfType<NcButton>().Single();
+            vAbbrechen.PerformClick();
+            vAbbrechen.PerformClick();
+            vAnzeige.Schliessen();
+
+            Assert.Equal(1, vAbbrueche);
+            Assert.False(vAnzeige.Visible);
+        }
+
+        [Fact]
+        public void CheckBoxComboBoxMeldetAngehakteEintraege()
+        {
+            NcCheckBoxComboBox vBox = new NcCheckBoxComboBox();
+            vBox.Items.AddRange(new object[] { "Montag", "Dienstag", "Mittwoch" });
+
+            vBox.CheckBoxItems[1].Checked = true;
+            vBox.CheckBoxItems[3].Checked = true;
+
+            Assert.Equal(4, vBox.CheckBoxItems.Count);
+            Assert.Equal(new[] { "Montag", "Mittwoch" }, vBox.CheckBoxItems.Where(c => c.Checked).Select(c => c.ComboBoxItem));
+            Assert.Equal("Montag, Mittwoch", vBox.Text);
+        }
+    }
+}

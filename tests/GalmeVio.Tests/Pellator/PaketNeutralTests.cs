@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using ICSharpCode.SharpZipLib.Zip;
+using PELLATOR.PaketNeutral.Barcodes;
+using PELLATOR.PaketNeutral.Collections;
+using PELLATOR.PaketNeutral.Filters;
+using Xunit;
+
+namespace GalmeVio.Tests.Pellator
+{
+    /// <summary>
+    /// Local jobs of PELLATOR.PaketNeutral: file operations, zip, GTIN, settings file, versions, trees.
+    /// </summary>
+    public class PaketNeutralTests
+    {
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "gv_pell_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "sub"));
+            File.WriteAllText(Path.Combine(folder, "a.txt"), "a");
+            File.WriteAllText(Path.Combine(folder, "b.log"), "b");
+            File.WriteAllText(Path.Combine(folder, "sub", "c.txt"), "c");
+            return folder;
+        }
+
+        // The filtered file list used to be dropped, so any copy with a filter failed.
+        [Fact]
+        public void Dir_CopyDirectoryWithFilter_CopiesOnlyMatchingFilesOfTree()
+        {
+            string source = NewFolder();
+            string target = source + "_kopie";
+            var filter = new cInExcludeFilter<string>(new cFileFilter(null, new[] { ".txt" }, null));
+            filter.InclusionMode = cInExcludeFilter<string>.eInclusionMode.Include;
+
+            cDir.CopyDirectory(source, target, true, "", filter);
+
+            Assert.True(File.Exists(Path.Combine(target, "a.txt")));
+            Assert.True(File.Exists(Path.Combine(target, "sub", "c.txt")));
+            Assert.False(File.Exists(Path.Combine(target, "b.log")));
+        }
+
+        // Source given without a trailing separator and a target that does not exist yet.
+        [Fact]
+        public void Dir_CopyMoveDeleteTree()
+        {
+            string source = NewFolder();
+            string copy = source + "_kopie";
+            string moved = source + "_verschoben";
+
+            Assert.True(cDir.CopyTree(source, copy));
+            Assert.Equal("c", File.ReadAllText(Path.Combine(copy, "sub", "c.txt")));
+
+            Assert.True(cDir.MoveTree(copy, moved));
+            Assert.True(File.Exists(Path.Combine(moved, "sub", "c.txt")));
+            Assert.False(Directory.Exists(copy));
+
+            Assert.True(cDir.DeleteTree(moved));
+            Assert.False(Directory.Exists(moved));
+        }
+
+        [Fact]
+        public void Dir_DateiSHA1StringHash()
+        {
+            string file = Path.Combine(NewFolder(), "abc.txt");
+            File.WriteAllText(file, "abc", new UTF8Encoding(false));
+
+            Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", cDir.DateiSHA1StringHash(file));
+        }
+
+        [Fact]
+        public void Zipper_ZipFolderAndUnzip()
+        {
+            string source = NewFolder();
+            string output = source + "_entpackt";
+            var zipper = new cZipper();
+
+            zipper.Zip(source + ".zip", new List<string> { source }, Encoding.UTF8, null);
+            Assert.True(zipper.IsFileInZipArchive(source + ".zip", Path.Combine(Path.GetFileName(source), "sub", "c.txt"), null));
+
+            zipper.UnZipFiles(source + ".zip", output, null, true);
+            // UnZipFiles joins folder and entry with '\' (a plain file name under Linux).
+            Assert.Equal("a", File.ReadAllText(output + "\\" + Path.Combine(Path.GetFileName(source), "a.txt")));
+            Assert.False(File.Exists(source + ".zip"));
+        }
+
+        [Fact]
+        public void Zipper_UnzipWithPassword()
+        {
+            string folder = NewFolder();
+            string zip = Path.Combine(folder, "geheim.zip");
+            using (var stream = new ZipOutputStream(File.Create(zip)) { Password = "Kennwort" })
+            {
+                stream.PutNextEntry(new ZipEntry("daten.csv"));
+                byte[] data = Encoding.ASCII.GetBytes("1;2;3");
+                stream.Write(data, 0, data.Length);
+            }
+
+            new cZipper().UnZipFiles(zip, Path.Combine(folder, "aus"), "Kennwort", false);
+
+            Assert.Equal("1;2;3", File.ReadAllText(Path.Combine(folder, "aus") + "\\daten.csv"));
+            Assert.Throws<ZipException>(() => new cZipper().UnZipFiles(zip, Path.Combine(folder, "falsch"), "anders", false));
+        }
+
+        [Fact]
+        public void Gtin_ChecksCheckDigit()
+        {
+            Assert.True(Gtin.IsValidGtin("4006381333931"));
+            Assert.True(Gtin.IsValidGtin("96385074"));
+            Assert.False(Gtin.IsValidGtin("4006381333932"));
+        }
+
+        [Fact]
+        public void Ini_WriteAndReadBack()
+        {
+            string file = Path.Combine(NewFolder(), "einstellungen.xml");
+            var ini = new cIni(file);
+            ini.CreateFile();
+            ini.SetWert("Shop", "Url.Haupt", "http://shop.example.org");
+            ini.SetWertBool("Shop", "Aktiv", true);
+
+            var read = new cIni(file);
+            Assert.Equal("http://shop.example.org", read.GetWert("Shop", "Url.Haupt"));
+            Assert.True(read.GetWertBool("Shop", "Aktiv"));
+            Assert.Equal("", read.GetWert("Shop", "Fehlt"));
+        }
+
+        [Fact]
+        public void VersionNr_ParseIncreaseCompare()
+        {
+            var version = new cVersionNr("1.2.99");
+            version.Increase();
+
+            Assert.Equal("1.3.00", version.ToString());
+            Assert.True(new cVersionNr(10300) == version);
+            Assert.True(new cVersionNr("1.10.0") > version);
+        }
+
+        [Fact]
+        public void Tree_BuildsFromFlatListByParentId()
+        {
+            var tree = new cTree<cNode>(new[] { new cNode(1, 0, "Wurzel"), new cNode(2, 1, "A"), new cNode(3, 2, "A1"), new cNode(4, 1, "B") });
+
+            Assert.Equal("Wurzel", tree.Root.Name);
+            Assert.Equal(2, tree.Root.Children.Count);
+            cNode a1 = tree.FindNode(tree.Root, 3);
+            Assert.Equal(2, a1.Parent.Id);
+            Assert.Null(tree.FindNode(tree.Root, 99));
+        }
+    }
+}
