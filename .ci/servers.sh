@@ -168,7 +168,8 @@ start http "$GV_HTTP_PORT" "$PY" -m http.server "$GV_HTTP_PORT" --bind "$GV_SERV
 #   SFTP    127.0.0.1:2222  openssh-server; user gvsftp / password gvsftp (home /home/gvsftp), key file
 #           $GV_SERVER_ROOT/sftp_key (RSA, PEM, for SSH.NET 2020; ssh-rsa signatures allowed)
 #   WebDAV  127.0.0.1:8081  apache2 mod_dav_fs, Basic auth gvdav / gvdav, root /tmp/gv_servers/webdav
-#   Proxy   127.0.0.1:8888  tinyproxy (adds "Via: ... tinyproxy"), access log $LOG/proxy-access.log
+#   Proxy   127.0.0.1:8888  tinyproxy (adds "Via: ... tinyproxy"), access log $LOG/proxy-access.log; the host name
+#           gv-loopback (added to /etc/hosts) is 127.0.0.1 without looking like loopback to the proxy bypass
 #   MariaDB 127.0.0.1:3307  database gvshop, user gvshop / password gvshop (datadir $GV_SERVER_ROOT/mariadb)
 export GV_SFTP_PORT="${GV_SFTP_PORT:-2222}" GV_SFTP_USER=gvsftp GV_SFTP_PASSWORD=gvsftp GV_SFTP_KEY="$GV_SERVER_ROOT/sftp_key"
 export GV_WEBDAV_PORT="${GV_WEBDAV_PORT:-8081}" GV_WEBDAV_USER=gvdav GV_WEBDAV_PASSWORD=gvdav GV_WEBDAV_DIR="$GV_SERVER_ROOT/webdav"
@@ -202,6 +203,8 @@ touch "$LOG/proxy-access.log" && chmod 666 "$LOG/proxy-access.log"
 printf 'User nobody\nGroup nogroup\nPort %s\nListen %s\nTimeout 60\nLogFile "%s"\nLogLevel Info\nMaxClients 20\nAllow 127.0.0.1\n' \
     "$GV_PROXY_PORT" "$GV_SERVER_HOST" "$LOG/proxy-access.log" >"$GV_SERVER_ROOT/tinyproxy.conf"
 start proxy "$GV_PROXY_PORT" /usr/bin/tinyproxy -d -c "$GV_SERVER_ROOT/tinyproxy.conf"
+# .NET/Mono never send loopback addresses (127.x, localhost) through a proxy: tests reach 127.0.0.1 through it as gv-loopback.
+grep -q ' gv-loopback$' /etc/hosts || echo '127.0.0.1 gv-loopback' >>/etc/hosts
 if ! answers "$GV_MYSQL_PORT"; then
     [ -d "$GV_SERVER_ROOT/mariadb/mysql" ] || mariadb-install-db --user=root --datadir="$GV_SERVER_ROOT/mariadb" \
         --auth-root-authentication-method=normal >"$LOG/mariadb-install.log" 2>&1

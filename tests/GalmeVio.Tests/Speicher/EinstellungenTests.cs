@@ -180,7 +180,7 @@ namespace GalmeVio.Tests.Speicher
 
             NiLoggingBericht lGeladen = new NcLogginglKonfiguratorModel().LoggingBerichte.Single(b => b.Name == lName);
             Assert.Equal("admin@example.org", lGeladen.EmpfaengerEmailAdresse);
-            Assert.True(false, typeof(NeLoggingLevel).Assembly.Location + " | " + lGeladen.AktiveLogLevel[0].GetType().Assembly.Location + " | " + lGeladen.AktiveLogLevel[0].GetType().AssemblyQualifiedName + " | " + (lGeladen.AktiveLogLevel[0] == NeLoggingLevel.Fehler) + " " + lGeladen.AktiveLogLevel.GetType().AssemblyQualifiedName);
+            Assert.Equal(new List<NeLoggingLevel> { NeLoggingLevel.Fehler, NeLoggingLevel.Warnung }, lGeladen.AktiveLogLevel);
         }
     }
 }

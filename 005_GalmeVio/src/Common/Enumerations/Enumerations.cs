@@ -201,11 +201,6 @@ namespace GalmeVio.Common.Enumerations
         HTTP = 40,
 
         /// <summary>
-        /// Noch keine Verbindungsart gewählt
-        /// </summary>
-        Nichts = 0,
-
-        /// <summary>
         /// Zugriff auf das Filesystem per FTPS (explizit)
         /// </summary>
         FtpsExplizit = 60

@@ -182,7 +182,7 @@ namespace GalmeVio.Filter.Artikel
 			this.dgvDaten.AutoSize = false;
 			this.dgvDaten.DatensatzAuswahl = true;
 
-			// Each property set to ZeigeSpalte makes that field available as a column; fields not
+			// Each property set to Gesetzt makes that field available as a column; fields not
 			// set here cannot be chosen in the grid.
 			NcTkArtikel mTkArtikel = new NcTkArtikel();
 			mTkArtikel.ArtikelNr = NeToMemberStatus.Gesetzt;

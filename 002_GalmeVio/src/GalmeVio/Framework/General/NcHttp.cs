@@ -8,7 +8,7 @@ using System.IO;
 namespace GalmeVio.Framework.General
 {
    /// <summary>
-   /// HTTP helpers. Downloads use the shared proxy when it is enabled.
+   /// HTTP helpers. Downloads and uploads use the shared proxy when it is enabled.
    /// </summary>
    public class NcHttp
    {
@@ -83,6 +83,11 @@ namespace GalmeVio.Framework.General
          if (request == null)
          {
             throw new NullReferenceException("request is not a http request");
+         }
+
+         if (NcEnvironment.Proxy.HTTPProxyVerwenden)
+         {
+            request.Proxy = NcEnvironment.Proxy.GetHTTPWebProxy();
          }
 
          request.Method = "POST";

@@ -442,7 +442,7 @@ namespace GalmeVio.Framework.Konfiguration
             //Alle Interface-Item-Groups durchgehen.
             foreach (TreeNode tmpNode in tmpInterfaceItemGroupsList)
             {
-                NiInterfaceItemGroup tmpItemgroup = this.mModel.InterfaceItemGroups.Where(i => i.InterfaceItemGroupName == tmpNode.Name).FirstOrDefault();
+                NiInterfaceItemGroup tmpItemgroup = this.mModel.InterfaceItemGroups.Where(i => i.InterfaceItemGroupBezeichnung == tmpNode.Name).FirstOrDefault();
 
                 if (tmpItemgroup != null)
                 {

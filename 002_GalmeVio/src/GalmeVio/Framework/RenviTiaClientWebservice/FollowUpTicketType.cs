@@ -23,5 +23,8 @@ namespace GalmeVio.Framework.RenviTiaClientWebservice
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CustomerRequest = 5,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Cloud = 8,
     }
 }

@@ -107,6 +107,10 @@ namespace GalmeVio.Framework.General.Kommunikation
         /// <param name="pPasswort"></param>
         void Verbinden(string pServer, string pBenutzerName, string pPasswort);
         /// <summary>
+        /// Stellt die Verbindung zu einem FTP Server auf dem angegebenen Port her
+        /// </summary>
+        void Verbinden(string pServer, int pPort, string pBenutzerName, string pPasswort);
+        /// <summary>
         /// Erstellt ein neues Verzeichnis welches den Namen pVerzeichnis hat
         /// </summary>
         /// <param name="pVerzeichnis"></param>

@@ -45,6 +45,19 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
         public HelpEventHandler HilfeEventHandler
         { get { return mHilfeEventHandler; } }
 
+        /// <summary>
+        /// Adresse des Hilfeservers aus der Programmkonfiguration (appSettings "HilfeServerAdresse",
+        /// bei jedem Aufruf gelesen), sonst die feste Adresse.
+        /// </summary>
+        private static string HilfeUrl
+        {
+            get
+            {
+                System.Configuration.KeyValueConfigurationElement tEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["HilfeServerAdresse"];
+                return tEinstellung != null && !string.IsNullOrEmpty(tEinstellung.Value) ? tEinstellung.Value.TrimEnd('/') : mHILFE_URL;
+            }
+        }
+
         #endregion
 
         #region Konstruktor/Destruktor
@@ -85,7 +98,15 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
 
         public void HilfeAufrufen(string pHelpID)
         {
+            //Seite im Browser öffnen
+            ProcessStartInfo start = new ProcessStartInfo(HilfeSeiteErmitteln(pHelpID));
+            // On .NET Framework, Process.Start with a URL goes through the shell and opens the
+            // default browser.
+            Process.Start(start);
+        }
 
+        internal string HilfeSeiteErmitteln(string pHelpID)
+        {
             string hilfeSeite = string.Empty;
             // A null or empty ID opens the index page. Other IDs are lowercased, e.g.
             // "Artikel_Export" gives <base>/artikel_export.html.
@@ -93,12 +114,8 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
             { hilfeSeite = pHelpID.ToLower(); }
             else
             { hilfeSeite = "index";}
-            hilfeSeite = string.Format("{0}/{1}.html", mHILFE_URL, hilfeSeite);
-            //Seite im Browser öffnen
-            ProcessStartInfo start = new ProcessStartInfo(hilfeSeite);
-            // On .NET Framework, Process.Start with a URL goes through the shell and opens the
-            // default browser.
-            Process.Start(start);
+            hilfeSeite = string.Format("{0}/{1}.html", HilfeUrl, hilfeSeite);
+            return hilfeSeite;
         }
 
         public string EmbeddedHilfeAbrufen(string[] pEmbeddedHilfeIDs, NeEmbeddedHilfeAusgabeFormate pEmbeddedHilfeAusgabeFormat)
@@ -204,7 +221,7 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
                 //Proxy
                 if (NcEnvironment.Proxy.HTTPProxyVerwenden)
                 { webClient.Proxy = NcEnvironment.Proxy.GetHTTPWebProxy(); }
-                string url = NcFile.URLCombine(mHILFE_URL, "EmbeddedHilfe.xml?");
+                string url = NcFile.URLCombine(HilfeUrl + "/", "EmbeddedHilfe.xml?");
                 byte[] xmlBinary = null;
                 try
                 { xmlBinary = webClient.DownloadData(url); }
@@ -218,8 +235,9 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
                 // No external DTDs or entities are resolved while loading.
                 xmlDocument.XmlResolver = null;
                 xmlDocument.LoadXml(hilfeXML);
-                // Finds HilfeText elements at any depth.
-                XmlNodeList hilfeTextListe = xmlDocument.GetElementsByTagName("HilfeText");
+                // Finds the named HilfeText entries at any depth; the references inside an entry
+                // (HilfeText without Name) are parts of it, not entries.
+                XmlNodeList hilfeTextListe = xmlDocument.SelectNodes("//HilfeText[@Name]");
                 if (hilfeTextListe == null || hilfeTextListe.Count <= 0) { return; }
                 foreach (XmlNode hilfeTextNode in hilfeTextListe)
                 {
@@ -268,7 +286,7 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
             //Proxy
             if (NcEnvironment.Proxy.HTTPProxyVerwenden)
             { webClient.Proxy = NcEnvironment.Proxy.GetHTTPWebProxy(); }
-            string url = NcFile.URLCombine(mHILFE_URL, pName);
+            string url = NcFile.URLCombine(HilfeUrl + "/", pName);
             var imageStream = webClient.OpenRead(url);
             Bitmap imageBitmap = new System.Drawing.Bitmap(imageStream);
             imageStream.Flush();

@@ -105,6 +105,14 @@ namespace GalmeVio.Framework.Dokumentation.Info
             EmailKonto.Passwort = passwort;
             EmailKonto.SmtpServer = smtp;
             EmailKonto.FromName = von;
+            //SMTP-Server aus der Programmkonfiguration (appSettings "LogEmailSmtpServer": "Host[:Port]"), sonst der feste Server
+            System.Configuration.KeyValueConfigurationElement tSmtpEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["LogEmailSmtpServer"];
+            if (tSmtpEinstellung != null && !string.IsNullOrEmpty(tSmtpEinstellung.Value))
+            {
+                string[] tSmtpTeile = tSmtpEinstellung.Value.Split(':');
+                EmailKonto.SmtpServer = tSmtpTeile[0];
+                if (tSmtpTeile.Length > 1) EmailKonto.Port = int.Parse(tSmtpTeile[1]);
+            }
 
             NiEmail EmailSenden = EmailKonto.NeueEmail();
             EmailSenden.Betreff = betreff;
@@ -154,7 +162,8 @@ namespace GalmeVio.Framework.Dokumentation.Info
             this.mSystemNetFrameworkVersion = string.Empty;
             RegistryKey key = Registry.LocalMachine;
             key = key.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP");
-            // OpenSubKey returns null if the key is absent, which makes this throw.
+            // Ohne den Schlüssel (z. B. unter Mono) bleibt die Liste leer.
+            if (key == null) return;
             foreach (string keyName in key.GetSubKeyNames())
             {
                 this.mSystemNetFrameworkVersion = string.Format("{0}, {1}", this.mSystemNetFrameworkVersion, keyName);

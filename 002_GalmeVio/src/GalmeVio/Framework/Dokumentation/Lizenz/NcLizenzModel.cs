@@ -49,6 +49,11 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
         /// Darstellung des Lizenzschlüssels.
         /// </summary>
         public String Lizenzschluessel { get; private set; }
+
+        /// <summary>
+        /// Gibt an, ob der Lizenzserver Kundendaten (und damit Lizenzdaten) geliefert hat.
+        /// </summary>
+        public bool LizenzdatenVorhanden { get; private set; }
         
         public NcLizenzModel()
         {
@@ -64,6 +69,14 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
         {
             // Lizenzinformationen vom Kunde auslesen
             mKunde = (NcKunde)NcEnvironment.Rechteverwaltung.Kunde;
+            // Ohne Kundendaten vom Lizenzserver gibt es nichts aufzubereiten
+            LizenzdatenVorhanden = mKunde != null;
+            if (!LizenzdatenVorhanden)
+            {
+                Bestelltransfers.Clear();
+                Artikeltransfers.Clear();
+                return;
+            }
             KontingentBestelltransfers = mKunde.ErlaubteTransfermengeBestellungen;
             KontingentArtikeltransfers = mKunde.ErlaubteAnzahlArtikeltransfers;
             Lizenztyp = mKunde.LizenzTyp;

@@ -65,6 +65,12 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
 
             // Lizenzschlüssel und Lizenztyp anzeigen
             lvLizenzdaten.Items.Clear();
+            if (!mModel.LizenzdatenVorhanden)
+            {
+                lvLizenzdaten.Items.Add(new ListViewItem(new string[] { "Lizenz", "Der Lizenzserver hat keine Lizenzdaten geliefert." }));
+                lvLizenzdaten.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
+                return;
+            }
             String tmpLizenztyp = String.Empty;
             switch (mModel.Lizenztyp)
             {

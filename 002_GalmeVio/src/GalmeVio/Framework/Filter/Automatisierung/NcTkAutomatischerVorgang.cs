@@ -25,7 +25,7 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 		public NcTkAutomatischerVorgang()
 		{
 			// Reflection resets every public NeToMemberStatus property, so a property added later
-			// also starts as NichtVerwenden without changing this constructor.
+			// also starts as NichtUnterstuetzt without changing this constructor.
 			PropertyInfo[] tmpProperties = this.GetType().GetProperties();
 
 			foreach(var tmpProperty in tmpProperties)
@@ -42,7 +42,7 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 		/// <returns>Eine neu initialisierte Feldgruppe 'TkAutomatischerVorgang'.</returns>
 		public override NiTk New()
 		{
-			// Returns a fresh group in which every member is NichtVerwenden.
+			// Returns a fresh group in which every member is NichtUnterstuetzt.
 			return new NcTkAutomatischerVorgang();
 		}
 	}

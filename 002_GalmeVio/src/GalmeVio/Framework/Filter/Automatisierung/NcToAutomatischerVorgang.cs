@@ -43,8 +43,8 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 		public NcTkAutomatischerVorgang Tk { get; set; }
 
 		/// <summary>
-		/// Only Name, Aktiviert and Status are set to Fuellen; the other members keep
-		/// NichtVerwenden from the group's constructor.
+		/// Only Name, Aktiviert and Status are set to Gesetzt; the other members keep
+		/// NichtUnterstuetzt from the group's constructor.
 		/// </summary>
 		public NcToAutomatischerVorgang()
 		{

@@ -37,8 +37,8 @@ namespace GalmeVio.Framework.Filter.TKProp
     {
       if (pWertTransferieren)
       {
-        // When transferring, any value with the Anything bit set becomes AnythingAndAlterscheck;
-        // otherwise only the exact combined value returns to Anything.
+        // When transferring, any value with the Gesetzt bit set becomes Transferieren;
+        // otherwise only the exact value Transferieren returns to Gesetzt.
         if (NcEnumHelper.IsSet( pTKWert, NeToMemberStatus.Gesetzt))
         {
           return NeToMemberStatus.Transferieren;

@@ -449,7 +449,7 @@ namespace GalmeVio.Framework.Filter.TKProp
         {
         ToKonfigurieren(tmpArtikelEinzeln);
 
-        // Slave articles are configured only when the parent's own SlaveArtikel status is Gewaehlt
+        // Slave articles are configured only when the parent's own SlaveArtikel status is Gesetzt
         // and the list exists. Slaves of slaves are not visited, because ToKonfigurieren does not
         // recurse.
         if (tmpArtikelEinzeln.Tk.SlaveArtikel == NeToMemberStatus.Gesetzt  &&

@@ -25,7 +25,7 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
 
         public NcTkTransferHistorieEintrag()
         {
-            // Reflection marks every NeToMemberStatus property as Angezeigt, so a new column
+            // Reflection marks every NeToMemberStatus property as Gesetzt, so a new column
             // property is covered without editing this constructor.
             System.Reflection.PropertyInfo[] pis = this.GetType().GetProperties();
             foreach (System.Reflection.PropertyInfo currPi in pis)

@@ -299,7 +299,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
         /// Builds one column per shown property. Property names come from the first object, and
         /// visibility comes from the Tk that MaximalesTKBestimmen returns for all objects. A
         /// property other than ID is shown only if that Tk has a same-named property whose
-        /// NeToMemberStatus has NiData set. Every object must have a Tk property that returns an
+        /// NeToMemberStatus has Gesetzt set. Every object must have a Tk property that returns an
         /// NiTk.
         /// </summary>
         private List<DataColumn> TabellenSpaltenErzeugen(object[] pToKlassen, string pSpaltenNamenPrefix)

@@ -307,7 +307,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
                 if (lPropertyInfo.PropertyType == typeof(NeToMemberStatus))
                 {
                     // Only properties typed NeToMemberStatus become selectable fields, and only
-                    // when their current status is Lesen or Schreibend. Any other status hides the
+                    // when their current status is Gesetzt or Transferieren. Any other status hides the
                     // field.
                     NeToMemberStatus lStatus = (NeToMemberStatus)lPropertyInfo.GetValue(pVariablenContainer.Tk, null);
 
@@ -510,7 +510,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
                     lVariable = lTypeCleanName;
                 }
 
-                // Eigenschaften mit gesetzten Member-Status Schreibend und Lesend als NcToAttribute anlegen
+                // Eigenschaften mit gesetzten Member-Status Transferieren und Gesetzt als NcToAttribute anlegen
                 PropertyInfo[] lPropertyInfos = lType.GetProperties();
 
                 foreach (PropertyInfo lPropertyInfo in lPropertyInfos)

@@ -184,7 +184,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
                         variableName.GetType();
                         //der eigentliche Wert, der geprüft wird.
                         var value = (NeToMemberStatus)variableName.GetValue(variable, null);
-                        //ist Daten oder Datensatztyp und keine TK ?
+                        //ist Gesetzt oder Transferieren und keine TK ?
                         if (value == NeToMemberStatus.Gesetzt || value == NeToMemberStatus.Transferieren)
                         {
                             //String in Listbox bereitstellen.

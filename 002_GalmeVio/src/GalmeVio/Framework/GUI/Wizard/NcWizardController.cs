@@ -95,8 +95,8 @@ namespace GalmeVio.Framework.GUI.Wizard
             }
             catch
             {
-                // Any failure, including a missing model or view, is reported as Fehler instead of
-                // propagating.
+                // Any failure, including a missing model or view, is reported as Fehlgeschlagen
+                // instead of propagating.
                 return NeWizardErgebnis.Fehlgeschlagen;
             }
         }

@@ -210,9 +210,10 @@ namespace GalmeVio.Framework.GUI.Wizard
         }
 
         /// <summary>
-        /// Checks each page synchronously on the calling thread. The first page reporting OK makes
-        /// the whole result OK. Otherwise any Nachfragen gives Nachfragen, and everything else
-        /// gives ERROR. An empty wizard therefore yields ERROR.
+        /// Checks each page synchronously on the calling thread. The first page reporting
+        /// Vollstaendig makes the whole result Vollstaendig. Otherwise any TeilweiseVollstaendig
+        /// gives TeilweiseVollstaendig, and everything else gives Unvollstaendig. An empty wizard
+        /// therefore yields Unvollstaendig.
         /// </summary>
         public NeEinstellungenStatus GesamtStatusErmitteln()
         {

@@ -160,7 +160,7 @@ namespace GalmeVio.Framework.GUI.Wizard
 
         /// <summary>
         /// Removes the page before closing so it is not disposed together with the form and can be
-        /// shown again; Abort stands for every result other than Abgeschlossen.
+        /// shown again; Abort stands for every result other than Erfolgreich.
         /// </summary>
         private void WizardBeendenEventHanlder(NeWizardErgebnis  pErgebnis)
         {

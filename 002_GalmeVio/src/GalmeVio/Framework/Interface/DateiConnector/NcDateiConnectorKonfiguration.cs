@@ -14,9 +14,9 @@ namespace GalmeVio.Framework.Interface.DateiConnector
         private NdKonfigurationGeandert ph = null;
 
 		/// <summary>
-		/// The connection type and both folder connection types start as Nichts until configured.
+		/// The connection type and both folder connection types start as Lokal (as the stored settings do) until configured.
 		/// </summary>
-		private NeDateiVerbindungsArten mDateiVerbindungsArt = NeDateiVerbindungsArten.Nichts;
+		private NeDateiVerbindungsArten mDateiVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         /// <summary>
         /// All Anzeigen flags start true, so every form section is visible unless a connector hides
         /// it.
@@ -56,10 +56,10 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
 		private string mHTTPUrl = string.Empty;
 
-		private NeDateiVerbindungsArten mSicherungsVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Nichts;
+		private NeDateiVerbindungsArten mSicherungsVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         private string mSicherungsVerzeichnis = string.Empty;
 
-		private NeDateiVerbindungsArten mFehlerVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Nichts;
+		private NeDateiVerbindungsArten mFehlerVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.Lokal;
         private string mFehlerVerzeichnis = string.Empty;
 
 		private bool mTriggerDateienVerwenden = false;

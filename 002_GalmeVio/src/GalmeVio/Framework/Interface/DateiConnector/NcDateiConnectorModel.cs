@@ -124,7 +124,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     NcFTP FTPClient = new NcFTP();
                     try
                     {
-                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
                         FTPDokumentEinlesen(gefundeneDokumente, FTPClient);
                     }
                     catch (Exception ex)
@@ -394,7 +394,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     NcFTP FTPClient = new NcFTP();
                     try
                     {
-                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
                         return FTPDokumentSchreiben(pDokument,  FTPClient);
                     }
                     catch (Exception ex)
@@ -655,7 +655,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                 case NeDateiVerbindungsArten.FTP:
                     try
                     {
-                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
                         FehlerhaftesFTPDokumentBehandeln(pFehler,dokument,triggerDateienVerwenden, triggerDateiNamenEndung, triggerDateienSichern, FTPClient);
                     }
                     catch (Exception ex)
@@ -876,7 +876,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     
                     try
                     {
-                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
                         FTPDokumentQuittieren(pDokument,dokument, triggerDateienVerwenden, triggerDateiNamenEndung, triggerDateienSichern, ref dokumentenPfad, ref triggerDateiPfad, FTPClient);
                     }
                     catch (Exception ex)
@@ -982,7 +982,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
 
                     try
                     {
-                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
                         DokumentAufFTPLoeschen(pDokument.DateiName, dokument.DateiConnectorModel.DateiControllerKonfiguration.FTPVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, FTPClient);
                     }
                     finally
@@ -1162,13 +1162,9 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                 bestehendeDateien.AddRange(alleDateien);
             }
 
-            string dateiname = pDateiName;
-            // Only the part after the last backslash is used, because the server listing holds
-            // bare file names.
-            if (dateiname.Contains("\\"))
-            {
-                dateiname = dateiname.Substring(dateiname.LastIndexOf("\\") + 1, dateiname.Length - dateiname.LastIndexOf("\\") - 1);
-            }
+            // Only the file name of the (downloaded, local) path is used, because the server listing
+            // holds bare file names.
+            string dateiname = Path.GetFileName(pDateiName);
 
             if (bestehendeDateien.Contains(dateiname))
             {

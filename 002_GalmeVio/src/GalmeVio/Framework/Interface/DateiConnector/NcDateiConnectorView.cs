@@ -204,6 +204,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                break;
 
             case NeDateiVerbindungsArten.FtpsExplizit:
+            case NeDateiVerbindungsArten.WebDAV:
                this.pnlLokalerPfad.Visible = false;
                this.pnlHTTP.Visible = false;
                this.pnlFTP.Visible = true;
@@ -335,13 +336,14 @@ namespace GalmeVio.Framework.Interface.DateiConnector
              this.cbxVerbindungsart.SelectedIndex < 0)
             return;
 
-         // FTP, SFTP and explicit FTPS share one remote-folder box. Only Lokal uses the folder
+         // FTP, SFTP, explicit FTPS and WebDAV share one remote-folder box. Only Lokal uses the folder
          // picker.
          switch ((NeDateiVerbindungsArten)this.cbxSicherungVerbindungsart.GetSelectedEnumEintrag())
          {
             case NeDateiVerbindungsArten.FTP:
             case NeDateiVerbindungsArten.SFTP:
             case NeDateiVerbindungsArten.FtpsExplizit:
+            case NeDateiVerbindungsArten.WebDAV:
                this.pnlSicherungFTPVerzeichnis.Visible = true;
                this.pnlSicherungLokalesVerzeichnis.Visible = false;
                
@@ -384,6 +386,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
             case NeDateiVerbindungsArten.FTP:
             case NeDateiVerbindungsArten.SFTP:
             case NeDateiVerbindungsArten.FtpsExplizit:
+            case NeDateiVerbindungsArten.WebDAV:
                this.pnlFehlerFTPVerzeichnis.Visible = true;
                this.pnlFehlerLokalesVerzeichnis.Visible = false;
 
@@ -854,6 +857,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                      break;
 
                   case NeDateiVerbindungsArten.FtpsExplizit:
+                  case NeDateiVerbindungsArten.WebDAV:
                   case NeDateiVerbindungsArten.SFTP:
                   case NeDateiVerbindungsArten.FTP:
                      lstrSichVerz = this.txtSicherungFTPVerzeichnis.Text;
@@ -877,6 +881,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                      break;
 
                   case NeDateiVerbindungsArten.FtpsExplizit:
+                  case NeDateiVerbindungsArten.WebDAV:
                   case NeDateiVerbindungsArten.SFTP:
                   case NeDateiVerbindungsArten.FTP:
                      lstrFehlerVerz = this.txtFehlerFTPVerzeichnis.Text;

@@ -80,7 +80,7 @@ namespace GalmeVio.Framework.Interface.Wizard
                 }
 
                 // A control that does not implement NiFilterItemEinstellung always reports
-                // Standard.
+                // Vollstaendig.
                 return NeEinstellungenStatus.Vollstaendig;
             }
         }

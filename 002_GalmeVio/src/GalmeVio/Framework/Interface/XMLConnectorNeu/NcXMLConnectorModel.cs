@@ -90,6 +90,7 @@ namespace GalmeVio.Framework.Interface.XMLConnectorNeu
         /// <returns>Die eingelesenen Dokumente.</returns>
         public List<NiXMLDatei> XMLDokumenteEinlesen()
         {
+            XMLTransformationEinlesen();
             var xmlDokumente = DokumenteEinlesen();
             var xmlDateien = new List<NiXMLDatei>();
             foreach (NcDokument xmlDokument in xmlDokumente)
@@ -109,6 +110,28 @@ namespace GalmeVio.Framework.Interface.XMLConnectorNeu
                 }
             }
             return xmlDateien;
+        }
+
+        /// <summary>
+        /// Lädt die XSLT-Transformation, wenn sie in der Konfiguration eingeschaltet ist; eine fehlende Datei ist ein Fehler.
+        /// </summary>
+        public void XMLTransformationEinlesen()
+        {
+            XMLTransformation = null;
+            if (!XMLControllerKonfiguration.XSLTVerwenden)
+            {
+                return;
+            }
+
+            string xsltPfad = System.IO.Path.Combine(XMLControllerKonfiguration.XSLTVerzeichnis, XMLControllerKonfiguration.XSLTDateiName);
+            if (!System.IO.File.Exists(xsltPfad))
+            {
+                throw new NexDateiException(null, string.Format(Texte.ID_269, XMLControllerKonfiguration.XSLTVerzeichnis, XMLControllerKonfiguration.XSLTDateiName));
+            }
+
+            var transformation = new XslCompiledTransform();
+            transformation.Load(xsltPfad);
+            XMLTransformation = transformation;
         }
 
         /// <summary>

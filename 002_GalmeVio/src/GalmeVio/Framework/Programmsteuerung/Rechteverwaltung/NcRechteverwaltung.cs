@@ -723,8 +723,8 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             //Eindeutige Endpunktadresse, um es von anderen Anhaltespunkten in der gleichen XML-Datei zu unterscheiden.
             //Through due to the wildcard webbindings can be used as well.
 
-            //neue Webservice-Adresse, aus der Programmkonfiguration (appSettings "LizenzServerAdresse"), sonst die feste Adresse
-            string tAdresse = System.Configuration.ConfigurationManager.AppSettings["LizenzServerAdresse"];
+            //neue Webservice-Adresse, aus der Programmkonfiguration (appSettings "LizenzServerAdresse", bei jedem Aufruf gelesen), sonst die feste Adresse
+            string tAdresse = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["LizenzServerAdresse"]?.Value;
             if (string.IsNullOrEmpty(tAdresse))
             {
                 tAdresse = "https://licence-server.example/soap";
@@ -766,6 +766,17 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
 
         public static KeyValuePair<string, string>[] GetClientWebServiceUrls()
         {
+            //Adressen aus der Programmkonfiguration (appSettings "TicketServerAdressen": "primär;sekundär", bei jedem Aufruf gelesen), sonst die festen Adressen
+            System.Configuration.KeyValueConfigurationElement tEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["TicketServerAdressen"];
+            if (tEinstellung != null && !string.IsNullOrEmpty(tEinstellung.Value))
+            {
+                string[] tAdressen = tEinstellung.Value.Split(';');
+                return new KeyValuePair<string, string>[]
+                {
+                    new KeyValuePair<string,string>(new Uri(tAdressen[0]).Authority, tAdressen[0]),
+                    new KeyValuePair<string,string>(new Uri(tAdressen[1]).Authority, tAdressen[1])
+                };
+            }
             return new KeyValuePair<string, string>[] 
             {
                 new KeyValuePair<string,string>("api1.example", "https://api1.example/client/soap/v1"),

@@ -85,7 +85,7 @@ namespace GalmeVio.Framework.Filter.ItemGroup.Wizard
         }
 
         /// <summary>
-        /// Moves forward one page. On the last page it finishes the wizard with Speichern instead.
+        /// Moves forward one page. On the last page it finishes the wizard with Erfolgreich instead.
         /// </summary>
         public override void ZuNaechstemWizardZustandWechseln(object pDaten)
         {

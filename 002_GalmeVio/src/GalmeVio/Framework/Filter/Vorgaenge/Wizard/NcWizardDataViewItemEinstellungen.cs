@@ -55,7 +55,7 @@ namespace GalmeVio.Framework.Filter.Vorgaenge.Wizard
                 if (mUserControl is NiFilterItemEinstellung)
                     return (mUserControl as NiFilterItemEinstellung).Status;
 
-                // A panel that is not a NiFilterItemEinstellung always reports Unbestimmt rather
+                // A panel that is not a NiFilterItemEinstellung always reports Unvollstaendig rather
                 // than null.
                 return NeEinstellungenStatus.Unvollstaendig;
             }

@@ -394,7 +394,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
                 {
                     // Relevante Member nach Typ ermitteln
                     NeToMemberStatus tmpStatus = (NeToMemberStatus)tmpTKPropertyInfo.GetValue(pConfigTK, null);                    
-                    // Only members marked Information or Selektierbar become fields. Any other
+                    // Only members marked Gesetzt or Transferieren become fields. Any other
                     // status leaves the property out.
                     if (tmpStatus == NeToMemberStatus.Gesetzt || tmpStatus == NeToMemberStatus.Transferieren)
                     {

@@ -411,8 +411,15 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             }
 
             // The public URL is the configured base URL joined with the same relative path used as
-            // the server file name.
-            return NcFile.URLCombine(mPropBilderManager.BilderURL, pBildPfad);
+            // the server file name. Like the folder, the URL may be given without a trailing slash;
+            // without one the last folder of the URL would be replaced.
+            String lvBilderURL = mPropBilderManager.BilderURL;
+            if (!lvBilderURL.EndsWith("/"))
+            {
+                lvBilderURL = String.Format("{0}/", lvBilderURL);
+            }
+
+            return NcFile.URLCombine(lvBilderURL, pBildPfad);
         }
 
         /// <summary>

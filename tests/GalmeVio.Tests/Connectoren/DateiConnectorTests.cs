@@ -1,0 +1,141 @@
+extern alias Hauptprogramm;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using GalmeVio.Common.Enumerations;
+using GalmeVio.Framework.General.Vorgaenge;
+using GalmeVio.Framework.Interface.DateiConnector;
+using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.Interface.DateiConnector;
+using Hauptprogramm::GalmeVio.Framework.Interface.EDIFACTConnector;
+using Xunit;
+
+namespace GalmeVio.Tests.Connectoren
+{
+    public class DateiConnectorTests
+    {
+        /// <summary>Ein Connector mit den gespeicherten Einstellungen des Vorgangs (sie werden beim Anlegen des Models gelesen).</summary>
+        private static NcDateiConnectorController Connector(NiVorgang pVorgang)
+        {
+            return new NcDateiConnectorController(pVorgang, new NcDateiConnectorKonfiguration());
+        }
+
+        [Fact]
+        public void LokalMitTriggerSicherungFehlerordnerUndFreiemDateinamen()
+        {
+            string lBasis = Server.NeuerOrdner();
+            string lEin = Path.Combine(lBasis, "ein"), lSicher = Path.Combine(lBasis, "sicher"), lFehler = Path.Combine(lBasis, "fehler");
+            foreach (string lOrdner in new[] { lEin, lSicher, lFehler }) Directory.CreateDirectory(lOrdner);
+            foreach (string lName in new[] { "a", "b", "c" }) File.WriteAllText(Path.Combine(lEin, lName + ".txt"), "Inhalt " + lName + " äö", Encoding.Default);
+            File.WriteAllText(Path.Combine(lEin, "a.txt.trg"), "1");
+            File.WriteAllText(Path.Combine(lEin, "b.txt.trg"), "1");
+            var lVorgang = new TestVorgang();
+            new NcPropDateiConnector(lVorgang)
+            {
+                DateiVerbindungsArt = NeDateiVerbindungsArten.Lokal, DateiNamenMuster = "*.txt", LokalesVerzeichnis = lEin,
+                TriggerDateienVerwenden = true, TriggerDateiNamenEndung = ".trg", TriggerDateienSichern = true,
+                SicherungsVerzeichnis = lSicher, FehlerVerzeichnis = lFehler, DateiEncoding = NeDateiEncodings.ANSI
+            };
+            var lConnector = Connector(lVorgang);
+
+            // nur Dateien mit Trigger; ANSI ist die Standardkodierung des Systems
+            var lDokumente = lConnector.DokumenteEinlesen().OrderBy(d => d.DateiName).ToList();
+            Assert.Equal(new[] { "a.txt", "b.txt" }, lDokumente.Select(d => d.DateiName));
+            Assert.Equal("Inhalt a äö", lDokumente[0].Dokument);
+
+            lConnector.DateiQuittieren(lDokumente[0]);
+            lConnector.FehlerhafteDateiBehandeln(lDokumente[1], "Zeile 3 fehlerhaft");
+            Assert.Equal(new[] { "c.txt" }, Directory.GetFiles(lEin).Select(Path.GetFileName));
+            Assert.Matches(@"^a-\d{14}\.txt$", Path.GetFileName(Directory.GetFiles(lSicher, "*.txt").Single()));
+            Assert.Single(Directory.GetFiles(lSicher, "*.txt.trg"));
+            string lLog = Directory.GetFiles(lFehler, "*.log").Single();
+            Assert.Equal("Zeile 3 fehlerhaft", File.ReadAllText(lLog));
+            Assert.True(File.Exists(lLog.Substring(0, lLog.Length - 4)));
+
+            // Schreiben: "*" wird zum ersten freien Namen; jede Kodierung so, wie sie heißt
+            string lAus = Path.Combine(lBasis, "aus");
+            foreach (NeDateiEncodings lEncoding in Enum.GetValues(typeof(NeDateiEncodings)))
+            {
+                var lSchreiben = new TestVorgang();
+                new NcPropDateiConnector(lSchreiben) { DateiNamenMuster = "aus*.csv", LokalesVerzeichnis = lAus, DateiEncoding = lEncoding };
+                Connector(lSchreiben).DokumenteSchreiben("ä;1");
+            }
+            Func<string, byte[]> lBytes = n => File.ReadAllBytes(Path.Combine(lAus, n));
+            Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF, 0xC3, 0xA4, (byte)';', (byte)'1' }, lBytes("aus.csv"));
+            Assert.Equal(Encoding.ASCII.GetBytes("?;1"), lBytes("aus1.csv"));
+            Assert.Equal(Encoding.Default.GetPreamble().Concat(Encoding.Default.GetBytes("ä;1")), lBytes("aus2.csv"));
+            Assert.Equal(new byte[] { 0xC3, 0xA4, (byte)';', (byte)'1' }, lBytes("aus3.csv"));
+        }
+
+        [Fact]
+        public void PerUrlLesen()
+        {
+            Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
+            string lName = "url" + Guid.NewGuid().ToString("N") + ".txt";
+            File.WriteAllText(Path.Combine(Server.Wert("GV_HTTP_DIR", Server.Root + "/http"), lName), "vom Webserver");
+            var lUrl = new TestVorgang();
+            new NcPropDateiConnector(lUrl) { DateiVerbindungsArt = NeDateiVerbindungsArten.HTTP, HTTPUrl = "http://127.0.0.1:" + Server.Wert("GV_HTTP_PORT", "8765") + "/", DateiNamenMuster = lName };
+            Assert.Equal("vom Webserver", Connector(lUrl).DokumenteEinlesen().Single().Dokument);
+        }
+
+        [Theory]
+        [InlineData(NeDateiVerbindungsArten.FTP)]
+        [InlineData(NeDateiVerbindungsArten.SFTP)]
+        [InlineData(NeDateiVerbindungsArten.WebDAV)]
+        public void AufEinemServerSchreibenLesenUndQuittieren(NeDateiVerbindungsArten pArt)
+        {
+            Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
+            string lName = "d" + Guid.NewGuid().ToString("N");
+            var lVorgang = new TestVorgang();
+            var lProp = new NcPropDateiConnector(lVorgang) { DateiVerbindungsArt = pArt, DateiNamenMuster = "out*.txt", DateiEncoding = NeDateiEncodings.UTF8OhneBOM };
+            string lAufDemServer;
+            if (pArt == NeDateiVerbindungsArten.WebDAV)
+            {
+                lAufDemServer = Path.Combine(Server.Wert("GV_WEBDAV_DIR", Server.Root + "/webdav"), lName);
+                lProp.WebDAVServer = "http://127.0.0.1:" + Server.Wert("GV_WEBDAV_PORT", "8081") + "/";
+                lProp.WebDAVVerzeichnis = lName;
+                lProp.WebDAVBenutzer = Server.Wert("GV_WEBDAV_USER", "gvdav");
+                lProp.WebDAVPasswort = Server.Wert("GV_WEBDAV_PASSWORD", "gvdav");
+            }
+            else
+            {
+                bool lSftp = pArt == NeDateiVerbindungsArten.SFTP;
+                lAufDemServer = lSftp ? Path.Combine("/home", Server.Wert("GV_SFTP_USER", "gvsftp"), lName) : Path.Combine(Server.Wert("GV_FTP_DIR", Server.Root + "/ftp"), lName);
+                lProp.FTPServer = "127.0.0.1";
+                lProp.FTPPort = int.Parse(lSftp ? Server.Wert("GV_SFTP_PORT", "2222") : Server.Wert("GV_FTP_PORT", "2121"));
+                lProp.FTPBenutzer = lSftp ? Server.Wert("GV_SFTP_USER", "gvsftp") : Server.Wert("GV_FTP_USER", "gvftp");
+                lProp.FTPPasswort = lSftp ? Server.Wert("GV_SFTP_PASSWORD", "gvsftp") : Server.Wert("GV_FTP_PASSWORD", "gvftp");
+                lProp.FTPVerzeichnis = lSftp ? lAufDemServer : "/" + lName;
+            }
+            Directory.CreateDirectory(lAufDemServer);
+            Process.Start("chmod", "777 " + lAufDemServer).WaitForExit();
+
+            Connector(lVorgang).DokumenteSchreiben("eins");
+            Connector(lVorgang).DokumenteSchreiben("zwei");
+            var lConnector = Connector(lVorgang);
+            var lDokumente = lConnector.DokumenteEinlesen().OrderBy(d => d.DateiName).ToList();
+            Assert.Equal(new[] { "out.txt", "out1.txt" }, lDokumente.Select(d => Path.GetFileName(d.DateiName)));
+            Assert.Equal(new[] { "eins", "zwei" }, lDokumente.Select(d => d.Dokument));
+            lConnector.DateiQuittieren(lDokumente[0]);
+            Assert.Equal(new[] { "out1.txt" }, Directory.GetFiles(lAufDemServer).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void EdifactDokumentWirdGelesen()
+        {
+            string lOrdner = Server.NeuerOrdner();
+            const string lNachricht = "UNA:+.? 'UNB+UNOC:3+4000001000002:14+4000002000001:14+200302:1405+1'UNH+1+ORDERS:D:96A:UN'BGM+220+4711'UNT+3+1'UNZ+1+1'";
+            File.WriteAllText(Path.Combine(lOrdner, "bestellung.edi"), lNachricht);
+            var lKonfiguration = new NcEDIFACTConnectorKonfiguration { LokalesVerzeichnis = lOrdner, DateiNamenMuster = "*.edi", DateienLoeschen = true };
+            var lConnector = new NcEDIFACTConnectorController(new TestVorgang(), lKonfiguration, false);
+
+            var lDatei = (NcEDIFACTDatei)lConnector.EDIFACTDokumenteEinlesen().Single();
+            Assert.Equal("bestellung.edi", lDatei.DateiName);
+            Assert.Equal(lNachricht, lDatei.Dokument);
+            lConnector.EDIFACTDateiQuittieren(lDatei);
+            Assert.Empty(Directory.GetFiles(lOrdner));
+        }
+    }
+}

@@ -1,0 +1,233 @@
+extern alias Hauptprogramm;
+
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using GalmeVio.Common.Enumerations;
+using GalmeVio.Tests.CloudConnector;
+using Hauptprogramm::GalmeVio.Framework.Dokumentation.Hilfe;
+using Hauptprogramm::GalmeVio.Framework.Dokumentation.Info;
+using Hauptprogramm::GalmeVio.Framework.Dokumentation.Info.Eastereggs.NettyBird;
+using Hauptprogramm::GalmeVio.Framework.Dokumentation.Lizenz;
+using Hauptprogramm::GalmeVio.Framework.Filter.Export;
+using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.General.Vorgaenge;
+using Hauptprogramm::GalmeVio.Framework.Interface;
+using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
+using Hauptprogramm::WindowsFormsApplication20;
+using Xunit;
+
+namespace GalmeVio.Tests.Dokumentation
+{
+    /// <summary>Info, Lizenz, Hilfe und NettyBird; in der Sammlung "Lizenzserver", weil sie Einstellungen der .config setzen.</summary>
+    [Collection("Lizenzserver")]
+    public class DokumentationTests : IDisposable
+    {
+        private readonly LizenzServerFixture mLizenzServer;
+
+        public DokumentationTests(LizenzServerFixture pLizenzServer)
+        {
+            mLizenzServer = pLizenzServer;
+        }
+
+        public void Dispose()
+        {
+            HinterDemLizenztor.KundeEntfernen();
+            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", null);
+            LizenzServerFixture.EinstellungSetzen("LogEmailSmtpServer", null);
+        }
+
+        private static T Feld<T>(object pObjekt, string pName)
+        {
+            Type typ = pObjekt.GetType();
+            while (typ.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                typ = typ.BaseType;
+            return (T)typ.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObjekt);
+        }
+
+        /// <summary>Schließt einen modal geöffneten Dialog, sobald er zu sehen ist.</summary>
+        private static void SchliessenSobaldSichtbar(Form pDialog)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) => { if (pDialog.Visible) { timer.Dispose(); pDialog.Close(); } };
+            timer.Start();
+        }
+
+        private static void Warten(Func<bool> pBedingung, int pSekunden = 10)
+        {
+            DateTime ende = DateTime.Now.AddSeconds(pSekunden);
+            while (!pBedingung() && DateTime.Now < ende)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(pBedingung());
+        }
+
+        [Fact]
+        public void InfoOeffnetMitSystemdaten()
+        {
+            HinterDemLizenztor.KundeSetzen("Info");
+            NcInfoView view = Feld<NcInfoView>(NcInfoController.Handle, "mView");
+            SchliessenSobaldSichtbar(view);
+
+            NcInfoController.Handle.ZeigeSystemInfo(null);
+
+            string text = view.Controls.Find("tmpLinkLabel", true).Last().Text;
+            Assert.Contains("Name: Info", text);
+            Assert.Contains("Registrierungsschlüssel: " + HinterDemLizenztor.Schluessel, text);
+            Assert.Contains("Installationsverzeichnis: " + NcEnvironment.ProgrammVerzeichnis, text);
+            Assert.False(view.Visible);
+        }
+
+        [Fact]
+        public void InfoSendetDasLogPerEmail()
+        {
+            HinterDemLizenztor.KundeSetzen("Info");
+            LizenzServerFixture.EinstellungSetzen("LogEmailSmtpServer", "127.0.0.1:2525");
+            Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
+            NcEnvironment.Log.Warn(false, "Eintrag für den Logging-Bericht");
+            string beschreibung = Guid.NewGuid().ToString();
+            NcInfoModel model = new NcInfoModel();
+            model.mNeueInfoDatenVorhandenEvent += (d, m) => { };
+            model.SystemInfoAbrufen();
+
+            model.LogEmailversenden(beschreibung);
+
+            string ordner = "/tmp/gv_servers/smtp/new";
+            string mail = null;
+            Warten(() => (mail = Directory.GetFiles(ordner).Select(File.ReadAllText).FirstOrDefault(m => m.Contains(beschreibung))) != null);
+            Assert.Contains("X-RcptTo: fehler@mailserver.example", mail);
+            Assert.Contains("Anhang.zip", mail);
+        }
+
+        [Fact]
+        public void LizenzZeigtDassDerServerKeineLizenzdatenGab()
+        {
+            FieldInfo schluessel = typeof(NcRechteverwaltung).GetField("mRegistrierungsschluessel", BindingFlags.NonPublic | BindingFlags.Instance);
+            NcRechteverwaltung.Handle.Initialisieren();
+            schluessel.SetValue(NcRechteverwaltung.Handle, "ABCDE-FGHIJ-KLMNO-PQRST");
+            int vorher = mLizenzServer.Anzahl("GetKundendaten");
+            try
+            {
+                NcLizenzView view = Feld<NcLizenzView>(NcLizenzController.Handle, "mView");
+                SchliessenSobaldSichtbar(view);
+
+                NcLizenzController.Handle.ZeigeLizenzInfo(null);
+
+                Thread.Sleep(1000); File.WriteAllLines("/tmp/gv_doku/server.txt", Feld<List<string>>(mLizenzServer, "mZeilen").Concat(new[] { "vorher " + vorher }));
+                mLizenzServer.WarteAuf("GetKundendaten", vorher + 1);
+                ListViewItem zeile = Assert.Single(Feld<ListView>(view, "lvLizenzdaten").Items.Cast<ListViewItem>());
+                Assert.Equal("Der Lizenzserver hat keine Lizenzdaten geliefert.", zeile.SubItems[1].Text);
+            }
+            finally
+            {
+                schluessel.SetValue(NcRechteverwaltung.Handle, string.Empty);
+            }
+        }
+
+        private class Spiel : NcNettyBirdForm
+        {
+            public void Taste(char pZeichen)
+            {
+                OnKeyPress(new KeyPressEventArgs(pZeichen));
+            }
+        }
+
+        [Fact]
+        public void NettyBirdStartetFliegtUndEndet()
+        {
+            using (Spiel spiel = new Spiel())
+            {
+                spiel.Show();
+                PictureBox vogel = Feld<PictureBox>(spiel, "pbVogel");
+                Panel hinweis = Feld<Panel>(spiel, "pnlHinweis");
+
+                spiel.Taste(' ');
+                Assert.False(hinweis.Visible);
+                int start = vogel.Top;
+                Warten(() => vogel.Top > start + 20);
+                int gefallen = vogel.Top;
+                spiel.Taste(' ');
+                Warten(() => vogel.Top < gefallen);
+
+                Warten(() => hinweis.Visible, 30);
+                Assert.True(Feld<Label>(spiel, "lbVerloren").Visible);
+            }
+        }
+
+        /// <summary>Legt EmbeddedHilfe.xml in einen eigenen Ordner des HTTP-Dateiservers (.ci/servers.sh) und stellt die Hilfe dorthin.</summary>
+        private static void HilfeServerEinrichten()
+        {
+            string ordner = "hilfe_" + Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(Path.Combine("/tmp/gv_servers/http", ordner));
+            File.WriteAllText(Path.Combine("/tmp/gv_servers/http", ordner, "EmbeddedHilfe.xml"), new XElement("EmbeddedHilfe",
+                new XElement("HilfeText", new XAttribute("Name", "TD_Schutz"), new XElement("Text", "Zugangsdaten des Verzeichnisschutzes.")),
+                new XElement("HilfeText", new XAttribute("Name", "TD_Benutzer"), new XElement("Text", "Benutzername."), new XElement("HilfeText", "TD_Schutz")))
+                .ToString());
+            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/" + ordner);
+        }
+
+        [Fact]
+        public void HilfeBautDieAdresseEinerHilfeId()
+        {
+            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/hilfe/");
+
+            Assert.Equal("http://127.0.0.1:8765/hilfe/artikel_export.html", new NcHilfe().HilfeSeiteErmitteln("Artikel_Export"));
+            Assert.Equal("http://127.0.0.1:8765/hilfe/index.html", new NcHilfe().HilfeSeiteErmitteln(null));
+        }
+
+        [Fact]
+        public void HilfeLiestEingebetteteTexteAusAnderenTextenZusammengesetzt()
+        {
+            HilfeServerEinrichten();
+            NcHilfe hilfe = new NcHilfe();
+
+            string text = hilfe.EmbeddedHilfeAbrufen(new[] { "td_benutzer" }, NeEmbeddedHilfeAusgabeFormate.Text);
+            string rtf = hilfe.EmbeddedHilfeAbrufen(new[] { "TD_Benutzer" }, NeEmbeddedHilfeAusgabeFormate.RTFText);
+
+            Assert.Equal("Benutzername." + Environment.NewLine + "Zugangsdaten des Verzeichnisschutzes.", text);
+            Assert.StartsWith(@"{\rtf", rtf);
+            Assert.Contains("Zugangsdaten des Verzeichnisschutzes.", rtf);
+            Assert.Equal(string.Empty, hilfe.EmbeddedHilfeAbrufen(new[] { "TD_Benutzer", "TD_Fehlt" }, NeEmbeddedHilfeAusgabeFormate.Text));
+        }
+
+        private class Schnittstelle : NcInterface
+        {
+            public Schnittstelle(string pName) : base(pName, pName + " (Bezeichnung)") { }
+        }
+
+        private class ArtikelExportSeite : NcFilterItemEinstellung
+        {
+        }
+
+        [Fact]
+        public void HilfeExportiertEineHilfeseite()
+        {
+            HilfeServerEinrichten();
+            NcVorgang vorgang = new NcVorgang(-1) { VorgangsArt = NeVorgangsArten.Artikel, ExportInterface = new Schnittstelle("Shop"), ImportInterface = new Schnittstelle("WaWi") };
+            ArtikelExportSeite seite = new ArtikelExportSeite { Name = "Preise", Vorgang = vorgang, Size = new System.Drawing.Size(300, 200) };
+            NcHelpButton knopf = new NcHelpButton { OnlineHelpID = "artikel_preise", EmbeddedHelpIDs = new[] { "TD_Benutzer" }, Location = new System.Drawing.Point(50, 20) };
+            seite.Controls.Add(knopf);
+            NcHilfeExport export = new NcHilfeExport(seite);
+
+            export.HilfeseiteVorbereiten();
+            export.HilfeseiteExportieren();
+            export.HilfeseiteZuruecksetzen();
+
+            string datei = Path.Combine(NcEnvironment.ProgrammVerzeichnis, "hilfe", "Shop_Artikel_Export_Preise");
+            XElement xml = XElement.Load(datei + ".xml");
+            Assert.Equal(new[] { "Shop", "Artikel", "Export", "Preise" }, new[] { "Modul", "VorgangsArt", "TransferArt", "Titel" }.Select(n => xml.Element(n).Value));
+            XElement hilfeButton = xml.Element("HilfeButtons").Element("HilfeButton");
+            Assert.Equal("artikel_preise", hilfeButton.Element("ID").Value);
+            Assert.Equal("1", hilfeButton.Element("Nummer").Value);
+            Assert.StartsWith("Benutzername.", hilfeButton.Element("HilfeTextAlt").Value);
+            Assert.True(new FileInfo(datei + ".png").Length > 0);
+        }
+    }
+}

@@ -1,0 +1,88 @@
+extern alias Hauptprogramm;
+
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using GalmeVio.Common.Enumerations;
+using GalmeVio.Filter;
+using GalmeVio.Framework.General.Vorgaenge;
+using GalmeVio.Interface;
+using Hauptprogramm::Framework.General;
+using Hauptprogramm::GalmeVio.Framework.Filter.Vorgaenge;
+using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente.IconListe;
+using Hauptprogramm::GalmeVio.Framework.Konfiguration;
+using Xunit;
+using static GalmeVio.Tests.Filter.TransferHistorieTests;
+
+namespace GalmeVio.Tests.Filter
+{
+    [Collection("AppSettings")]
+    public class KonfigurationTests
+    {
+        [Fact]
+        public void OhneModuleOeffnetDerKonfigurationsTabLeer()
+        {
+            NcEventList<NiInterface> lInterface = NcEnvironment.Interface;
+            NcEventList<NiFilter> lFilter = NcEnvironment.Filter;
+            NcEnvironment.Interface = new NcEventList<NiInterface>();
+            NcEnvironment.Filter = new NcEventList<NiFilter>();
+            try
+            {
+                NcKonfigurationenView lTab = new NcKonfigurationenView(new NcKonfigurationenModel());
+                lTab.OnControlAngezeigt();
+
+                Assert.Empty(Feld<TreeView>(lTab, "trvInterfaceItemGroups").Nodes);
+                Assert.Empty(Feld<NcIconListe>(lTab, "lstVorgaenge").Eintraege);
+                Assert.False(Feld<Button>(lTab, "btnVorgangEntfernen").Enabled);
+            }
+            finally
+            {
+                NcEnvironment.Interface = lInterface;
+                NcEnvironment.Filter = lFilter;
+            }
+        }
+
+        [Fact]
+        public void VorgangAusDemWizardWirdGefundenGelistetUmbenanntUndGeloescht()
+        {
+            // die Stand-in-Module laden (einmal je Testlauf, wie in den Plug-in-Tests)
+            new Plugins.DateiPluginTests().Dispose();
+            NiInterface lInterface = NcEnvironment.Interface.Single(i => i.InterfaceName == "Dateiablage");
+            NiInterfaceItemGroup lGruppe = lInterface.InterfaceItemGroups.Single();
+            NiInterfaceItem lQuelle = lGruppe.InterfaceItems.Single(i => i.Name == "Quelle");
+            NiInterfaceItem lZiel = lGruppe.InterfaceItems.Single(i => i.Name == "Ziel");
+
+            // Wizard-Seite: Typ, Quell-Element, Ziel-Element, Name
+            NcVorgangKonfigurationEinstellung lSeite = new NcVorgangKonfigurationEinstellung();
+            lSeite.EinstellungenLaden();
+            Auswaehlen(Feld<ComboBox>(lSeite, "cbxVorgangsart"), NeVorgangsArten.Kunden);
+            Auswaehlen(Feld<ComboBox>(lSeite, "cbxQuellInterfaceItems"), lQuelle);
+            string lName = "Wizard-" + Guid.NewGuid();
+            // unvollständige Seite (nur ein Name, keine Elemente gewählt): es wird nichts angelegt
+            NcVorgangKonfigurationEinstellung lLeer = new NcVorgangKonfigurationEinstellung();
+            Feld<TextBox>(lLeer, "txtName").Text = lName;
+            lLeer.EinstellungenSpeichern();
+            Assert.DoesNotContain(NcEnvironment.Vorgaenge.VorgangSuchen(), v => v.Bezeichnung == lName);
+            Auswaehlen(Feld<ComboBox>(lSeite, "cbxZielInterfaceItems"), lZiel);
+            Assert.StartsWith("Kunden: Quellordner => Zielordner", Feld<TextBox>(lSeite, "txtName").Text);
+            Feld<TextBox>(lSeite, "txtName").Text = lName;
+            lSeite.EinstellungenSpeichern();
+
+            long lID = NcEnvironment.Vorgaenge.VorgangSuchen().Single(v => v.Bezeichnung == lName).VorgangsID;
+            Assert.Contains(NcEnvironment.Vorgaenge.VorgaengeSuchen(lInterface, lGruppe, lQuelle, lInterface, lGruppe, lZiel), v => v.VorgangsID == lID);
+            Assert.Contains(NcEnvironment.Vorgaenge.VorgaengeSuchen(NeVorgangsArten.Kunden), v => v.VorgangsID == lID);
+            Assert.DoesNotContain(NcEnvironment.Vorgaenge.VorgaengeSuchen(NeVorgangsArten.Artikel), v => v.VorgangsID == lID);
+
+            NcEnvironment.Vorgaenge.VorgangUmbenennen(NcEnvironment.Vorgaenge.VorgangSuchen(lID), lName + "-neu");
+            Assert.Equal(lName + "-neu", NcEnvironment.Vorgaenge.VorgangSuchen(lID).Bezeichnung);
+            NcEnvironment.Vorgaenge.VorgangLoeschen(NcEnvironment.Vorgaenge.VorgangSuchen(lID));
+            Assert.Null(NcEnvironment.Vorgaenge.VorgangSuchen(lID));
+        }
+
+        private static void Auswaehlen(ComboBox pBox, object pWert)
+        {
+            pBox.SelectedItem = pBox.Items.Cast<NcVorgangContainer>().Single(c => Equals(c.Value, pWert));
+        }
+    }
+}
