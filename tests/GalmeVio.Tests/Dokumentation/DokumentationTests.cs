@@ -109,6 +109,7 @@ namespace GalmeVio.Tests.Dokumentation
         [Fact]
         public void LizenzZeigtDassDerServerKeineLizenzdatenGab()
         {
+            File.WriteAllLines("/tmp/gv_doku/server0.txt", Feld<List<string>>(mLizenzServer, "mZeilen").Concat(new[] { Environment.StackTrace }));
             FieldInfo schluessel = typeof(NcRechteverwaltung).GetField("mRegistrierungsschluessel", BindingFlags.NonPublic | BindingFlags.Instance);
             NcRechteverwaltung.Handle.Initialisieren();
             schluessel.SetValue(NcRechteverwaltung.Handle, "ABCDE-FGHIJ-KLMNO-PQRST");

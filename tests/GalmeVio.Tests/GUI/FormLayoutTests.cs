@@ -76,7 +76,7 @@ namespace GalmeVio.Tests.GUI
                 }
             }
 
-            Assert.Empty(vFehler);
+            Assert.True(vFehler.Count == 0, string.Join(Environment.NewLine, vFehler));
             Assert.True(vGeoeffnet >= 55, vGeoeffnet + " Formulare geöffnet");
         }
 

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using Hauptprogramm::GalmeVio.Framework.Einstellungen;
-using Hauptprogramm::GalmeVio.Framework.General;
-using Hauptprogramm::GalmeVio.Framework.General.Speicher;
 using System.Reflection;
 using System.Windows.Forms;
 using GalmeVio.Common.TOs;
@@ -15,10 +12,12 @@ using GalmeVio.Framework.Diagnose;
 using GalmeVio.Framework.Diagnose.Logging;
 using Hauptprogramm::GalmeVio.Filter.Bestellungen;
 using Hauptprogramm::GalmeVio.Framework.Diagnose;
-using Hauptprogramm::GalmeVio.Framework.Diagnose.Logging;
+using Hauptprogramm::GalmeVio.Framework.Einstellungen;
 using Hauptprogramm::GalmeVio.Framework.Filter.Export;
-using Hauptprogramm::GalmeVio.Framework.General.Exceptions;
 using Hauptprogramm::GalmeVio.Framework.GUI.TextKonfigurator;
+using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.General.Exceptions;
+using Hauptprogramm::GalmeVio.Framework.General.Speicher;
 using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKonfigurator;
 using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator;
 using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator;
@@ -68,7 +67,7 @@ namespace GalmeVio.Tests.Speicher
             // fehlende Einstellung: der Vorgabewert des Codes
             Assert.Equal(string.Empty, new NcPropEmailKontenKonfigurator(Guid.NewGuid().ToString()).Passwort);
         }
-    
+
         [Fact]
         public void SqlAdminListetTabellenFuehrtAbfrageAusUndZeigtFehler()
         {

@@ -147,7 +147,10 @@ namespace GalmeVio.Framework.GUI.Design
             mGroups.ControlsGeandertEvent -= ControlsGeandertEventHandler;
             mTabs.ControlsGeandertEvent -= ControlsGeandertEventHandler;
             mProperties.ControlsGeandertEvent -= ControlsGeandertEventHandler;
-            ClearAllControls();
+            if (disposing)
+            {
+                ClearAllControls();
+            }
 
             base.Dispose(disposing);
         }
