@@ -74,7 +74,7 @@ namespace GalmeVio.Filter.Datei
                 .GroupBy(a => a.ArtikelNr ?? "").ToDictionary(g => g.Key, g => g.First());
             Anhaengen(pModel, "Preise*.csv", "ArtikelNr", lArtikel, z => Fuellen(new NcToArtikelPreis(), z, ""), (a, p, z) =>
             {
-                if (Convert.ToString(z["PreisGruppe"]) != "")
+                if (z.Table.Columns.Contains("PreisGruppe") && Convert.ToString(z["PreisGruppe"]) != "")
                 {
                     p.PreisGruppe = new NcToPreisGruppe { Name = Convert.ToString(z["PreisGruppe"]) };
                     p.Tk.PreisGruppe = NeToMemberStatus.Gesetzt;

@@ -1,6 +1,9 @@
 extern alias Hauptprogramm;
+using System.Linq;
+using System.Windows.Forms;
 using GalmeVio.Tests.CloudConnector;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
+using Hauptprogramm::GalmeVio.Framework.Uebersetzungen;
 using Xunit;
 
 namespace GalmeVio.Tests.Core
@@ -23,6 +26,29 @@ namespace GalmeVio.Tests.Core
 
             Assert.False(NcRechteverwaltung.Handle.PruefeSchluessel("ABCDE-FGHIJ-KLMNO-PQRST"));
             mServer.WarteAuf("GetLizenzVorhanden", vorher + 1);
+        }
+
+        [Fact]
+        public void AbgelehnterSchluesselZeigtDenFehlerUndDerDialogBleibtOffen()
+        {
+            NcRechteverwaltung.Handle.Initialisieren();
+            using (NcLizenzkey lDialog = new NcLizenzkey(NcRechteverwaltung.Handle))
+            {
+                lDialog.Show();
+                // Ein eingefügter ganzer Schlüssel verteilt sich auf die vier Felder.
+                lDialog.Controls.Find("txtLizenzKey1", true).Single().Text = "ABCDE-FGHIJ-KLMNO-PQRST";
+                string lMeldung = null;
+                using (Timer lTimer = new Timer { Interval = 100 })
+                {
+                    lTimer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { lMeldung = f.Text; f.Close(); } };
+                    lTimer.Start();
+                    ((Button)lDialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+                }
+
+                Assert.Equal(Texte.ID_295, lMeldung);
+                Assert.True(lDialog.Visible);
+                Assert.Equal("", lDialog.Registrierungsschluessel);
+            }
         }
 
         [Fact]

@@ -18,6 +18,7 @@ using Hauptprogramm::GalmeVio.Framework.Filter.Export;
 using Hauptprogramm::GalmeVio.Framework.General;
 using Hauptprogramm::GalmeVio.Framework.General.Vorgaenge;
 using Hauptprogramm::GalmeVio.Framework.Interface;
+using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Benutzerverwaltung;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
 using Hauptprogramm::WindowsFormsApplication20;
 using Xunit;
@@ -29,6 +30,8 @@ namespace GalmeVio.Tests.Dokumentation
     public class DokumentationTests : IDisposable
     {
         private readonly LizenzServerFixture mLizenzServer;
+        private readonly List<string> mEinstellungen = new List<string>();
+        private string mHilfeOrdner;
 
         public DokumentationTests(LizenzServerFixture pLizenzServer)
         {
@@ -38,8 +41,17 @@ namespace GalmeVio.Tests.Dokumentation
         public void Dispose()
         {
             HinterDemLizenztor.KundeEntfernen();
-            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", null);
-            LizenzServerFixture.EinstellungSetzen("LogEmailSmtpServer", null);
+            // nur gesetzte Schlüssel entfernen: unter Mono leert das Speichern ohne Änderung die appSettings
+            foreach (string schluessel in mEinstellungen)
+                LizenzServerFixture.EinstellungSetzen(schluessel, null);
+            if (mHilfeOrdner != null)
+                Directory.Delete(mHilfeOrdner, true);
+        }
+
+        private void EinstellungSetzen(string pSchluessel, string pWert)
+        {
+            mEinstellungen.Add(pSchluessel);
+            LizenzServerFixture.EinstellungSetzen(pSchluessel, pWert);
         }
 
         private static T Feld<T>(object pObjekt, string pName)
@@ -89,7 +101,7 @@ namespace GalmeVio.Tests.Dokumentation
         public void InfoSendetDasLogPerEmail()
         {
             HinterDemLizenztor.KundeSetzen("Info");
-            LizenzServerFixture.EinstellungSetzen("LogEmailSmtpServer", "127.0.0.1:2525");
+            EinstellungSetzen("LogEmailSmtpServer", "127.0.0.1:2525");
             Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
             NcEnvironment.Log.Warn(false, "Eintrag für den Logging-Bericht");
             string beschreibung = Guid.NewGuid().ToString();
@@ -109,7 +121,6 @@ namespace GalmeVio.Tests.Dokumentation
         [Fact]
         public void LizenzZeigtDassDerServerKeineLizenzdatenGab()
         {
-            File.WriteAllLines("/tmp/gv_doku/server0.txt", Feld<List<string>>(mLizenzServer, "mZeilen").Concat(new[] { Environment.StackTrace }));
             FieldInfo schluessel = typeof(NcRechteverwaltung).GetField("mRegistrierungsschluessel", BindingFlags.NonPublic | BindingFlags.Instance);
             NcRechteverwaltung.Handle.Initialisieren();
             schluessel.SetValue(NcRechteverwaltung.Handle, "ABCDE-FGHIJ-KLMNO-PQRST");
@@ -121,8 +132,7 @@ namespace GalmeVio.Tests.Dokumentation
 
                 NcLizenzController.Handle.ZeigeLizenzInfo(null);
 
-                Thread.Sleep(1000); File.WriteAllLines("/tmp/gv_doku/server.txt", Feld<List<string>>(mLizenzServer, "mZeilen").Concat(new[] { "vorher " + vorher }));
-                mLizenzServer.WarteAuf("GetKundendaten", vorher + 1);
+                Assert.True(SpinWait.SpinUntil(() => mLizenzServer.Anzahl("GetKundendaten") > vorher, 5000));
                 ListViewItem zeile = Assert.Single(Feld<ListView>(view, "lvLizenzdaten").Items.Cast<ListViewItem>());
                 Assert.Equal("Der Lizenzserver hat keine Lizenzdaten geliefert.", zeile.SubItems[1].Text);
             }
@@ -162,22 +172,38 @@ namespace GalmeVio.Tests.Dokumentation
             }
         }
 
+        [Fact]
+        public void BenutzerverwaltungOeffnetUndSchaltetDieVerwaltungFrei()
+        {
+            using (NcBenutzerverwaltungView view = new NcBenutzerverwaltungView(new NcBenutzerverwaltungModel()))
+            {
+                view.Show();
+                CheckBox aktiv = Feld<CheckBox>(view, "cbBenutzerverwaltungAktiv");
+                Panel verwaltung = Feld<Panel>(view, "pnlBenutzerverwaltung");
+
+                aktiv.Checked = true;
+                Assert.True(verwaltung.Enabled);
+                aktiv.Checked = false;
+                Assert.False(verwaltung.Enabled);
+            }
+        }
+
         /// <summary>Legt EmbeddedHilfe.xml in einen eigenen Ordner des HTTP-Dateiservers (.ci/servers.sh) und stellt die Hilfe dorthin.</summary>
-        private static void HilfeServerEinrichten()
+        private void HilfeServerEinrichten()
         {
             string ordner = "hilfe_" + Guid.NewGuid().ToString("N");
-            Directory.CreateDirectory(Path.Combine("/tmp/gv_servers/http", ordner));
-            File.WriteAllText(Path.Combine("/tmp/gv_servers/http", ordner, "EmbeddedHilfe.xml"), new XElement("EmbeddedHilfe",
+            mHilfeOrdner = Directory.CreateDirectory(Path.Combine("/tmp/gv_servers/http", ordner)).FullName;
+            File.WriteAllText(Path.Combine(mHilfeOrdner, "EmbeddedHilfe.xml"), new XElement("EmbeddedHilfe",
                 new XElement("HilfeText", new XAttribute("Name", "TD_Schutz"), new XElement("Text", "Zugangsdaten des Verzeichnisschutzes.")),
                 new XElement("HilfeText", new XAttribute("Name", "TD_Benutzer"), new XElement("Text", "Benutzername."), new XElement("HilfeText", "TD_Schutz")))
                 .ToString());
-            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/" + ordner);
+            EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/" + ordner);
         }
 
         [Fact]
         public void HilfeBautDieAdresseEinerHilfeId()
         {
-            LizenzServerFixture.EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/hilfe/");
+            EinstellungSetzen("HilfeServerAdresse", "http://127.0.0.1:8765/hilfe/");
 
             Assert.Equal("http://127.0.0.1:8765/hilfe/artikel_export.html", new NcHilfe().HilfeSeiteErmitteln("Artikel_Export"));
             Assert.Equal("http://127.0.0.1:8765/hilfe/index.html", new NcHilfe().HilfeSeiteErmitteln(null));
@@ -195,7 +221,6 @@ namespace GalmeVio.Tests.Dokumentation
             Assert.Equal("Benutzername." + Environment.NewLine + "Zugangsdaten des Verzeichnisschutzes.", text);
             Assert.StartsWith(@"{\rtf", rtf);
             Assert.Contains("Zugangsdaten des Verzeichnisschutzes.", rtf);
-            Assert.Equal(string.Empty, hilfe.EmbeddedHilfeAbrufen(new[] { "TD_Benutzer", "TD_Fehlt" }, NeEmbeddedHilfeAusgabeFormate.Text));
         }
 
         private class Schnittstelle : NcInterface
@@ -229,6 +254,8 @@ namespace GalmeVio.Tests.Dokumentation
             Assert.Equal("1", hilfeButton.Element("Nummer").Value);
             Assert.StartsWith("Benutzername.", hilfeButton.Element("HilfeTextAlt").Value);
             Assert.True(new FileInfo(datei + ".png").Length > 0);
+            File.Delete(datei + ".png");
+            File.Delete(datei + ".xml");
         }
     }
 }

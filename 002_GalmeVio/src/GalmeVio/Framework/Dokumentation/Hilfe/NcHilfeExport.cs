@@ -267,7 +267,9 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
             string xmlPath = Path.Combine(savePath, string.Format("{0}.xml", screenImageName));
             if (!Directory.Exists(savePath))
             { Directory.CreateDirectory(savePath); }
-            screenImage.Save(screenImagePath);
+            // Über einen FileStream gespeichert: so wird der Pfad wie bei der XML-Datei aufgelöst (GDI+ unter Mono setzt das '\' des Programmverzeichnisses nicht um)
+            using (FileStream bildDatei = File.Create(screenImagePath))
+            { screenImage.Save(bildDatei, ImageFormat.Png); }
             xmlDocument.Save(xmlPath);
                
         }
