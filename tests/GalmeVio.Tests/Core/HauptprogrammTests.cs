@@ -72,21 +72,6 @@ namespace GalmeVio.Tests.Core
             });
         }
 
-        [Fact]
-        public void TmpMenue()
-        {
-            mProgramm.Ausfuehren(() =>
-            {
-                string r = "";
-                foreach (var e in new[] { new[]{"Extras","Einstellungen..."}, new[]{"Extras","Proxy..."}, new[]{"Hilfe","Info..."}, new[]{"Hilfe","Lizenz..."}, new[]{"Hilfe","Ticket..."} })
-                {
-                    try { r += e[1] + "=" + string.Join(",", FensterVon(Eintrag(e[0], e[1]))) + "; "; }
-                    catch (Exception ex) { r += e[1] + "=EX " + ex + "; "; }
-                }
-                throw new Exception("MENUE " + r);
-            });
-        }
-
         private class Beendet : Exception
         {
         }
