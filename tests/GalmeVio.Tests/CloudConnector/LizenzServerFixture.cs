@@ -23,6 +23,8 @@ namespace GalmeVio.Tests.CloudConnector
 
         public LizenzServerFixture()
         {
+            // Viele Clients eines Laufs fragen denselben Server: Mono hält je Adresse sonst nur zwei Verbindungen.
+            ServicePointManager.DefaultConnectionLimit = 64;
             TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
             frei.Start();
             int port = ((IPEndPoint)frei.LocalEndpoint).Port;

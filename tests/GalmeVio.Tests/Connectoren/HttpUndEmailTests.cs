@@ -150,7 +150,8 @@ namespace GalmeVio.Tests.Connectoren
             new NcPDFDrucker(lVorgang, "Rechnung", true).PDFDrucken(lPdf, "Beleg");
 
             string[] lJobs = new string[0];
-            for (int i = 0; i < 100 && lJobs.Length < 2; i++, Thread.Sleep(100))
+            // Die zwei Druckaufträge laufen nebenläufig: gewartet wird, bis beide ihre Zeile ganz geschrieben haben.
+            for (int i = 0; i < 100 && lJobs.Count(j => j.Contains("status=")) < 2; i++, Thread.Sleep(100))
                 lJobs = File.Exists(lJournal) ? File.ReadAllLines(lJournal) : lJobs;
             Assert.Equal(2, lJobs.Length);
             string lLaser = lJobs.Single(j => j.Contains("t=Beleg (Laser)"));

@@ -71,6 +71,8 @@ namespace GalmeVio.Tests.Dokumentation
         public TicketTests(TicketServerFixture pServer)
         {
             mServer = pServer;
+            // Wie der Programmstart: das Log legt seinen Ordner an, dessen Dateien das Ticket anhängt.
+            Hauptprogramm::GalmeVio.Framework.General.NcEnvironment.Log.ToString();
             Directory.CreateDirectory(mArbeitsOrdner);
             HinterDemLizenztor.KundeSetzen("Ticket");
         }

@@ -25,9 +25,19 @@ using Xunit;
 
 namespace GalmeVio.Tests.Speicher
 {
-    /// <summary>Alle Tests auf AppSettings.sdf im Programmordner laufen nacheinander.</summary>
+    /// <summary>Alle Tests auf AppSettings.sdf im Programmordner laufen nacheinander, nach dem ersten Start der Datenbank.</summary>
     [CollectionDefinition("AppSettings")]
-    public class AppSettingsSammlung { }
+    public class AppSettingsSammlung : ICollectionFixture<AppSettingsSammlung.ErsterStart>
+    {
+        /// <summary>Wie beim Programmstart legt der erste Zugriff auf AppData die Datenbank an.</summary>
+        public sealed class ErsterStart
+        {
+            public ErsterStart()
+            {
+                Assert.NotNull(NcEnvironment.AppData);
+            }
+        }
+    }
 
     [Collection("AppSettings")]
     public class EinstellungenTests

@@ -248,6 +248,8 @@ namespace GalmeVio.Framework.General
                 }
                 //Senden
                 mEmailKonto.SmtpClient.Send(lMail);
+                //Die Anlagen (auch Anhang.zip) wieder freigeben
+                lMail.Dispose();
             }
             catch (Exception lEx)
             {
