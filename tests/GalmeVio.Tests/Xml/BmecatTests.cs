@@ -1,8 +1,9 @@
+extern alias Hauptprogramm;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using www.bmecat.org.bmecat.Item2005;
+using Hauptprogramm::www.bmecat.org.bmecat.Item2005;
 using Xml.Schema.Linq;
 using Xunit;
 

@@ -1,6 +1,7 @@
+extern alias Hauptprogramm;
 using System.Linq;
 using System.Xml.Linq;
-using GalmeVio.Framework.General.Parsers.OpenTRANS.v1;
+using Hauptprogramm::GalmeVio.Framework.General.Parsers.OpenTRANS.v1;
 using Xunit;
 
 namespace GalmeVio.Tests.Xml
