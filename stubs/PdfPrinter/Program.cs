@@ -41,7 +41,21 @@ namespace PdfPrinter
                 if (f.Read(kopf, 0, 5) < 5 || Encoding.ASCII.GetString(kopf) != "%PDF-") fehler = "not a PDF file";
             }
             eintrag.Add("status=" + (fehler ?? "printed"));
-            File.AppendAllText(journal, string.Join("\t", eintrag) + Environment.NewLine);
+            // Several print jobs can run at once: a lock file (created exclusively) lets one writer append at a time.
+            string sperre = journal + ".lock";
+            for (int versuch = 0; ; versuch++)
+            {
+                try
+                {
+                    using (new FileStream(sperre, FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose))
+                        File.AppendAllText(journal, string.Join("\t", eintrag) + Environment.NewLine);
+                    break;
+                }
+                catch (IOException) when (versuch < 200)
+                {
+                    System.Threading.Thread.Sleep(25);
+                }
+            }
             if (fehler != null) Console.Error.WriteLine(fehler);
             return fehler == null ? 0 : 1;
         }
