@@ -473,6 +473,8 @@ public class cDir {
 					String Source;
 					String Destination;
 					Boolean OkToMove = true;
+					// Absolute, with a trailing separator, as in MoveTree.
+					PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
 					ArrayList Files = GetFilesOfTreePr(PathFrom);
 
@@ -508,6 +510,7 @@ public class cDir {
 								}
 							}
 
+							Directory.CreateDirectory(Path.GetDirectoryName(Destination));
 							System.IO.File.Move(Source, Destination);
 							// Source folders that have become empty are removed while moving. The
 							// root is removed at the end.
@@ -516,8 +519,11 @@ public class cDir {
 								DirectoryDelete(Parent.FullName);
 							}
 						}
-						// Not recursive, so this throws if anything is left in the source tree.
-						DirectoryDelete(PathFrom);
+						// Not recursive, so this throws if anything is left in the source tree. The loop has
+						// already removed the root if its last entry was moved last.
+						if (Directory.Exists(PathFrom)) {
+							DirectoryDelete(PathFrom);
+						}
 						ret = true;
 					}
 				}

@@ -39,8 +39,8 @@ namespace GalmeVio.Tests.Dokumentation
         {
             List<NiAppTyp> typen = NcEnvironment.AppManager.AppTypen;
 
-            Assert.Equal(new[] { "AppManager", "Uhr", "WebBrowser", "BestellungenZaehler" }, typen.Select(t => t.Typ));
-            Assert.Equal(new[] { "NichtSichtbar", "Sichtbar", "Sichtbar", "Sichtbar" }, typen.Select(t => t.AppSichtbarkeit.ToString()));
+            Assert.Equal(new[] { "AppManager", "Uhr", "WebBrowser", "BestellungenZaehler", "News" }, typen.Select(t => t.Typ));
+            Assert.Equal(new[] { "NichtSichtbar", "Sichtbar", "Sichtbar", "Sichtbar", "Sichtbar" }, typen.Select(t => t.AppSichtbarkeit.ToString()));
             Assert.All(typen, t => Assert.NotNull(t.AppErstellen));
         }
 

@@ -58,6 +58,15 @@ namespace GalmeVio.Tests.Pellator
 
             Assert.True(cDir.DeleteTree(moved));
             Assert.False(Directory.Exists(moved));
+
+            // Move into an existing folder merges the tree into it.
+            string merged = NewFolder() + "_ziel";
+            Directory.CreateDirectory(merged);
+            File.WriteAllText(Path.Combine(merged, "d.txt"), "d");
+            Assert.True(cDir.Move(source, merged), cDir.StatExc.ToString());
+            Assert.Equal("c", File.ReadAllText(Path.Combine(merged, "sub", "c.txt")));
+            Assert.True(File.Exists(Path.Combine(merged, "d.txt")));
+            Assert.False(Directory.Exists(source));
         }
 
         [Fact]
@@ -100,7 +109,8 @@ namespace GalmeVio.Tests.Pellator
             new cZipper().UnZipFiles(zip, Path.Combine(folder, "aus"), "Kennwort", false);
 
             Assert.Equal("1;2;3", File.ReadAllText(Path.Combine(folder, "aus") + "\\daten.csv"));
-            Assert.Throws<ZipException>(() => new cZipper().UnZipFiles(zip, Path.Combine(folder, "falsch"), "anders", false));
+            // A wrong password passes the one-byte check of the zip header about once in 256 runs; the data then fail to inflate.
+            Assert.ThrowsAny<ICSharpCode.SharpZipLib.SharpZipBaseException>(() => new cZipper().UnZipFiles(zip, Path.Combine(folder, "falsch"), "anders", false));
         }
 
         [Fact]

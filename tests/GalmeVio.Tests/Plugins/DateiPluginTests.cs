@@ -234,6 +234,8 @@ namespace GalmeVio.Tests.Plugins
             NcExportFilterController lBestellungen = Paaren(NeVorgangsArten.Bestellungen)[0];
 
             Ausfuehren(lBestellungen, "AuftraegeAbrufen", KeinFilter());
+            // Der Taskname beginnt mit der Vorgangsart des Vorgangs.
+            Assert.StartsWith("BestellungenAbrufen:", lBestellungen.Task.Name);
             List<NiToBestellung> lAuswahl = Feld<NcExtendedDataGridView>(Ansicht<NcExportFilterView>(lBestellungen), "dgvDaten").GetHauptTOsFromDataSource<NiToBestellung>();
             ((NiBestellungenImportFilter)lBestellungen.ImportFilterItem).BestellungenImportieren(lAuswahl, false);
 

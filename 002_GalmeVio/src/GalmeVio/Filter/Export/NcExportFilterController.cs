@@ -216,6 +216,7 @@ namespace GalmeVio.Filter.Export
         public NcExportFilterController( NiVorgang pVorgang, bool pAutomatisiert )
             {
             mVorgang = pVorgang;
+            VorgangsArt = pVorgang.VorgangsArt;
 
             mAutomatisiert = pAutomatisiert;
             }

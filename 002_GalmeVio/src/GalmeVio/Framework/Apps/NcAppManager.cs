@@ -6,6 +6,7 @@ using GalmeVio.Framework.Apps.BestellungenZaehler;
 using GalmeVio.Framework.Apps.Browser;
 using GalmeVio.Framework.Apps.Db;
 using GalmeVio.Framework.Apps.Do;
+using GalmeVio.Framework.Apps.News;
 using GalmeVio.Framework.Apps.Uhr;
 using GalmeVio.Framework.Apps.Widgets;
 using GalmeVio.Framework.General.Exceptions;
@@ -59,6 +60,7 @@ namespace GalmeVio.Framework.Apps
 			NcUhrApp.RegisterApp();
 			NcBrowserApp.RegisterApp();
 			NcBestellungenZaehlerApp.RegisterApp();
+			NcNewsApp.RegisterApp();
 		}
 
 		public void WidgetContainerRegistrieren(NiWidgetContainer pWidgetContainer)
