@@ -473,8 +473,7 @@ public class cDir {
 					String Source;
 					String Destination;
 					Boolean OkToMove = true;
-					// Absolute, with a trailing separator, as in MoveTree.
-					PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+					PathFrom = FullPathWithSeparator(PathFrom);
 
 					ArrayList Files = GetFilesOfTreePr(PathFrom);
 
@@ -571,7 +570,7 @@ public class cDir {
 				PathFrom = Directory.GetParent(PathFrom).FullName;
 			}
 			// Made absolute, with a trailing separator, so the relative part can be cut off FileInfo.FullName by length.
-			PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+			PathFrom = FullPathWithSeparator(PathFrom);
 			PathTo = new DirectoryInfo(PathTo).FullName;
 
 			if (OverwriteComplete) {
@@ -758,7 +757,7 @@ public class cDir {
 
 			// Both paths are made absolute so that Substring(PathFrom.Length) strips exactly the
 			// source prefix (with its trailing separator) from FileInfo.FullName.
-			PathFrom = new DirectoryInfo(PathFrom).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+			PathFrom = FullPathWithSeparator(PathFrom);
 			PathTo = new DirectoryInfo(PathTo).FullName;
 
 			// A complete overwrite implies overwriting single entries.
@@ -2137,6 +2136,14 @@ public class cDir {
 
 		return ret;
 	} //GetFilesByPatternPr(String Path, String SearchPattern)
+
+	/// <summary>
+	/// Absoluter Pfad des Verzeichnisses mit genau einem Trennzeichen am Ende, so dass Substring(Länge) den relativen Teil
+	/// eines Dateipfads darunter liefert.
+	/// </summary>
+	static String FullPathWithSeparator(String PathDir) {
+		return new DirectoryInfo(PathDir).FullName.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+	} //FullPathWithSeparator(String PathDir)
 
 	/// <summary>
 	/// Löschen des Verzeichnis

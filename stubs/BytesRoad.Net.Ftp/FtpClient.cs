@@ -197,7 +197,7 @@ namespace BytesRoad.Net.Ftp
         private FtpResponse Befehl(string command)
         {
             F.FtpReply reply = Ausfuehren(() => Client.Execute(command));
-            var response = new FtpResponse(int.TryParse(reply.Code, out int code) ? code : 0, (reply.Code + " " + reply.Message).Trim());
+            FtpResponse response = Antwort(reply.Code, reply.Message);
             if (!reply.Success) throw new FtpErrorException(reply.ErrorMessage, response);
             return response;
         }
@@ -214,15 +214,17 @@ namespace BytesRoad.Net.Ftp
             {
                 return aktion();
             }
-            catch (F.FtpCommandException ex)
+            catch (F.FtpException ex) when (ex is F.FtpCommandException || ex.InnerException is F.FtpCommandException)
             {
-                throw new FtpErrorException(ex.Message, new FtpResponse(int.TryParse(ex.CompletionCode, out int code) ? code : 0, (ex.CompletionCode + " " + ex.Message).Trim()), ex);
+                var befehl = ex as F.FtpCommandException ?? (F.FtpCommandException)ex.InnerException;
+                throw new FtpErrorException(befehl.Message, Antwort(befehl.CompletionCode, befehl.Message), ex);
             }
-            catch (F.FtpException ex) when (ex.InnerException is F.FtpCommandException)
-            {
-                var inner = (F.FtpCommandException)ex.InnerException;
-                throw new FtpErrorException(inner.Message, new FtpResponse(int.TryParse(inner.CompletionCode, out int code) ? code : 0, (inner.CompletionCode + " " + inner.Message).Trim()), ex);
-            }
+        }
+
+        /// <summary>The server's answer from its code (text, 0 when not a number) and message.</summary>
+        private static FtpResponse Antwort(string code, string meldung)
+        {
+            return new FtpResponse(int.TryParse(code, out int nummer) ? nummer : 0, (code + " " + meldung).Trim());
         }
     }
 }

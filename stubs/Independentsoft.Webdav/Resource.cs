@@ -92,8 +92,9 @@ namespace Independentsoft.Webdav
             var liste = new List<ResourceInfo>();
             foreach (XmlNode r in doc.SelectNodes("//D:response", ns))
             {
+                // Unescaped once; '%', '#' and '?' of a name are escaped again, else Uri would read them as escape, fragment or query.
                 string href = Uri.UnescapeDataString(r.SelectSingleNode("D:href", ns).InnerText);
-                var uri = new Uri(new Uri(address), href);
+                var uri = new Uri(new Uri(address), href.Replace("%", "%25").Replace("#", "%23").Replace("?", "%3F"));
                 if (Uri.UnescapeDataString(uri.AbsolutePath).TrimEnd('/') == Uri.UnescapeDataString(eigenerPfad)) continue;
                 XmlNode prop = r.SelectSingleNode("D:propstat[contains(D:status,' 200 ')]/D:prop", ns);
                 long laenge;

@@ -35,6 +35,7 @@ namespace LicenceServer
                 catch (Exception ex)
                 {
                     Console.Error.WriteLine(ex);
+                    try { context.Response.StatusCode = 500; context.Response.Close(); } catch { }
                 }
             }
         }

@@ -58,7 +58,8 @@ namespace PHPConnectorServer
             try
             {
                 string local = Path.GetFullPath(Path.Combine(sRoot, Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath).TrimStart('/')));
-                if (!local.StartsWith(sRoot) || !File.Exists(local) || Path.GetFileName(local) == ".htpasswd")
+                string wurzel = sRoot.EndsWith(Path.DirectorySeparatorChar.ToString()) ? sRoot : sRoot + Path.DirectorySeparatorChar;
+                if (!local.StartsWith(wurzel) || !File.Exists(local) || Path.GetFileName(local) == ".htpasswd")
                 {
                     Antworten(ctx, 404, Encoding.UTF8.GetBytes("Not Found"), "text/plain");
                     return;

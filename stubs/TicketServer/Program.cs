@@ -43,6 +43,7 @@ namespace TicketServer
                 catch (Exception ex)
                 {
                     Console.Error.WriteLine(ex);
+                    try { context.Response.StatusCode = 500; context.Response.Close(); } catch { }
                 }
             }
         }
@@ -86,8 +87,9 @@ namespace TicketServer
         /// </summary>
         private static string TicketAnlegen(XElement pAnfrage)
         {
-            XElement[] anhaenge = Teil(pAnfrage, "attachments") == null ? new XElement[0]
-                : Teil(pAnfrage, "attachments").Elements().Where(a => !IstNil(a)).ToArray();
+            XElement anhangListe = Teil(pAnfrage, "attachments");
+            XElement[] anhaenge = anhangListe == null ? new XElement[0]
+                : anhangListe.Elements().Where(a => !IstNil(a)).ToArray();
             long groesse = anhaenge.Sum(a => (long)Wert(a, "Content").Length);
             if (groesse > MaximaleGroesse)
             {

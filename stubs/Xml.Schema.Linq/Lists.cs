@@ -69,8 +69,7 @@ namespace Xml.Schema.Linq
         /// <summary>The element of a typed item, copied when it already sits in a tree, under the list's item name.</summary>
         protected XElement ElementVon(XTypedElement item)
         {
-            XElement e = item.Untyped;
-            if (XTypedServices.Verankert(e)) e = item.Clone().Untyped;
+            XElement e = XTypedServices.GetCloneIfRooted(item).Untyped;
             e.Name = itemXName;
             return e;
         }

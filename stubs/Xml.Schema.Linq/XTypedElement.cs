@@ -71,7 +71,7 @@ namespace Xml.Schema.Linq
             if (typedElement == null) { if (alt != null) alt.Remove(); return; }
             XElement neu = typedElement.Untyped;
             if (neu == alt) return;
-            if (XTypedServices.Verankert(neu)) neu = typedElement.Clone().Untyped;
+            neu = XTypedServices.GetCloneIfRooted(typedElement).Untyped;
             neu.Name = name;
             if (alt != null) alt.ReplaceWith(neu); else KindEinfuegen(neu);
         }

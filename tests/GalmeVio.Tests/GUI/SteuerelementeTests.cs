@@ -4,6 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using GalmeVio.Common.Framework.GUI;
+using GalmeVio.Framework.GUI.Design;
+using Hauptprogramm::GalmeVio.Framework.GUI.Design;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
 using Xunit;
 
@@ -28,6 +31,30 @@ namespace GalmeVio.Tests.GUI
             Assert.True(vZweiter.IsSelected);
             Assert.False(vErster.IsSelected);
             Assert.Equal(new[] { vZweiter }, vGemeldet);
+        }
+
+        private class Verweigernd : UserControl, NiBenachrichtigungsControl
+        {
+            public void OnControlAngezeigt() { }
+            public bool BeforeControlVerlassen() { return false; }
+            public bool BeforeControlVerlassen(bool pSpeichernAbfragen) { return false; }
+            public void KeyDownEvent(object sender, KeyEventArgs e) { }
+        }
+
+        // Ein Tab, der nicht verlassen werden darf, bleibt angezeigt und sein Reiter ausgewählt.
+        [Fact]
+        public void TabControlBleibtBeiVerweigertemWechsel()
+        {
+            NcTabControl vTabs = new NcTabControl();
+            NiTab vErster = vTabs.AddTab("Artikel", "Artikel");
+            vTabs.AddTab("Kunden", "Kunden");
+            vErster.Control = new Verweigernd();
+            NcTabStrip vReiter = vTabs.Controls.OfType<NcTabStrip>().Single();
+
+            vReiter.Items[1].PerformClick();
+
+            Assert.Same(vErster, vTabs.SelectedItem);
+            Assert.Same(vReiter.Items[0], vReiter.SelectedTab);
         }
 
         [Fact]

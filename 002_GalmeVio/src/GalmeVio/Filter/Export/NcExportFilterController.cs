@@ -179,8 +179,7 @@ namespace GalmeVio.Filter.Export
 
         public NeVorgangsArten VorgangsArt
             {
-            get;
-            private set;
+            get { return mVorgang.VorgangsArt; }
             }
 
         /// <summary>
@@ -216,7 +215,6 @@ namespace GalmeVio.Filter.Export
         public NcExportFilterController( NiVorgang pVorgang, bool pAutomatisiert )
             {
             mVorgang = pVorgang;
-            VorgangsArt = pVorgang.VorgangsArt;
 
             mAutomatisiert = pAutomatisiert;
             }

@@ -108,9 +108,9 @@ namespace GalmeVio.Framework.General
             const String lPackDatei = "Anhang.zip";
             string lComprFile = string.Format("{0}\\{1}", NcEnvironment.TempVerzeichnis, lPackDatei);
 
+            MailMessage lMail = new MailMessage();
             try
             {
-                MailMessage lMail = new MailMessage();
                 string lFehlertext = string.Empty;
 
                 //Pflichtfelder prüfen
@@ -248,8 +248,6 @@ namespace GalmeVio.Framework.General
                 }
                 //Senden
                 mEmailKonto.SmtpClient.Send(lMail);
-                //Die Anlagen (auch Anhang.zip) wieder freigeben
-                lMail.Dispose();
             }
             catch (Exception lEx)
             {
@@ -257,6 +255,11 @@ namespace GalmeVio.Framework.General
                 // with the send-failed text in front.
                 string lFehlerText = string.Format("{0}: {1}", Texte.ID_101, lEx.Message);
                 throw new NexWarnException(lFehlerText, lEx);
+            }
+            finally
+            {
+                //Die Anlagen (auch Anhang.zip) wieder freigeben
+                lMail.Dispose();
             }
         }
     }

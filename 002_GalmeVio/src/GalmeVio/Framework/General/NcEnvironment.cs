@@ -120,6 +120,15 @@ namespace GalmeVio.Framework.General
          }
       }
       /// <summary>
+      /// Wert aus den appSettings der Programmkonfiguration, bei jedem Aufruf aus der Datei gelesen;
+      /// null, wenn er fehlt oder leer ist.
+      /// </summary>
+      internal static string ProgrammEinstellung(string pName)
+      {
+         System.Configuration.KeyValueConfigurationElement tEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings[pName];
+         return tEinstellung == null || string.IsNullOrEmpty(tEinstellung.Value) ? null : tEinstellung.Value;
+      }
+      /// <summary>
       /// Addresses are fixed here; BackupRechteServerPfad uses plain http, unlike this https
       /// address.
       /// </summary>

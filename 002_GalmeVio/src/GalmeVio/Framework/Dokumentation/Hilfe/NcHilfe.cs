@@ -53,8 +53,8 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
         {
             get
             {
-                System.Configuration.KeyValueConfigurationElement tEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["HilfeServerAdresse"];
-                return tEinstellung != null && !string.IsNullOrEmpty(tEinstellung.Value) ? tEinstellung.Value.TrimEnd('/') : mHILFE_URL;
+                string tAdresse = NcEnvironment.ProgrammEinstellung("HilfeServerAdresse");
+                return tAdresse != null ? tAdresse.TrimEnd('/') : mHILFE_URL;
             }
         }
 

@@ -106,10 +106,10 @@ namespace GalmeVio.Framework.Dokumentation.Info
             EmailKonto.SmtpServer = smtp;
             EmailKonto.FromName = von;
             //SMTP-Server aus der Programmkonfiguration (appSettings "LogEmailSmtpServer": "Host[:Port]"), sonst der feste Server
-            System.Configuration.KeyValueConfigurationElement tSmtpEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["LogEmailSmtpServer"];
-            if (tSmtpEinstellung != null && !string.IsNullOrEmpty(tSmtpEinstellung.Value))
+            string tSmtpEinstellung = NcEnvironment.ProgrammEinstellung("LogEmailSmtpServer");
+            if (tSmtpEinstellung != null)
             {
-                string[] tSmtpTeile = tSmtpEinstellung.Value.Split(':');
+                string[] tSmtpTeile = tSmtpEinstellung.Split(':');
                 EmailKonto.SmtpServer = tSmtpTeile[0];
                 if (tSmtpTeile.Length > 1) EmailKonto.Port = int.Parse(tSmtpTeile[1]);
             }

@@ -53,7 +53,7 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
         /// <summary>
         /// Gibt an, ob der Lizenzserver Kundendaten (und damit Lizenzdaten) geliefert hat.
         /// </summary>
-        public bool LizenzdatenVorhanden { get; private set; }
+        public bool LizenzdatenVorhanden { get { return mKunde != null; } }
         
         public NcLizenzModel()
         {
@@ -70,7 +70,6 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             // Lizenzinformationen vom Kunde auslesen
             mKunde = (NcKunde)NcEnvironment.Rechteverwaltung.Kunde;
             // Ohne Kundendaten vom Lizenzserver gibt es nichts aufzubereiten
-            LizenzdatenVorhanden = mKunde != null;
             if (!LizenzdatenVorhanden)
             {
                 Bestelltransfers.Clear();
@@ -146,7 +145,6 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
                 && KontingentBestelltransfers == 50)
             {
                 // es ist eine RenviTiaPro Free Lizenz--> die Artikeltransfers dürfen ausgelesen werden
-                ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.Artikel);
                 ArtikeltransfersAuslesen(GalmeVio.Common.Enumerations.NeVorgangsArten.Artikel);
             }
             #endregion

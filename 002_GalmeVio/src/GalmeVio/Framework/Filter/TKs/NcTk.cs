@@ -36,9 +36,8 @@ namespace GalmeVio.Framework.Filter.TKs
         /// </summary>
         public NiTk MaximalesTKBestimmen(object[] TOs)
         {
-            NiTk tmpErgebnis = New();
             PropertyInfo[] tmpEigenschaften = StatusEigenschaften();
-            bool[] tmpGesetzt = new bool[tmpEigenschaften.Length];
+            NeToMemberStatus?[] tmpMaxima = new NeToMemberStatus?[tmpEigenschaften.Length];
 
             foreach (object tmpTo in TOs ?? new object[0])
             {
@@ -50,12 +49,16 @@ namespace GalmeVio.Framework.Filter.TKs
                 for (int i = 0; i < tmpEigenschaften.Length; i++)
                 {
                     NeToMemberStatus tmpWert = (NeToMemberStatus)tmpEigenschaften[i].GetValue(tmpTk, null);
-                    if (!tmpGesetzt[i] || tmpWert > (NeToMemberStatus)tmpEigenschaften[i].GetValue(tmpErgebnis, null))
-                    {
-                        tmpEigenschaften[i].SetValue(tmpErgebnis, tmpWert, null);
-                        tmpGesetzt[i] = true;
-                    }
+                    if (tmpMaxima[i] == null || tmpWert > tmpMaxima[i].Value)
+                        tmpMaxima[i] = tmpWert;
                 }
+            }
+
+            NiTk tmpErgebnis = New();
+            for (int i = 0; i < tmpEigenschaften.Length; i++)
+            {
+                if (tmpMaxima[i] != null)
+                    tmpEigenschaften[i].SetValue(tmpErgebnis, tmpMaxima[i].Value, null);
             }
 
             return tmpErgebnis;

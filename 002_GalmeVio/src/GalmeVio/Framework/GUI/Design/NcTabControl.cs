@@ -29,7 +29,6 @@ namespace GalmeVio.Framework.GUI.Design
             pnlControl.Dock = DockStyle.Fill;
             Controls.Add(pnlControl);
             Controls.Add(tsTabs);
-            tsTabs.ItemClicked += tsTabsItemClickedEventHandler;
         }
 
         public Control VisibleControl { get { return this; } }
@@ -55,6 +54,9 @@ namespace GalmeVio.Framework.GUI.Design
             NcTab vTab = new NcTab(pName, pText);
             NcTabStripButton vReiter = new NcTabStripButton(vTab.Text);
             vReiter.Name = pName;
+            vReiter.Tag = vTab;
+            // Der Click des Reiters kommt nach dessen eigener Auswahl, so kann TabAnzeigen sie zurücknehmen.
+            vReiter.Click += ReiterClickEventHandler;
             mTabs.Add(pName, vTab);
             mReiter.Add(vTab, vReiter);
             tsTabs.Items.Add(vReiter);
@@ -146,16 +148,9 @@ namespace GalmeVio.Framework.GUI.Design
             OnControlAngezeigt();
         }
 
-        private void tsTabsItemClickedEventHandler(object sender, ToolStripItemClickedEventArgs e)
+        private void ReiterClickEventHandler(object sender, EventArgs e)
         {
-            foreach (KeyValuePair<NcTab, NcTabStripButton> vPaar in mReiter)
-            {
-                if (vPaar.Value == e.ClickedItem)
-                {
-                    TabAnzeigen(vPaar.Key);
-                    return;
-                }
-            }
+            TabAnzeigen(((ToolStripItem)sender).Tag as NcTab);
         }
 
         private void TabControlsGeandertEventHandler()
@@ -166,8 +161,10 @@ namespace GalmeVio.Framework.GUI.Design
 
         protected override void Dispose(bool disposing)
         {
-            tsTabs.ItemClicked -= tsTabsItemClickedEventHandler;
-            ClearAllControls();
+            if (disposing)
+            {
+                ClearAllControls();
+            }
             base.Dispose(disposing);
         }
     }

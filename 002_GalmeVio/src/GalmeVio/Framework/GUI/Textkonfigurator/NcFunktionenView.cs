@@ -17,7 +17,10 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
         private readonly NcButton btnOk = new NcButton();
         private readonly NcButton btnAbbrechen = new NcButton();
 
-        internal NcAttributPrototyp SelectedPrototyp { get; private set; }
+        internal NcAttributPrototyp SelectedPrototyp
+        {
+            get { return DialogResult == DialogResult.OK ? lbxFunktionen.SelectedItem as NcAttributPrototyp : null; }
+        }
 
         internal NcFunktionenView(List<NcAttributPrototyp> pPrototypen)
         {
@@ -49,18 +52,6 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
         {
             NcAttributPrototyp lPrototyp = lbxFunktionen.SelectedItem as NcAttributPrototyp;
             lblBeschreibung.Text = lPrototyp == null ? String.Empty : lPrototyp.Beschreibung;
-        }
-
-        protected override void OnShown(EventArgs e)
-        {
-            base.OnShown(e);
-            SelectedPrototyp = null;
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            base.OnFormClosed(e);
-            SelectedPrototyp = DialogResult == DialogResult.OK ? lbxFunktionen.SelectedItem as NcAttributPrototyp : null;
         }
     }
 }

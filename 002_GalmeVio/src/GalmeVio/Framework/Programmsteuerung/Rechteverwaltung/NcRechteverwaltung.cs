@@ -724,11 +724,7 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
             //Through due to the wildcard webbindings can be used as well.
 
             //neue Webservice-Adresse, aus der Programmkonfiguration (appSettings "LizenzServerAdresse", bei jedem Aufruf gelesen), sonst die feste Adresse
-            string tAdresse = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["LizenzServerAdresse"]?.Value;
-            if (string.IsNullOrEmpty(tAdresse))
-            {
-                tAdresse = "https://licence-server.example/soap";
-            }
+            string tAdresse = NcEnvironment.ProgrammEinstellung("LizenzServerAdresse") ?? "https://licence-server.example/soap";
             EndpointAddress tEndpointAddresslizenz = new EndpointAddress(tAdresse);
 
             BasicHttpBinding tBindlizenz = new BasicHttpBinding();
@@ -767,10 +763,10 @@ namespace GalmeVio.Framework.Programmsteuerung.Rechteverwaltung
         public static KeyValuePair<string, string>[] GetClientWebServiceUrls()
         {
             //Adressen aus der Programmkonfiguration (appSettings "TicketServerAdressen": "primär;sekundär", bei jedem Aufruf gelesen), sonst die festen Adressen
-            System.Configuration.KeyValueConfigurationElement tEinstellung = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings["TicketServerAdressen"];
-            if (tEinstellung != null && !string.IsNullOrEmpty(tEinstellung.Value))
+            string tEinstellung = NcEnvironment.ProgrammEinstellung("TicketServerAdressen");
+            if (tEinstellung != null)
             {
-                string[] tAdressen = tEinstellung.Value.Split(';');
+                string[] tAdressen = tEinstellung.Split(';');
                 return new KeyValuePair<string, string>[]
                 {
                     new KeyValuePair<string,string>(new Uri(tAdressen[0]).Authority, tAdressen[0]),

@@ -166,7 +166,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LogTree
                 vKnoten.Parent = pParent;
                 List<object> vKindPfad = new List<object>(vPfad.FullPath);
                 vKindPfad.Add(vTag);
-                vKnoten.IsLeaf = mModel.IsLeaf(new NcLogTreePath(vKindPfad.ToArray()));
+                // Auf oberster Ebene antwortet der Knoten selbst; das Modell sucht ihn sonst unter allen Wurzeln.
+                vKnoten.IsLeaf = vPfad.FullPath.Length == 0 && vLogNode != null ? vLogNode.IsLeaf : mModel.IsLeaf(new NcLogTreePath(vKindPfad.ToArray()));
                 pParent.Nodes.Add(vKnoten);
             }
         }
