@@ -3,7 +3,8 @@
 # Idempotent: installs only what is missing, starts only servers whose port does not answer yet, and exits
 # once every port answers (non-zero if one does not come up). All listen on 127.0.0.1 only.
 #
-# Tests use these fixed values as literals (the exported defaults below; override only for manual runs):
+# Tests use these values either as literals or as Server.Wert("GV_...", default): the GV_* variable if the tests' own
+# environment sets it (the exports below do not reach them), else the same default. Override only for manual runs:
 #   FTP   127.0.0.1:2121   user gvftp / password gvftp, read/write root /tmp/gv_servers/ftp
 #         (python3-pyftpdlib, small script written below; passive data ports 30000-30019;
 #         SIZE is answered in ASCII mode too, as Mono's FtpWebRequest sends it without TYPE I)

@@ -5,8 +5,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
+using GalmeVio.Tests.Dokumentation;
 using Xunit;
 
 namespace GalmeVio.Tests.CloudConnector
@@ -25,10 +25,7 @@ namespace GalmeVio.Tests.CloudConnector
         {
             // Viele Clients eines Laufs fragen denselben Server: Mono hält je Adresse sonst nur zwei Verbindungen.
             ServicePointManager.DefaultConnectionLimit = 64;
-            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
-            frei.Start();
-            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
-            frei.Stop();
+            int port = TicketServerFixture.FreierPort();
 
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LicenceServer.exe");
             mServer = new Process();

@@ -97,7 +97,6 @@ namespace GalmeVio.Tests.Connectoren
             File.WriteAllText(Path.Combine(lOrdner, "b.csv"), "1;2");
             Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
             var lKonto = new NcEmailKonto { SmtpServer = "127.0.0.1", Port = int.Parse(Server.Wert("GV_SMTP_PORT", "2525")), BenutzerName = "gv", Passwort = "gv", FromName = "galmevio@example.org" };
-            string lMaildir = Path.Combine(Server.Wert("GV_SMTP_DIR", Server.Root + "/smtp"), "new");
             foreach (bool lPacken in new[] { false, true })
             {
                 string lBetreff = "Test " + Guid.NewGuid().ToString("N");
@@ -110,10 +109,7 @@ namespace GalmeVio.Tests.Connectoren
                 lMail.AnlagenPacken = lPacken;
                 lMail.Senden();
 
-                string lEmpfangen = null;
-                for (int i = 0; i < 50 && lEmpfangen == null; i++, Thread.Sleep(100))
-                    lEmpfangen = Directory.GetFiles(lMaildir).Select(File.ReadAllText).FirstOrDefault(t => t.Contains(lBetreff));
-                Assert.NotNull(lEmpfangen);
+                string lEmpfangen = Server.EmpfangeneMail(lBetreff);
                 Assert.Contains("X-RcptTo: kunde@example.org, cc@example.org", lEmpfangen);
                 if (lPacken)
                 {

@@ -1,9 +1,11 @@
 extern alias Hauptprogramm;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Hauptprogramm::GalmeVio.Framework.General.Exceptions;
 using Hauptprogramm::GalmeVio.Framework.General.Helper;
 using Hauptprogramm::GalmeVio.Framework.General.Kommunikation;
@@ -35,6 +37,23 @@ namespace GalmeVio.Tests.Connectoren
             string lPfad = Path.Combine(Path.GetTempPath(), "gvtest_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(lPfad);
             return lPfad;
+        }
+
+        /// <summary>
+        /// Die eine Mail mit dem Merkmal (z.B. einem eindeutigen Betreff), die der SMTP-Empfänger in sein Maildir
+        /// (GV_SMTP_DIR/new) gelegt hat; wartet bis zu 10 s auf sie.
+        /// </summary>
+        internal static string EmpfangeneMail(string pMerkmal)
+        {
+            string lOrdner = Path.Combine(Wert("GV_SMTP_DIR", Root + "/smtp"), "new");
+            List<string> lMails = new List<string>();
+            for (int i = 0; i < 100 && lMails.Count == 0; i++)
+            {
+                if (i > 0)
+                    Thread.Sleep(100);
+                lMails = Directory.GetFiles(lOrdner).Select(File.ReadAllText).Where(t => t.Contains(pMerkmal)).ToList();
+            }
+            return Assert.Single(lMails);
         }
     }
 

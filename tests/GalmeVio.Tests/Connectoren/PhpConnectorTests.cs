@@ -5,8 +5,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -18,6 +16,7 @@ using GalmeVio.Framework.Interface.PHPConnector.Dateien.Auflisten;
 using GalmeVio.Framework.Interface.PHPConnector.Dateien.DateiAuslesen;
 using GalmeVio.Framework.Interface.PHPConnector.Dateien.PruefsummeAuslesen;
 using GalmeVio.Interface;
+using GalmeVio.Tests.Dokumentation;
 using Hauptprogramm::GalmeVio.Filter;
 using Hauptprogramm::GalmeVio.Filter.Artikel;
 using Hauptprogramm::GalmeVio.Framework.General.Bilder.BilderManager;
@@ -62,10 +61,7 @@ namespace GalmeVio.Tests.Connectoren
             }
             using (var lSha = SHA1.Create())
                 File.WriteAllText(Path.Combine(Webordner, "renvitia", ".htpasswd"), "shop:{SHA}" + Convert.ToBase64String(lSha.ComputeHash(Encoding.ASCII.GetBytes("geheim"))) + "\n");
-            var lFrei = new TcpListener(IPAddress.Loopback, 0);
-            lFrei.Start();
-            int lPort = ((IPEndPoint)lFrei.LocalEndpoint).Port;
-            lFrei.Stop();
+            int lPort = TicketServerFixture.FreierPort();
             Domain = "127.0.0.1:" + lPort;
             string lDb = string.Format("Server=127.0.0.1;Port={0};User ID={1};Password={2};Database={3}", Server.Wert("GV_MYSQL_PORT", "3307"),
                 Server.Wert("GV_MYSQL_USER", "gvshop"), Server.Wert("GV_MYSQL_PASSWORD", "gvshop"), Server.Wert("GV_MYSQL_DB", "gvshop"));

@@ -18,19 +18,11 @@ namespace GalmeVio.Tests.Core
             mServer = pServer;
         }
 
-        [Fact]
-        public void LizenzserverLehntSchluesselAb()
-        {
-            int vorher = mServer.Anzahl("GetLizenzVorhanden");
-            NcRechteverwaltung.Handle.Initialisieren();
-
-            Assert.False(NcRechteverwaltung.Handle.PruefeSchluessel("ABCDE-FGHIJ-KLMNO-PQRST"));
-            mServer.WarteAuf("GetLizenzVorhanden", vorher + 1);
-        }
-
+        /// <summary>OK prüft den Schlüssel beim Lizenzserver (PruefeSchluessel); der lehnt ihn ab.</summary>
         [Fact]
         public void AbgelehnterSchluesselZeigtDenFehlerUndDerDialogBleibtOffen()
         {
+            int lVorher = mServer.Anzahl("GetLizenzVorhanden");
             NcRechteverwaltung.Handle.Initialisieren();
             using (NcLizenzkey lDialog = new NcLizenzkey(NcRechteverwaltung.Handle))
             {
@@ -45,6 +37,7 @@ namespace GalmeVio.Tests.Core
                     ((Button)lDialog.Controls.Find("buttonOK", true).Single()).PerformClick();
                 }
 
+                mServer.WarteAuf("GetLizenzVorhanden", lVorher + 1);
                 Assert.Equal(Texte.ID_295, lMeldung);
                 Assert.True(lDialog.Visible);
                 Assert.Equal("", lDialog.Registrierungsschluessel);

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Tests.CloudConnector;
+using GalmeVio.Tests.Connectoren;
 using Hauptprogramm::GalmeVio.Framework.Dokumentation.Hilfe;
 using Hauptprogramm::GalmeVio.Framework.Dokumentation.Info;
 using Hauptprogramm::GalmeVio.Framework.Dokumentation.Info.Eastereggs.NettyBird;
@@ -22,6 +23,7 @@ using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Benutzerverwaltung;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
 using Hauptprogramm::WindowsFormsApplication20;
 using Xunit;
+using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
 namespace GalmeVio.Tests.Dokumentation
 {
@@ -52,14 +54,6 @@ namespace GalmeVio.Tests.Dokumentation
         {
             mEinstellungen.Add(pSchluessel);
             LizenzServerFixture.EinstellungSetzen(pSchluessel, pWert);
-        }
-
-        private static T Feld<T>(object pObjekt, string pName)
-        {
-            Type typ = pObjekt.GetType();
-            while (typ.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-                typ = typ.BaseType;
-            return (T)typ.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObjekt);
         }
 
         /// <summary>Schließt einen modal geöffneten Dialog, sobald er zu sehen ist.</summary>
@@ -111,9 +105,7 @@ namespace GalmeVio.Tests.Dokumentation
 
             model.LogEmailversenden(beschreibung);
 
-            string ordner = "/tmp/gv_servers/smtp/new";
-            string mail = null;
-            Warten(() => (mail = Directory.GetFiles(ordner).Select(File.ReadAllText).FirstOrDefault(m => m.Contains(beschreibung))) != null);
+            string mail = Server.EmpfangeneMail(beschreibung);
             Assert.Contains("X-RcptTo: fehler@mailserver.example", mail);
             Assert.Contains("Anhang.zip", mail);
         }

@@ -91,9 +91,13 @@ namespace GalmeVio.Tests.Filter
             return NcEnvironment.Vorgaenge.VorgangAnlegen("Test-" + Guid.NewGuid(), null, null, null, null, null, null, NeVorgangsArten.Artikel);
         }
 
+        /// <summary>Liest ein privates Feld, auch eines Basistyps (z.B. einer im Test abgeleiteten Form).</summary>
         internal static T Feld<T>(object pObjekt, string pName)
         {
-            return (T)pObjekt.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObjekt);
+            Type lTyp = pObjekt.GetType();
+            while (lTyp.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                lTyp = lTyp.BaseType;
+            return (T)lTyp.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObjekt);
         }
 
         /// <summary>Ruft eine private Methode auf; Ereignishandler ohne Argumente erhalten (null, null).</summary>

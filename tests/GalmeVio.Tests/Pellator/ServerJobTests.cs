@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using GalmeVio.Tests.Connectoren;
 using PELLATOR.Mailing;
 using PELLATOR.PaketNeutral.HTTP;
 using PELLATOR.PaketNeutral.Web.FTP;
@@ -76,7 +77,7 @@ namespace GalmeVio.Tests.Pellator
 
             Assert.True(mail.Send("shop@example.org", "Shop", "a@example.org;;b@example.org", subject, "Hallo Welt", false));
 
-            string received = Directory.GetFiles("/tmp/gv_servers/smtp/new").Select(File.ReadAllText).Single(t => t.Contains(subject));
+            string received = Server.EmpfangeneMail(subject);
             Assert.Contains("X-RcptTo: a@example.org, b@example.org", received);
             Assert.Contains("Hallo Welt", received);
         }

@@ -272,7 +272,7 @@ namespace GalmeVio.Tests.Plugins
                 lZeile["DatensatzAuswahl"] = true;
             }
             Aufrufen(lAnsicht, "BuchungenUebertragen");
-            SpinWait.SpinUntil(() => lBuchungen.Task.Beendet, 30000);
+            Assert.True(SpinWait.SpinUntil(() => lBuchungen.Task.Beendet, 30000));
 
             Dictionary<string, string> lBuchung = Ziel("Buchungen*.csv").Single();
             Assert.Equal(new[] { "T-1", "B-1", "17.9" }, new[] { lBuchung["TransaktionsID"], lBuchung["Auftrag"], lBuchung["Bruttobetrag"] });

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GalmeVio.Common.TOs;
 using GalmeVio.Framework.Diagnose;
 using GalmeVio.Framework.Diagnose.Logging;
+using GalmeVio.Tests.Connectoren;
 using Hauptprogramm::GalmeVio.Filter.Bestellungen;
 using Hauptprogramm::GalmeVio.Framework.Diagnose;
 using Hauptprogramm::GalmeVio.Framework.Einstellungen;
@@ -22,6 +22,7 @@ using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKonfigurator;
 using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator;
 using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.LoggingKonfigurator;
 using Xunit;
+using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
 namespace GalmeVio.Tests.Speicher
 {
@@ -93,11 +94,6 @@ namespace GalmeVio.Tests.Speicher
             Assert.Contains("GibtEsNicht", ((DataTable)lView.sgSqlTabelle.DataSource).Rows[0]["Fehler"].ToString());
         }
 
-        static T Feld<T>(object pSeite, string pName)
-        {
-            return (T)pSeite.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pSeite);
-        }
-
         /// <summary>Lädt eine Seite, ändert sie, speichert und gibt eine neu geladene Seite zurück.</summary>
         static T SeiteSpeichernUndNeuLaden<T>(Action<T> pAendern) where T : NcFilterItemEinstellung, new()
         {
@@ -154,7 +150,7 @@ namespace GalmeVio.Tests.Speicher
             string lAdresse = Guid.NewGuid().ToString("N") + "@example.org";
             NcEmailKonto lKonto = new NcEmailKonto { FromName = lAdresse, SmtpServer = "127.0.0.1", BenutzerName = "gv", Passwort = "gv" };
             // der SMTP-Port wird im Programm nicht eingestellt (Vorgabe 25); der Testempfänger lauscht woanders
-            lKonto.Port = int.Parse(Environment.GetEnvironmentVariable("GV_SMTP_PORT") ?? "2525");
+            lKonto.Port = int.Parse(Server.Wert("GV_SMTP_PORT", "2525"));
             NcEnvironment.EmailKonten.EmailKonten.Add(lKonto);
             string lAnhang = Path.Combine(Path.GetTempPath(), lAdresse + ".txt");
             File.WriteAllText(lAnhang, "Anhangsinhalt");
@@ -170,8 +166,7 @@ namespace GalmeVio.Tests.Speicher
             lKonfigurator.EmailSenden(new List<string> { "empfaenger@example.org" }, null, null, null,
                 new List<NiTo> { new NcToBestellung { AuftragsNr = "A-4711" } }, null);
 
-            string lOrdner = Path.Combine(Environment.GetEnvironmentVariable("GV_SMTP_DIR") ?? "/tmp/gv_servers/smtp", "new");
-            string lMail = Directory.GetFiles(lOrdner).Select(File.ReadAllText).Single(m => m.Contains(lAdresse));
+            string lMail = Server.EmpfangeneMail(lAdresse);
             Assert.Contains("Subject: Neuer Auftrag", lMail);
             Assert.Contains("Auftrag A-4711", lMail);
             Assert.Contains(lAdresse + ".txt", lMail);
