@@ -69,6 +69,18 @@ namespace GalmeVio.Tests.Pellator
             File.Delete(name + ".zurueck");
         }
 
+        // A missing remote file ends as interrupted, with its event, not as a success without one.
+        [Fact]
+        public void FtpTransmission_DownloadOfMissingFileIsInterrupted()
+        {
+            var download = new cFTPTransmission();
+            bool unterbrochen = false;
+            download.OnTransmissionInterrupted += e => unterbrochen = true;
+            download.DownloadFile(new Uri(FtpUri, Unique("fehlt")), Unique("fehlt"), FtpUser, true);
+            Assert.Equal(cFTPTransmission.FTPTransmissionStatus.isInterrupted, download.Status);
+            Assert.True(unterbrochen);
+        }
+
         [Fact]
         public void Mail_SendReachesSmtpReceiver()
         {

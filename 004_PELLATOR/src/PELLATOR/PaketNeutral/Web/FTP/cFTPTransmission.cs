@@ -720,8 +720,8 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 					downloadStream.Close();
 				}
 
-				//Überprüfen, ob Download erfolgreich war oder unterbrochen wurde
-				if (transmittedBytes == transmissionSize)
+				//Überprüfen, ob Download erfolgreich war oder unterbrochen wurde (Größe 0: Anfrage scheiterte vor der Größenabfrage)
+				if (transmissionSize > 0 && transmittedBytes == transmissionSize)
 				{
 					//Download erfolgreich
 					status = FTPTransmissionStatus.isSuccessful;
