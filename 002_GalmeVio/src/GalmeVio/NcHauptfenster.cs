@@ -27,6 +27,8 @@ namespace GalmeVio
             NcEnvironment.Design.Hauptmenue.Control = (Control)NcEnvironment.HauptMenue;
             Control lDesign = (Control)NcEnvironment.Design;
             lDesign.Dock = DockStyle.Fill;
+            // Die Mitte bleibt hier leer (alle Seiten liegen im Reitermenü): sie klappt zu, das Reitermenü nimmt die Breite.
+            ((SplitContainer)lDesign.Controls.Find("splitHauptmenueMitte", true)[0]).Panel2Collapsed = true;
             Controls.Add(lDesign);
 
             NcEnvironment.GUIForm = this;
@@ -106,6 +108,8 @@ namespace GalmeVio
                 lDialog.Size = new Size(800, 600);
                 lDialog.StartPosition = FormStartPosition.CenterParent;
                 lDesign.Dock = DockStyle.Fill;
+                // Die Seiten liegen in der Mitte; der leere Bereich des Hauptmenüs klappt zu.
+                NcEnvironment.EinstellungenDesign.Hauptmenue.Visible = false;
                 lDialog.Controls.Add(lDesign);
                 lDialog.ShowDialog(this);
                 ((NiDesignControl)NcEnvironment.EinstellungenDesign.Mitte.Properties).BeforeControlVerlassen();

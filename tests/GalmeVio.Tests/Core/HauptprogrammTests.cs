@@ -1,15 +1,20 @@
 extern alias Hauptprogramm;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio;
+using Hauptprogramm::GalmeVio.Framework.Filter.Export;
+using Hauptprogramm::GalmeVio.Framework.Filter.ItemGroup;
 using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.GUI.Design;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.StartupShutdown;
 using Xunit;
+using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
 namespace GalmeVio.Tests.Core
 {
@@ -69,6 +74,62 @@ namespace GalmeVio.Tests.Core
                 Assert.Contains("NcSQLCompactServerInterfaceAdminView", FensterVon(Eintrag("Service", "SQL-Administration")));
                 Assert.Contains("NcThreadPoolView", FensterVon(Eintrag("Service", "Taskmanager")));
                 Assert.Contains("NcTransferHistorieView", FensterVon(Eintrag("Extras", "Transfer Historie...")));
+            });
+        }
+
+        /// <summary>Sichtbare Knöpfe, die ein Elternelement abschneidet, ohne dass ein blätterndes (AutoScroll) dazwischen liegt.</summary>
+        private static IEnumerable<string> Verdeckt(Control pEltern)
+        {
+            foreach (Control c in pEltern.Controls.Cast<Control>().Where(c => c.Visible))
+            {
+                Rectangle lKnopf = c.RectangleToScreen(c.ClientRectangle);
+                for (Control e = pEltern; c is Button && e != null && !(e is ScrollableControl && ((ScrollableControl)e).AutoScroll); e = e.Parent)
+                    if (!e.RectangleToScreen(e.ClientRectangle).Contains(lKnopf)) { yield return c.Name; break; }
+                foreach (string n in Verdeckt(c))
+                    yield return n;
+            }
+        }
+
+        [Fact]
+        public void JedeSeiteZeigtBeiStandardgroesseAlleKnoepfe()
+        {
+            mProgramm.Ausfuehren(() =>
+            {
+                // beim Start zeigt der gewählte Reiter seine Seite, und keiner liegt im Überlauf
+                NcTabStrip lReiter = (NcTabStrip)((Control)NcEnvironment.HauptMenue).Controls.Find("tsHauptMenue", true).Single();
+                Assert.True(mProgramm.Fenster.Controls.Find("NcKonfigurationenView", true).Single().Visible);
+                Assert.DoesNotContain(lReiter.Items.Cast<ToolStripItem>(), t => t.Available && t.IsOnOverflow);
+                // je Vorgangsart der Stand-in-Module ein Vorgang: er bringt seinen Reiter mit
+                using (Plugins.DateiPluginTests lModule = new Plugins.DateiPluginTests())
+                    foreach (NcExportFilter lFilter in Feld<NcFilterItemGroup>(lModule, "mGruppe").VerfuegbareExportFilter.Values)
+                        Aufrufen(lModule, "Paaren", lFilter.VorgangsArt);
+                List<string> lVerdeckt = new List<string>();
+                foreach (ToolStripItem lTab in lReiter.Items.OfType<NcTabStripButton>().Where(t => t.Available).ToList())
+                {
+                    Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lTab));
+                    lVerdeckt.AddRange(Verdeckt(mProgramm.Fenster).Select(n => lTab.Name + ": " + n));
+                }
+                Assert.Equal("tsbKonfiguration", lReiter.SelectedTab.Name);
+
+                using (Timer lTimer = new Timer { Interval = 100 })
+                {
+                    lTimer.Tick += (s, e) =>
+                    {
+                        Form lDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (lDialog == null) return;
+                        lTimer.Stop();
+                        ListBox lSeiten = ((NcPropertyControl)NcEnvironment.EinstellungenDesign.Mitte.Properties).lbxPropertyList;
+                        for (int i = 0; i < lSeiten.Items.Count; i++)
+                        {
+                            lSeiten.SelectedIndex = i;
+                            lVerdeckt.AddRange(Verdeckt(lDialog).Select(n => lSeiten.Items[i] + ": " + n));
+                        }
+                        lDialog.Close();
+                    };
+                    lTimer.Start();
+                    ((NcItem)Eintrag("Extras", "Einstellungen...")).Item_Click(null, EventArgs.Empty);
+                }
+                Assert.True(lVerdeckt.Count == 0, string.Join("; ", lVerdeckt));
             });
         }
 

@@ -210,6 +210,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente {
             pKonfiguration.Visible = false;
             this.mKonfiguration = pKonfiguration;
             this.pnlHauptFenster.Controls.Add(pKonfiguration);
+            // Der beim Start gewählte Reiter (Konfiguration) zeigt seine Seite wie nach einem Klick.
+            this.tsHauptMenue_ItemClicked(this.tsHauptMenue, null);
         }
 
         public void SetAutomatisierung(Control pAutomatisierung) {
