@@ -48,7 +48,9 @@ namespace GalmeVio.Tests.Filter
             // Extras -> Transfer Historie: die Ansicht des Controllers, Vorgang wählen und abfragen
             NcTransferHistorieView lView = Feld<NcTransferHistorieView>(lController, "mView");
             ComboBox lVorgaenge = Feld<ComboBox>(lView, "cbxVorgaenge");
-            Aufrufen(lView, "TransferHistorieViewShownEventHandler");
+            // das Anzeigen fragt schon ab (alle Vorgänge)
+            Aufrufen(lView, "OnShown", EventArgs.Empty);
+            Assert.Subset(new HashSet<string>(((DataTable)lView.dgvHistorieEintraege.DataSource).Rows.Cast<DataRow>().Select(r => r["Schluessel"].ToString())), new HashSet<string> { "X1", "X2" });
             lVorgaenge.SelectedItem = lVorgaenge.Items.OfType<NiVorgang>().Single(v => v.VorgangsID == lVorgang.VorgangsID);
             Aufrufen(lView, "btnAbfragen_Click");
             DataTable lTabelle = (DataTable)lView.dgvHistorieEintraege.DataSource;

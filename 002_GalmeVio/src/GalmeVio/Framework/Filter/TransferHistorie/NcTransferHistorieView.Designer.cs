@@ -214,6 +214,7 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
             this.Name = "NcTransferHistorieView";
             this.ShowInTaskbar = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcTransferHistorieView_FormClosing);
+            this.Shown += new System.EventHandler(this.TransferHistorieViewShownEventHandler);
             this.pnlAutomatisierungsEinstellungen.ResumeLayout(false);
             this.pnlAutomatisierungsEinstellungen.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudAnzahlTage)).EndInit();
