@@ -59,7 +59,7 @@ cat >"$GV_SERVER_ROOT/ftpd.py" <<'EOF'
 import sys
 from pyftpdlib.authorizers import DummyAuthorizer
 from pyftpdlib.handlers import FTPHandler
-from pyftpdlib.servers import ThreadedFTPServer
+from pyftpdlib.servers import FTPServer
 HOST, PORT, ROOT, USER, PASSWORD = sys.argv[1], int(sys.argv[2]), sys.argv[3], sys.argv[4], sys.argv[5]
 
 class Handler(FTPHandler):
@@ -75,7 +75,9 @@ authorizer = DummyAuthorizer()
 authorizer.add_user(USER, PASSWORD, ROOT, perm="elradfmwMT")
 Handler.authorizer = authorizer
 Handler.passive_ports = range(30000, 30020)
-ThreadedFTPServer((HOST, PORT), Handler).serve_forever()
+# One thread for all sessions: with a thread per session, two sessions can bind one passive port at the same moment;
+# the later listen() then fails (EADDRINUSE) and pyftpdlib drops that session.
+FTPServer((HOST, PORT), Handler).serve_forever()
 EOF
 
 # --- the small POP3 server ---
