@@ -56,12 +56,31 @@ namespace GalmeVio.Tests.Dokumentation
             LizenzServerFixture.EinstellungSetzen(pSchluessel, pWert);
         }
 
-        /// <summary>Schließt einen modal geöffneten Dialog, sobald er zu sehen ist.</summary>
-        private static void SchliessenSobaldSichtbar(Form pDialog)
+        /// <summary>
+        /// Zeigt den Dialog modal über einem Hauptfenster, schließt ihn mit pSchliessen (sonst Close), sobald er zu sehen
+        /// ist, und sagt, ob er sich schloss und das Hauptfenster danach wieder Eingaben annimmt. Bleibt er offen, beendet
+        /// ihn DialogResult, damit der Test scheitert statt zu hängen.
+        /// </summary>
+        internal static bool HauptfensterFreiNach(Form pDialog, Action<IWin32Window> pZeigen, Action pSchliessen = null)
         {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) => { if (pDialog.Visible) { timer.Dispose(); pDialog.Close(); } };
-            timer.Start();
+            bool offen = false;
+            using (Form hauptfenster = new Form())
+            {
+                hauptfenster.Show();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    if (!pDialog.Visible)
+                        return;
+                    timer.Dispose();
+                    (pSchliessen ?? pDialog.Close)();
+                    if (offen = pDialog.Visible)
+                        pDialog.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                pZeigen(hauptfenster);
+                return !offen && hauptfenster.Enabled;
+            }
         }
 
         private static void Warten(Func<bool> pBedingung, int pSekunden = 10)
@@ -80,9 +99,8 @@ namespace GalmeVio.Tests.Dokumentation
         {
             HinterDemLizenztor.KundeSetzen("Info");
             NcInfoView view = Feld<NcInfoView>(NcInfoController.Handle, "mView");
-            SchliessenSobaldSichtbar(view);
 
-            NcInfoController.Handle.ZeigeSystemInfo(null);
+            Assert.True(HauptfensterFreiNach(view, NcInfoController.Handle.ZeigeSystemInfo));
 
             string text = view.Controls.Find("tmpLinkLabel", true).Last().Text;
             Assert.Contains("Name: Info", text);
@@ -120,9 +138,8 @@ namespace GalmeVio.Tests.Dokumentation
             try
             {
                 NcLizenzView view = Feld<NcLizenzView>(NcLizenzController.Handle, "mView");
-                SchliessenSobaldSichtbar(view);
 
-                NcLizenzController.Handle.ZeigeLizenzInfo(null);
+                Assert.True(HauptfensterFreiNach(view, NcLizenzController.Handle.ZeigeLizenzInfo, Feld<Button>(view, "btnSchliessen").PerformClick));
 
                 Assert.True(SpinWait.SpinUntil(() => mLizenzServer.Anzahl("GetKundendaten") > vorher, 5000));
                 ListViewItem zeile = Assert.Single(Feld<ListView>(view, "lvLizenzdaten").Items.Cast<ListViewItem>());

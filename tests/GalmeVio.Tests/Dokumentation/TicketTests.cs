@@ -7,13 +7,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using GalmeVio.Tests.CloudConnector;
 using Hauptprogramm::GalmeVio.Framework.Dokumentation.Ticket;
 using Hauptprogramm::GalmeVio.Framework.General.Exceptions;
+using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio.Framework.RenviTiaClientWebservice;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
+using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
 namespace GalmeVio.Tests.Dokumentation
 {
@@ -121,6 +124,32 @@ namespace GalmeVio.Tests.Dokumentation
             Assert.Equal("Muster", ticket.Element("Anfragender").Attribute("Nachname").Value);
             using (ZipFile zip = new ZipFile(Path.Combine(mServer.Ordner, nummer, "KundenDateien.zip")))
                 Assert.Equal(new[] { "artikel.csv", "fehler.txt" }, zip.Cast<ZipEntry>().Select(e => e.Name).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void GesendetesTicketGibtDasHauptfensterFrei()
+        {
+            LizenzServerFixture.EinstellungSetzen("TicketServerAdressen", mServer.Adresse + ";" + mServer.Adresse);
+            NcTicketView view = Feld<NcTicketView>(NcTicketController.Handle, "mView");
+            string meldung = null;
+            Action senden = () =>
+            {
+                foreach (string feld in new[] { "Betreff=Hauptfenster gesperrt", "FehlerBeschreibung=Nach dem Senden nimmt das Hauptfenster nichts an.",
+                                                "Vorname=Erika", "Nachname=Muster", "Telefonnummer=030 123456", "Email=erika@example.org" })
+                    Feld<Control>(view, "txt" + feld.Split('=')[0]).Text = feld.Split('=')[1];
+                Feld<NcComboBox>(view, "cbxTicketKategorie").SetSelectedEnumEintrag(NeTicketKategorie.Vertrieb);
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is NcForm)).ToList()) { meldung = f.Text; f.Close(); } };
+                    timer.Start();
+                    Feld<Button>(view, "btnTicketSenden").PerformClick();
+                }
+            };
+
+            // wie TicketsystemAnzeigen, ohne dessen Versionsabfrage beim Lizenzserver (unter Mono bleibt selten ein WCF-Aufruf hängen)
+            Assert.True(DokumentationTests.HauptfensterFreiNach(view, o => view.ShowDialog(o), senden));
+            Assert.Equal("Ticket erfolgreich erstellt", meldung);
+            Assert.True(view.Enabled);
         }
 
         [Fact]

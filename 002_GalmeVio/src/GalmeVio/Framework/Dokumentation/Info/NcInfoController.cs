@@ -51,7 +51,7 @@ namespace GalmeVio.Framework.Dokumentation.Info
 
         public void ZeigeSystemInfo(IWin32Window pParentWindow)
         {
-            // The data is fetched before ShowDialog, which blocks until the form is hidden.
+            // The data is fetched before ShowDialog, which blocks until the form is closed.
             this.mModel.SystemInfoAbrufen();
             this.mView.ShowDialog(pParentWindow);
         }

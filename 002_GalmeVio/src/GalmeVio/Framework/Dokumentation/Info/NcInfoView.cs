@@ -65,18 +65,6 @@ namespace GalmeVio.Framework.Dokumentation.Info
             Process.Start("http://www.vendor.example");
         }
 
-        // FormClosing wird abgefangen, sodass das Formular beim Schließen nur
-        // versteckt wird
-        private void NcInfoView_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Flag cancel, damit das Formular nicht vernichtet wird
-            e.Cancel = true;
-
-            // das Formular wird versteckt, somit hat er seine Position und alle anderen
-            // Formulareigenschaften behalten
-            this.Hide();
-        }
-
         // Ereignis wird aufgerufen, wenn man auf das Verzeichnislink in der Anzeige klickt
         // und somit den Explorer öffnet
         private void tmpLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -258,7 +246,6 @@ namespace GalmeVio.Framework.Dokumentation.Info
             this.MinimizeBox = false;
             this.Name = "NcInfoView";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcInfoView_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NcInfoView_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace GalmeVio.Framework.Dokumentation.Lizenz
 {
     /// <summary>
-    /// Single shared licence dialog; model and view are built once and reused on every call, so the
-    /// view is hidden rather than closed.
+    /// Single shared licence dialog; model and view are built once and reused on every call (closing
+    /// a modal dialog only hides it).
     /// </summary>
     public class NcLizenzController : GalmeVio.Common.Framework.NiLizenzInfo
     {

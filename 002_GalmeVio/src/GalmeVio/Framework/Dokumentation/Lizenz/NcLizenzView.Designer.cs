@@ -107,7 +107,6 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             this.MinimizeBox = false;
             this.Name = "NcLizenzView";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcInfoView_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.gbxKontingent.ResumeLayout(false);
             this.gbxKontingent.PerformLayout();

@@ -32,19 +32,9 @@ namespace GalmeVio.Framework.Dokumentation.Lizenz
             Process.Start("http://www.vendor-homepage.example");
         }
 
-        /// <summary>
-        /// Closing is cancelled and the form only hidden, so the single shared instance stays
-        /// usable for the next ShowDialog.
-        /// </summary>
-        private void NcInfoView_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
-        {
-            e.Cancel = true;
-            this.Hide();
-        }
-
         private void btnSchliessen_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         /// <summary>

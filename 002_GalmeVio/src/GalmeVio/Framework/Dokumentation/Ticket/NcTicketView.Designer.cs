@@ -418,7 +418,6 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
             this.MinimizeBox = false;
             this.Name = "NcTicketView";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcInfoView_FormClosing);
             this.Shown += new System.EventHandler(this.NcTicketView_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.pbTicketLogo)).EndInit();
             this.ResumeLayout(false);

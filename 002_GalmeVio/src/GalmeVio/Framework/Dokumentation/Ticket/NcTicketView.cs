@@ -253,8 +253,9 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
                 // dialog's message loop and hides it there.
                 bw.RunWorkerAsync(lTicketContext);
 
-                // A single progress dialog is reused across sends. Hide in the completed handler
-                // ends its ShowDialog, so it can be shown again later.
+                // A single progress dialog is reused across sends. Hide and DialogResult in the
+                // completed handler end its ShowDialog and enable this form again, so it can be
+                // shown again later.
                 if (mTicketUebertragung == null)
                 {
                     mTicketUebertragung = new NcFortschrittsAnzeige("Ticket wird gesendet.", "Bitte haben Sie etwas Geduld...");
@@ -276,6 +277,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mTicketUebertragung.Hide();
+            mTicketUebertragung.DialogResult = DialogResult.OK;
 
             // Cancellation is switched off on the worker, so this branch is not expected to be
             // reached.
@@ -331,17 +333,6 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
         private void btnAbbrechen_Click(object sender, EventArgs e)
         {
             EingabenZuruecksetzen();
-            FormSchliesen();
-        }
-
-        /// <summary>
-        /// Verhindert das Schließen, das Formular wird stattdessen ausgeblendet.
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void NcInfoView_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            e.Cancel = true;
             FormSchliesen();
         }
 
@@ -493,11 +484,11 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
 
 
         /// <summary>
-        /// Hides rather than closes, so the same instance can be shown again.
+        /// Closing a modal dialog only hides it, so the same instance can be shown again.
         /// </summary>
         void FormSchliesen()
         {
-            this.Hide();
+            this.Close();
         }
 
         /// <summary>
