@@ -27,60 +27,76 @@ namespace GalmeVio.RenviTia.CloudConnector.RenviTiaLizenzWebService {
                 base(binding, remoteAddress) {
         }
         
+        /// <summary>
+        /// Ruft den Dienst ohne den SynchronizationContext des Threads auf: unter Mono setzt HttpWebRequest einen
+        /// Aufruf, der auf dem Fenster-Thread beginnt, zuweilen über dessen SynchronizationContext fort, während der
+        /// Fenster-Thread synchron auf ihn wartet: der Aufruf endete dann nie.
+        /// </summary>
+        private static T OhneFensterKontext<T>(System.Func<T> pAufruf) {
+            System.Threading.SynchronizationContext kontext = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return pAufruf();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(kontext);
+            }
+        }
+        
         public GetKundendaten GetKundendaten(string lizenz) {
-            return base.Channel.GetKundendaten(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetKundendaten(lizenz));
         }
         
         public GetClouddaten GetCloudConnection(string lizenz) {
-            return base.Channel.GetCloudConnection(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetCloudConnection(lizenz));
         }
         
         public GetKundenRechte GetKundenRechte(string lizenz) {
-            return base.Channel.GetKundenRechte(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetKundenRechte(lizenz));
         }
         
         public GetTransfermenge GetTransfermenge(GetTransfermengeInput transfer) {
-            return base.Channel.GetTransfermenge(transfer);
+            return OhneFensterKontext(() => base.Channel.GetTransfermenge(transfer));
         }
         
         public GetTransfermenge CreateTransfer(Transfertype transfer) {
-            return base.Channel.CreateTransfer(transfer);
+            return OhneFensterKontext(() => base.Channel.CreateTransfer(transfer));
         }
         
         public GetModuleReturn GetModule(string lizenz) {
-            return base.Channel.GetModule(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetModule(lizenz));
         }
         
         public SetRenviTiaUpdate SetRenviTiaUpdate(string lizenz) {
-            return base.Channel.SetRenviTiaUpdate(lizenz);
+            return OhneFensterKontext(() => base.Channel.SetRenviTiaUpdate(lizenz));
         }
         
         public IsUpToDate IsUpToDate(string lizenz) {
-            return base.Channel.IsUpToDate(lizenz);
+            return OhneFensterKontext(() => base.Channel.IsUpToDate(lizenz));
         }
         
         public Trafficmail Trafficmail(string lizenz, bool status, string email) {
-            return base.Channel.Trafficmail(lizenz, status, email);
+            return OhneFensterKontext(() => base.Channel.Trafficmail(lizenz, status, email));
         }
         
         public TestService TestService() {
-            return base.Channel.TestService();
+            return OhneFensterKontext(() => base.Channel.TestService());
         }
         
         public LizenzFormat LizenzFormat(string lizenz) {
-            return base.Channel.LizenzFormat(lizenz);
+            return OhneFensterKontext(() => base.Channel.LizenzFormat(lizenz));
         }
         
         public GetLizenzVorhandenReturn GetLizenzVorhanden(string lizenz) {
-            return base.Channel.GetLizenzVorhanden(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetLizenzVorhanden(lizenz));
         }
         
         public SetTicketReturn SetTicket(string lizenz, int type, string betreff, string nachricht, int ticket, SetTicketInputModel[] attachment) {
-            return base.Channel.SetTicket(lizenz, type, betreff, nachricht, ticket, attachment);
+            return OhneFensterKontext(() => base.Channel.SetTicket(lizenz, type, betreff, nachricht, ticket, attachment));
         }
         
         public GetTicketsReturn GetTickets(string lizenz) {
-            return base.Channel.GetTickets(lizenz);
+            return OhneFensterKontext(() => base.Channel.GetTickets(lizenz));
         }
     }
 }
