@@ -77,6 +77,35 @@ namespace GalmeVio.Tests.Core
             });
         }
 
+        [Fact]
+        public void ListenkonfigurationUndTransferHistorieGebenDasHauptfensterFrei()
+        {
+            mProgramm.Ausfuehren(() =>
+            {
+                // ein Kunden-Vorgang bringt seinen Reiter mit, dessen Knopf "Konfiguration" die Listenkonfiguration öffnet
+                using (Plugins.DateiPluginTests lModule = new Plugins.DateiPluginTests())
+                    Aufrufen(lModule, "Paaren", GalmeVio.Common.Enumerations.NeVorgangsArten.Kunden);
+                NcTabStrip lReiter = (NcTabStrip)((Control)NcEnvironment.HauptMenue).Controls.Find("tsHauptMenue", true).Single();
+                Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbKunden"]));
+                using (Timer lTimer = new Timer { Interval = 100 })
+                {
+                    lTimer.Tick += (s, e) =>
+                    {
+                        Form lDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (lDialog == null) return;
+                        lTimer.Stop();
+                        ((Button)lDialog.Controls["btnAbbrechen"]).PerformClick();
+                    };
+                    lTimer.Start();
+                    mProgramm.Fenster.Controls.Find("btnKonfiguration", true).Cast<Button>().Single(b => b.Visible).PerformClick();
+                }
+                Assert.True(mProgramm.Fenster.Enabled);
+                Assert.Contains("NcTransferHistorieView", FensterVon(Eintrag("Extras", "Transfer Historie...")));
+                Assert.True(mProgramm.Fenster.Enabled);
+                Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbKonfiguration"]));
+            });
+        }
+
         /// <summary>Sichtbare Knöpfe, die ein Elternelement abschneidet, ohne dass ein blätterndes (AutoScroll) dazwischen liegt.</summary>
         private static IEnumerable<string> Verdeckt(Control pEltern)
         {

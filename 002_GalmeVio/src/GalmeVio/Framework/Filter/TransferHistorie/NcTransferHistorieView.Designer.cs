@@ -213,7 +213,6 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
             this.Controls.Add(this.pnlAutomatisierungsEinstellungen);
             this.Name = "NcTransferHistorieView";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcTransferHistorieView_FormClosing);
             this.Shown += new System.EventHandler(this.TransferHistorieViewShownEventHandler);
             this.pnlAutomatisierungsEinstellungen.ResumeLayout(false);
             this.pnlAutomatisierungsEinstellungen.PerformLayout();

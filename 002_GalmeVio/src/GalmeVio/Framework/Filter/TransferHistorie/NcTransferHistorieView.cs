@@ -162,8 +162,8 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
         public NcTransferHistorieView(NcTransferHistorieModel pModel) : this()
         {
             mModel = pModel;
-            // Both handlers stay attached for the lifetime of the model, because the form is
-            // hidden on close and never disposed here.
+            // Both handlers stay attached for the lifetime of the model, because closing the modal
+            // form only hides it and it is never disposed here.
             mModel.TransferHistorieEintraegeGeandertEvent += new NcTransferHistorieModel.NdTransferHistorieEintraegeGeandert(ModelTransferHistorieEintraegeGeandertEventHandler);
             mModel.VorgaengeAbrufenEvent += new NcTransferHistorieModel.NdVorgaengeGeandert(ModelFilterGrundlagenEventHandler);
             dgvHistorieEintraege.DatensatzAuswahl = true;
@@ -219,16 +219,6 @@ namespace GalmeVio.Framework.Filter.TransferHistorie
         private void rbtnLoeschen_CheckedChanged(object sender, EventArgs e)
         {
             nudAnzahlTage.Enabled = rbtnAnzahlTageLoeschen.Checked;
-        }
-
-        /// <summary>
-        /// Closing only hides the form so that the same instance and its model subscriptions can be
-        /// shown again.
-        /// </summary>
-        private void NcTransferHistorieView_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            this.Hide();
-            e.Cancel = true;
         }
     }
 }

@@ -135,13 +135,13 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
 
         private void btnAbbrechen_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             ListenSpeichern();
-            this.Hide();
+            this.Close();
         }
 
         private void NcDataGridViewConfig_FormClosed(object sender, FormClosedEventArgs e)
