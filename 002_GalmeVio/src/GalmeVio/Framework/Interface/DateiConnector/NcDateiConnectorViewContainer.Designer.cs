@@ -76,7 +76,6 @@ namespace GalmeVio.Framework.Interface.DateiConnector {
       this.MinimizeBox = false;
       this.Name = "NcDateiConnectorViewContainer";
       this.ShowInTaskbar = false;
-      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NcXMLInterfaceViewContainer_FormClosing);
       this.pnlButtonleiste.ResumeLayout(false);
       this.ResumeLayout(false);
 

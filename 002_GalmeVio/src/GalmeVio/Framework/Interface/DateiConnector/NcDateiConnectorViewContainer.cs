@@ -27,8 +27,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector {
     #region Ereignisbehandlungsroutinen
 
     /// <summary>
-    /// Hiding instead of closing keeps the dialog and the entered settings available to the caller
-    /// after ShowDialog returns.
+    /// Setting DialogResult ends ShowDialog; the modal dialog is only hidden, not disposed, so it and
+    /// the entered settings stay available to the caller after ShowDialog returns.
     /// </summary>
     private void btnOK_Click(object sender, EventArgs e) {
       DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -36,16 +36,6 @@ namespace GalmeVio.Framework.Interface.DateiConnector {
     }
 
     private void btnAbbrechen_Click(object sender, EventArgs e) {
-      DialogResult = System.Windows.Forms.DialogResult.Cancel;
-      this.Hide();
-    }
-
-    /// <summary>
-    /// Closing via the title bar is cancelled and turned into a hide with Cancel, so the form and
-    /// its view stay alive for reuse.
-    /// </summary>
-    private void NcXMLInterfaceViewContainer_FormClosing(object sender, FormClosingEventArgs e) {
-      e.Cancel = true;
       DialogResult = System.Windows.Forms.DialogResult.Cancel;
       this.Hide();
     }

@@ -28,8 +28,8 @@ namespace GalmeVio.Framework.Interface.XMLConnector
 
         private NcXMLConnectorViewContainer mViewContainer;
         /// <summary>
-        /// Created on first use and reused afterwards. The container hides itself and is never
-        /// closed, so a second ShowDialog works.
+        /// Created on first use and reused afterwards. Closing a modal dialog only hides it, so a
+        /// second ShowDialog works.
         /// </summary>
         private NcXMLConnectorViewContainer ViewContainer
         {

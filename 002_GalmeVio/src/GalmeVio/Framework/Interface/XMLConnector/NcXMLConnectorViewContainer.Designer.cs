@@ -73,7 +73,6 @@ namespace GalmeVio.Framework.Interface.XMLConnector
             this.MinimizeBox = false;
             this.Name = "NcXMLConnectorViewContainer";
             this.ShowInTaskbar = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(NcXMLInterfaceViewContainer_FormClosing);
             this.pnlButtonleiste.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -29,8 +29,8 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         {
             this.DialogResult = DialogResult.OK;
 
-            // Hiding instead of closing keeps the form so it can be shown again. Setting
-            // DialogResult first lets ShowDialog return this result.
+            // Setting DialogResult ends ShowDialog with this result. The modal form is only
+            // hidden, not disposed, so it can be shown again.
             this.Hide();
         }
 
@@ -38,16 +38,6 @@ namespace GalmeVio.Framework.Interface.XMLConnector
         {
             this.DialogResult = DialogResult.Cancel;
 
-            this.Hide();
-        }
-
-        private void NcXMLInterfaceViewContainer_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Closing is turned into Cancel plus Hide, so the form is never disposed and the view
-            // it holds survives.
-            e.Cancel = true;
-
-            this.DialogResult = DialogResult.Cancel;
             this.Hide();
         }
     }
