@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Interface.DateiConnector;
@@ -120,6 +121,22 @@ namespace GalmeVio.Tests.Connectoren
             Assert.Equal(new[] { "eins", "zwei" }, lDokumente.Select(d => d.Dokument));
             lConnector.DateiQuittieren(lDokumente[0]);
             Assert.Equal(new[] { "out1.txt" }, Directory.GetFiles(lAufDemServer).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void EinstellungsdialogeEndenMitOkUndGebenDasFensterFrei()
+        {
+            using (Form lFenster = new Form())
+            using (Timer lTimer = new Timer { Interval = 100 })
+            {
+                lFenster.Show();
+                lTimer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) ((Button)f.Controls.Find("btnOK", true).Single()).PerformClick(); };
+                lTimer.Start();
+                Assert.Equal(DialogResult.OK, Connector(new TestVorgang()).ShowDialog());
+                Assert.True(lFenster.Enabled);
+                Assert.Equal(DialogResult.OK, new Hauptprogramm::GalmeVio.Framework.Interface.XMLConnector.NcXMLConnectorController(new TestVorgang(), new Hauptprogramm::GalmeVio.Framework.Interface.XMLConnector.NcXMLConnectorKonfiguration()).ShowDialog());
+                Assert.True(lFenster.Enabled);
+            }
         }
 
         [Fact]
