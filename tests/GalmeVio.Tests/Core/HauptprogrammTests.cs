@@ -77,13 +77,14 @@ namespace GalmeVio.Tests.Core
             });
         }
 
-        /// <summary>Sichtbare Knöpfe, die ein Elternelement abschneidet, ohne dass ein blätterndes (AutoScroll) dazwischen liegt.</summary>
+        /// <summary>Sichtbare Eingaben (Knöpfe, Häkchen, Auswahl-, Text-, Zahl- und Datumsfelder), die ein Elternelement abschneidet, ohne dass ein blätterndes (AutoScroll) dazwischen liegt.</summary>
         private static IEnumerable<string> Verdeckt(Control pEltern)
         {
             foreach (Control c in pEltern.Controls.Cast<Control>().Where(c => c.Visible))
             {
                 Rectangle lKnopf = c.RectangleToScreen(c.ClientRectangle);
-                for (Control e = pEltern; c is Button && e != null && !(e is ScrollableControl && ((ScrollableControl)e).AutoScroll); e = e.Parent)
+                bool lEingabe = c is ButtonBase || c is ComboBox || c is TextBoxBase || c is UpDownBase || c is DateTimePicker;
+                for (Control e = pEltern; lEingabe && e != null && !(e is ScrollableControl && ((ScrollableControl)e).AutoScroll); e = e.Parent)
                     if (!e.RectangleToScreen(e.ClientRectangle).Contains(lKnopf)) { yield return c.Name; break; }
                 foreach (string n in Verdeckt(c))
                     yield return n;
@@ -118,8 +119,11 @@ namespace GalmeVio.Tests.Core
                         Form lDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                         if (lDialog == null) return;
                         lTimer.Stop();
+                        // jeder Dialog passt auf 1024×768, die Einstellungen Seite für Seite
+                        if (lDialog.Width > 1024 || lDialog.Height > 768) lVerdeckt.Add(lDialog.GetType().Name + ": " + lDialog.Size);
+                        lVerdeckt.AddRange(Verdeckt(lDialog).Select(n => lDialog.GetType().Name + ": " + n));
                         ListBox lSeiten = ((NcPropertyControl)NcEnvironment.EinstellungenDesign.Mitte.Properties).lbxPropertyList;
-                        for (int i = 0; i < lSeiten.Items.Count; i++)
+                        for (int i = 0; lDialog.Contains(lSeiten) && i < lSeiten.Items.Count; i++)
                         {
                             lSeiten.SelectedIndex = i;
                             lVerdeckt.AddRange(Verdeckt(lDialog).Select(n => lSeiten.Items[i] + ": " + n));
@@ -128,6 +132,14 @@ namespace GalmeVio.Tests.Core
                     };
                     lTimer.Start();
                     ((NcItem)Eintrag("Extras", "Einstellungen...")).Item_Click(null, EventArgs.Empty);
+                    // der Vorgangs-Wizard von der Konfiguration, der Zeitplan von der Automatisierung (ein automatisierter Vorgang ist gewählt)
+                    lTimer.Start();
+                    Aufrufen(mProgramm.Fenster.Controls.Find("btnVorgangHinzufuegen", true).Single(), "OnClick", EventArgs.Empty);
+                    Assert.False(lTimer.Enabled);
+                    Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbAutomatisierung"]));
+                    lTimer.Start();
+                    Aufrufen(mProgramm.Fenster.Controls.Find("btnHinzufuegen", true).Single(), "OnClick", EventArgs.Empty);
+                    Assert.False(lTimer.Enabled);
                 }
                 Assert.True(lVerdeckt.Count == 0, string.Join("; ", lVerdeckt));
             });
