@@ -170,6 +170,7 @@ namespace GalmeVio.Tests.Core
                     ((Button)mProgramm.Fenster.Controls.Find("btnHinzufuegen", true).Single()).PerformClick();
                     Assert.False(lTimer.Enabled);
                 }
+                Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbKonfiguration"]));
                 Assert.True(lVerdeckt.Count == 0, string.Join("; ", lVerdeckt));
             });
         }
