@@ -2,11 +2,13 @@ extern alias Hauptprogramm;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio;
+using Hauptprogramm::GalmeVio.Framework.Filter.Automatisierung;
 using Hauptprogramm::GalmeVio.Framework.Filter.Export;
 using Hauptprogramm::GalmeVio.Framework.Filter.ItemGroup;
 using Hauptprogramm::GalmeVio.Framework.General;
@@ -103,6 +105,52 @@ namespace GalmeVio.Tests.Core
                 Assert.Contains("NcTransferHistorieView", FensterVon(Eintrag("Extras", "Transfer Historie...")));
                 Assert.True(mProgramm.Fenster.Enabled);
                 Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbKonfiguration"]));
+            });
+        }
+
+        [Fact]
+        public void AktiviertHaekchenDerAutomatisierungSchaltetDenVorgangEinUndAus()
+        {
+            mProgramm.Ausfuehren(() =>
+            {
+                using (Plugins.DateiPluginTests lModule = new Plugins.DateiPluginTests())
+                {
+                    Aufrufen(lModule, "Quelle", "Kunden.csv", new[] { "KundenNr;Adresse.Ort", "K-1;Berlin" });
+                    Aufrufen(lModule, "Paaren", GalmeVio.Common.Enumerations.NeVorgangsArten.Kunden);
+                    NcAutomatisierungsModel lModel = Feld<NcAutomatisierungsModel>(NcEnvironment.Automatisierung, "mModel");
+                    NcToAutomatischerVorgang lTo = lModel.AutomatischeVorgaenge.Last();
+                    lModel.ZeitplanHinzufuegen(new NcZeitplan(lTo) { AusfuehrungsArt = NeAusfuehrungsArten.Intervall, Intervall = 60, StartZeitIntervall = DateTime.Today, EndZeitIntervall = DateTime.Today.AddDays(1).AddTicks(-1) });
+                    NcTabStrip lReiter = (NcTabStrip)((Control)NcEnvironment.HauptMenue).Controls.Find("tsHauptMenue", true).Single();
+                    Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbAutomatisierung"]));
+                    NcDataGridView lGrid = (NcDataGridView)mProgramm.Fenster.Controls.Find("dgvAutomatisierung", true).Single();
+                    Func<DataGridViewCell> lAktiviert = () => lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == lTo.Name).Cells["Aktiviert"];
+
+                    // ein Klick unter Mono: die Zelle im Bearbeitungsmodus, ihr Wert umgeschaltet; dann wird die Zelle verlassen
+                    lGrid.CurrentCell = lAktiviert();
+                    lGrid.BeginEdit(false);
+                    ((IDataGridViewEditingCell)lGrid.CurrentCell).EditingCellFormattedValue = true;
+                    ((IDataGridViewEditingCell)lGrid.CurrentCell).EditingCellValueChanged = true;
+                    lGrid.CurrentCell = lGrid.CurrentRow.Cells["Name"];
+                    // eingeschaltet startet das Intervall den Lauf sofort; sein Ende kommt über die Nachrichtenschleife
+                    Application.DoEvents();
+                    for (DateTime lBis = DateTime.Now.AddSeconds(30); lTo.Status == NeAutomatisierungsStatus.Gestartet && DateTime.Now < lBis; )
+                        Application.DoEvents();
+                    Assert.True(lTo.Aktiviert && new NcPropAutomatischerVorgang(lTo.Vorgang).Aktiviert);
+                    Assert.Equal(NeAutomatisierungsStatus.Eingeplant, lTo.Status);
+                    Assert.NotEmpty(lTo.Zeitplaene.Single().StartTimer);
+                    Assert.Single(Directory.GetFiles(Path.Combine(Feld<string>(lModule, "mOrdner"), "Ziel"), "Kunden*.csv"));
+
+                    // der zweite Klick bleibt auf dem Häkchen (die Zelle schaltet sich selbst um)
+                    lGrid.CurrentCell = lAktiviert();
+                    Aufrufen(lGrid, "OnCellContentClick", new DataGridViewCellEventArgs(lGrid.CurrentCell.ColumnIndex, lGrid.CurrentCell.RowIndex));
+                    // das Gitter übernimmt den Haken sofort, nicht erst, wenn die Zelle verlassen wird
+                    Assert.False((bool)lGrid.CurrentCell.Value);
+                    Application.DoEvents();
+                    Assert.False(lTo.Aktiviert || new NcPropAutomatischerVorgang(lTo.Vorgang).Aktiviert);
+                    Assert.Equal(NeAutomatisierungsStatus.Beendet, lTo.Status);
+                    Assert.Empty(lTo.Zeitplaene.Single().StartTimer);
+                    Aufrufen(lReiter, "OnItemClicked", new ToolStripItemClickedEventArgs(lReiter.Items["tsbKonfiguration"]));
+                }
             });
         }
 

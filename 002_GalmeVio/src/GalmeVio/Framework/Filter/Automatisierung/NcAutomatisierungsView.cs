@@ -136,7 +136,9 @@ namespace GalmeVio.Framework.Filter.Automatisierung
 			else
 				tmpAutomatischerVorgang.Aktiviert = false;
 
-			AktivStatusGeandertEvent.Invoke(tmpAutomatischerVorgang);
+			// The grid is still committing the cell here. Refilling it now would commit the cell
+			// again, so the change is passed on once the grid has finished.
+			BeginInvoke(AktivStatusGeandertEvent, tmpAutomatischerVorgang);
 		}
 		
 		/// <summary>

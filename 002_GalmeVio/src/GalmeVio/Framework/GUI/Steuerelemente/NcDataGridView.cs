@@ -95,6 +95,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             // opens only while the check box column exists and DatensatzAuswahl is on.
             this.MouseClick += new MouseEventHandler(DataGridViewColumnHeaderMouseClickEventHandler);
             CurrentCellDirtyStateChanged += new EventHandler(NcDataGridView_CurrentCellDirtyStateChanged);
+            CellContentClick += new DataGridViewCellEventHandler(NcDataGridView_CellContentClick);
 
             DefaultCellStyle.SelectionBackColor = Color.FromArgb(181, 207, 112);
             DefaultCellStyle.SelectionForeColor = Color.Black;
@@ -198,6 +199,18 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             if (this.CurrentCell != null && this.CurrentCell.ValueType == typeof(bool))
             {
                 this.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        /// <summary>
+        /// Mono raises no CurrentCellDirtyStateChanged, so a clicked check box is committed here
+        /// and leaves edit mode.
+        /// </summary>
+        void NcDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (this.IsCurrentCellInEditMode && this.CurrentCell.ValueType == typeof(bool))
+            {
+                this.EndEdit();
             }
         }
 
