@@ -92,8 +92,8 @@ namespace PELLATOR.Business.Objects.Contacts
         public static bool IsValidSyntax(string mailAddress)
         {
             // Besides the usual characters, local parts may contain '+', '/' and '^'. The domain
-            // ends in a 2 to 4 letter top-level part or a bracketed numeric IP form.
-            const string aMatchEmailPattern = @"^(([a-zA-Z0-9_\-\+/\^]+)([\.]?)([a-zA-Z0-9_\-\+/\^]+))+@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$";
+            // ends in a top-level part of at least 2 letters or a bracketed numeric IP form.
+            const string aMatchEmailPattern = @"^([a-zA-Z0-9_\-\+/\^]+)(\.[a-zA-Z0-9_\-\+/\^]+)*@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$";
             
             var anIsOkay = false;
             // Null or empty input returns false before the pattern is applied.
