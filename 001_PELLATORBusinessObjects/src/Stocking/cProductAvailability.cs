@@ -63,7 +63,11 @@ namespace PELLATOR.Business.Objects.Stocking
         public decimal PrpSelectionBacklog
         {
             get { return mSelectionBacklog; }
-            set { mSelectionBacklog = value; }
+            set
+            {
+                mSelectionBacklog = value;
+                Calculate();
+            }
         }
 
         public decimal PrpBusinessBacklog
@@ -121,7 +125,7 @@ namespace PELLATOR.Business.Objects.Stocking
         }
 
         /// <summary>
-        /// Shares its field with PrpSelectionBacklog, but this setter also recalculates.
+        /// Shares its field with PrpSelectionBacklog; both setters recalculate.
         /// </summary>
         public virtual decimal PrpSelectionStock
         {
