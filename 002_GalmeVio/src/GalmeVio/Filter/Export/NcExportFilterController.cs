@@ -297,9 +297,9 @@ namespace GalmeVio.Filter.Export
         /// </summary>
         private void VorgangAbbrechen()
             {
-            // Only a thread in the Running state is aborted; a thread that is sleeping or waiting
-            // at that moment is left alone.
-            if( mVorgangAlt != null && mVorgangAlt.ThreadState == System.Threading.ThreadState.Running )
+            // Any thread that is still alive is aborted, including one that is sleeping or waiting
+            // at that moment.
+            if( mVorgangAlt != null && mVorgangAlt.IsAlive )
                 {
                 mVorgangAlt.Abort();
                 mView.StatusAnzeigeBeenden();
