@@ -23,10 +23,10 @@ namespace GalmeVio.Filter.Artikel.Export
     public abstract class NcExportFilterArtikelController : NcExportFilterController, NiArtikelExportFilter
     {
         /// <summary>
-        /// True while a transfer is queued, so the fetch task's finally does not end the operation
-        /// before the transfer runs.
+        /// Fetch and transfer tasks of the current run that have not finished, so the operation
+        /// ends once, when the last of them is done.
         /// </summary>
-        private bool mUebertragungGestartet = false;
+        private int mOffeneSchritte;
         /// <summary>
         /// Filled once in FreifelderFuellen; stays null until Initialisierung has run.
         /// </summary>
@@ -199,8 +199,8 @@ namespace GalmeVio.Filter.Artikel.Export
 
             NiTaskGroup tTaskGroup = null;
             // Reset so that a fetch with no following transfer ends the operation in its own
-            // finally block.
-            mUebertragungGestartet = false;
+            // finally block; the fetch itself counts as one open step.
+            mOffeneSchritte = 1;
             if (Automatisiert)
             {
                 tTaskGroup = AutomatischeFilterTaskGroup;
@@ -233,9 +233,9 @@ namespace GalmeVio.Filter.Artikel.Export
                 finally
                 {
                     // In automated mode the model event queues the transfer during the fetch,
-                    // which sets mUebertragungGestartet; then the transfer task ends the operation
-                    // instead.
-                    if (!mUebertragungGestartet)
+                    // which counts it in mOffeneSchritte; then the last transfer task ends the
+                    // operation instead.
+                    if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
                     {
                         VorgangBeendet();
                     }
@@ -262,7 +262,7 @@ namespace GalmeVio.Filter.Artikel.Export
             NiTaskGroup tTaskGroup = null;
             // Set before queueing so a fetch task still finishing sees the transfer pending and
             // does not end the operation.
-            mUebertragungGestartet = true;
+            System.Threading.Interlocked.Increment(ref mOffeneSchritte);
             if (Automatisiert)
             {
                 tTaskGroup = AutomatischeFilterTaskGroup;
@@ -290,10 +290,11 @@ namespace GalmeVio.Filter.Artikel.Export
                 }
                 finally
                 {
-                    // Cleared in finally so the next fetch starts from a consistent state even if
-                    // the import threw.
-                    mUebertragungGestartet = false;
-                    VorgangBeendet();
+                    // Counted down in finally so the operation ends even if the import threw.
+                    if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
+                    {
+                        VorgangBeendet();
+                    }
                     LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     ImportFilterItem.FortschrittsMeldung -= StatusGeaendert;
                     if (View != null)

@@ -35,10 +35,10 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
     public abstract class NcExportUpdateFilterArtikelController : NcExportFilterController, NiArtikelExportUpdateFilter
         {
         /// <summary>
-        /// True between the start of a transfer and its end, so the fetch task's finally does not
-        /// report the process finished while a transfer it triggered is still pending.
+        /// Fetch and transfer tasks of the current run that have not finished, so the process is
+        /// reported finished once, when the last of them is done.
         /// </summary>
-        private bool mUebertragungGestartet;
+        private int mOffeneSchritte;
 
         public virtual List<NiHersteller> Hersteller
             {
@@ -114,7 +114,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
         public void ArtikelAbrufen( Dictionary<string, string> pFilterwerte )
             {
             NiTaskGroup taskGroup = null;
-            mUebertragungGestartet = false;
+            mOffeneSchritte = 1;
 
             if( Automatisiert )
                 {
@@ -160,7 +160,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
                     {
                     // In automated mode the model event may already have queued a transfer, which
                     // then reports the end itself.
-                    if( !mUebertragungGestartet )
+                    if( Interlocked.Decrement( ref mOffeneSchritte ) <= 0 )
                         {
                         VorgangBeendet();
                         }
@@ -183,7 +183,7 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
             NiTaskGroup taskGroup = null;
             // Set before queuing, so a fetch task still finishing sees a pending transfer and does
             // not report the end twice.
-            mUebertragungGestartet = true;
+            Interlocked.Increment( ref mOffeneSchritte );
 
             if( Automatisiert )
                 {
@@ -217,8 +217,10 @@ namespace GalmeVio.Filter.Artikel.ExportUpdate
                     }
                 finally
                     {
-                    mUebertragungGestartet = false;
-                    VorgangBeendet();
+                    if( Interlocked.Decrement( ref mOffeneSchritte ) <= 0 )
+                        {
+                        VorgangBeendet();
+                        }
 
                     LoggingGruppeAbschliessen( NeVorgangStatus.UebertragenBeendet );
                     ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung( StatusGeaendert );

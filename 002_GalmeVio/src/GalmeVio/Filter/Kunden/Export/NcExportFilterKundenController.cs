@@ -26,10 +26,10 @@ namespace GalmeVio.Filter.Kunden.Export
         #region Felder
 
         /// <summary>
-        /// True from queueing a transfer until it ends, so the fetch task knows the transfer will
-        /// end the process.
+        /// Fetch and transfer tasks of the current run that have not finished; the task that brings
+        /// it to zero ends the process, so it ends once and only after the last queued transfer.
         /// </summary>
-        private Boolean mUebertragungGestartet;
+        private Int32 mOffeneSchritte;
 
         #endregion
 
@@ -77,9 +77,9 @@ namespace GalmeVio.Filter.Kunden.Export
         protected virtual void KundenAbrufen(Dictionary<String, String> pFilterwerte)
         {
             NiTaskGroup lTaskGroup = null;
-            // Reset before queueing so a stale flag from an earlier transfer cannot keep this
-            // fetch from ending the process.
-            mUebertragungGestartet = false;
+            // Reset before queueing so a stale count from an earlier transfer cannot keep this
+            // fetch from ending the process; the fetch itself counts as one open step.
+            mOffeneSchritte = 1;
             if (Automatisiert)
             {
                 lTaskGroup = AutomatischeFilterTaskGroup;
@@ -119,9 +119,9 @@ namespace GalmeVio.Filter.Kunden.Export
                     }
                     finally
                     {
-                        // A transfer queued during the fetch ends the process itself, so ending
-                        // here would end it twice.
-                        if (!mUebertragungGestartet)
+                        // A transfer queued during the fetch and still open ends the process
+                        // itself, so ending here would end it twice.
+                        if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
                         {
                             this.VorgangBeendet();
                         }
@@ -145,7 +145,7 @@ namespace GalmeVio.Filter.Kunden.Export
             NiTaskGroup lTaskGroup = null;
             // Set on the caller's thread before queueing, so the fetch task that raised the batch
             // sees it in its finally block.
-            mUebertragungGestartet = true;
+            System.Threading.Interlocked.Increment(ref mOffeneSchritte);
             if (Automatisiert)
             {
                 lTaskGroup = AutomatischeFilterTaskGroup;
@@ -181,8 +181,10 @@ namespace GalmeVio.Filter.Kunden.Export
                 }
                 finally
                 {
-                    mUebertragungGestartet = false;
-                    this.VorgangBeendet();
+                    if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
+                    {
+                        this.VorgangBeendet();
+                    }
                     LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(StatusGeaendert);
                     if (View != null)

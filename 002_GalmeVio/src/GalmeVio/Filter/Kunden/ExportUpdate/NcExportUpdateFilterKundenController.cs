@@ -24,10 +24,10 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
         #region Felder
 
         /// <summary>
-        /// True from the moment a transfer is queued until its task finishes; the fetch task checks
-        /// it so the process is not ended twice.
+        /// Fetch and transfer tasks of the current run that have not finished; the task that brings
+        /// it to zero ends the process, so it ends once and only after the last queued transfer.
         /// </summary>
-        private Boolean mUebertragungGestartet;
+        private Int32 mOffeneSchritte;
 
         #endregion
 
@@ -81,9 +81,9 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
         {
             NiTaskGroup lTaskGroup = null;
 
-            // Cleared before queueing so a transfer left over from an earlier run cannot suppress
-            // ending this one.
-            mUebertragungGestartet = false;
+            // Reset before queueing so a transfer left over from an earlier run cannot suppress
+            // ending this one; the fetch itself counts as one open step.
+            mOffeneSchritte = 1;
 
             if (Automatisiert)
             {
@@ -127,8 +127,8 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
                     finally
                     {
                         // When the model raised its batch event during the fetch, a transfer task
-                        // is already queued and that task ends the process instead.
-                        if(!mUebertragungGestartet)
+                        // may still be open and the last one ends the process instead.
+                        if(System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
                         {
                             this.VorgangBeendet();
                         }
@@ -151,9 +151,9 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
         protected void KundenUebertragen(List<NiToKunde> pKundeTos)
         {
             NiTaskGroup lTaskGroup = null;
-            // Set before queueing, on the calling thread, so the fetch task's finally block sees
+            // Counted before queueing, on the calling thread, so the fetch task's finally block sees
             // it even when the transfer has not started yet.
-            mUebertragungGestartet = true;
+            System.Threading.Interlocked.Increment(ref mOffeneSchritte);
             if (Automatisiert)
             {
                 lTaskGroup = AutomatischeFilterTaskGroup;
@@ -186,10 +186,12 @@ namespace GalmeVio.Filter.Kunden.ExportUpdate
                 }
                 finally
                 {
-                    // Always runs, so the process is ended and the progress handler detached even
-                    // when the update throws.
-                    mUebertragungGestartet = false;
-                    this.VorgangBeendet();
+                    // Always runs, so the last open step ends the process and the progress handler
+                    // is detached even when the update throws.
+                    if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
+                    {
+                        this.VorgangBeendet();
+                    }
                     this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(StatusGeaendert);
                     if (View != null)
                     {

@@ -34,10 +34,10 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
         #region Member-Variablen
 
         /// <summary>
-        /// Set when a transfer task is queued, so the fetch task's finally block leaves ending the
-        /// Vorgang to the transfer task.
+        /// Fetch and transfer tasks of the current run that have not finished; the task that brings
+        /// it to zero ends the Vorgang.
         /// </summary>
-        private bool mUebertragungGestartet = false;
+        private int mOffeneSchritte;
 
         #endregion
 
@@ -203,8 +203,8 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
         {
             NiTaskGroup lTaskGroup = null;
             // Cleared before fetching; if the fetch ends without a transfer, this task's finally
-            // block ends the Vorgang.
-            this.mUebertragungGestartet = false;
+            // block ends the Vorgang. The fetch itself counts as one open step.
+            this.mOffeneSchritte = 1;
             if (this.Automatisiert == true)
                 lTaskGroup = NcExportFilterController.AutomatischeFilterTaskGroup;
             else
@@ -244,7 +244,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                 {
                     // In automated mode the fetch handler may already have queued a transfer,
                     // which then ends the Vorgang itself.
-                    if (this.mUebertragungGestartet == false)
+                    if (System.Threading.Interlocked.Decrement(ref this.mOffeneSchritte) <= 0)
                         this.VorgangBeendet();
                     //Logging-Gruppe abschließen
                     this.LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
@@ -269,7 +269,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
             NiTaskGroup lTaskGroup = null;
             // Set before queuing, so a fetch task still running sees it in its finally block and
             // does not end the Vorgang.
-            this.mUebertragungGestartet = true;
+            System.Threading.Interlocked.Increment(ref this.mOffeneSchritte);
             if (this.Automatisiert == true)
                 lTaskGroup = NcExportFilterController.AutomatischeFilterTaskGroup;
             else
@@ -294,9 +294,9 @@ namespace GalmeVio.Framework.Filter.Bestellungen.Export
                 }
                 finally
                 {
-                    // Reset first so that a later fetch starts in a clean state.
-                    this.mUebertragungGestartet = false;
-                    this.VorgangBeendet();
+                    // The last open step ends the Vorgang.
+                    if (System.Threading.Interlocked.Decrement(ref this.mOffeneSchritte) <= 0)
+                        this.VorgangBeendet();
                     //Logging-Gruppe abschließen
                     this.LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
                     this.ImportFilterItem.FortschrittsMeldung -= this.StatusGeaendert;

@@ -27,10 +27,10 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
       #region Attribute
 
       /// <summary>
-      /// True while an Übertragen task is queued, so the Abrufen task leaves VorgangBeendet to that
-      /// task.
+      /// Abrufen and Übertragen tasks of the current run that have not finished; the task that
+      /// brings it to zero calls VorgangBeendet.
       /// </summary>
-      private Boolean mUebertragungGestartet;
+      private Int32 mOffeneSchritte;
 
       #endregion
 
@@ -166,8 +166,8 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
       {
          NiTaskGroup lFilterTaskGroup = null;
          // Reset before queuing so a fetch that yields no transfer ends the process in its own
-         // finally block.
-         mUebertragungGestartet = false;
+         // finally block; the fetch itself counts as one open step.
+         mOffeneSchritte = 1;
 
          if (Automatisiert)
             lFilterTaskGroup = AutomatischeFilterTaskGroup;
@@ -202,9 +202,9 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
             }
             finally
             {
-               // In automated mode the model's event has already queued the transfer and set the
-               // flag, so ending here would close the process too early.
-               if (!mUebertragungGestartet)
+               // In automated mode the model's event has already queued the transfer and counted
+               // it, so ending here while it is open would close the process too early.
+               if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
                   VorgangBeendet();
 
                LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
@@ -227,7 +227,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
          NiTaskGroup lFilterTaskGroup = null;
          // Set before queuing so a fetch task still running its finally block does not call
          // VorgangBeendet.
-         mUebertragungGestartet = true;
+         System.Threading.Interlocked.Increment(ref mOffeneSchritte);
 
          if (Automatisiert)
             lFilterTaskGroup = AutomatischeFilterTaskGroup;
@@ -251,9 +251,9 @@ namespace GalmeVio.Framework.Filter.Bestellungen.ExportUpdate
             }
             finally
             {
-               // Cleared so the next fetch starts from a known state, whatever the update did.
-               mUebertragungGestartet = false;
-               VorgangBeendet();
+               // Counted down whatever the update did; the last open step ends the process.
+               if (System.Threading.Interlocked.Decrement(ref mOffeneSchritte) <= 0)
+                  VorgangBeendet();
 
                LoggingGruppeAbschliessen(NeVorgangStatus.UebertragenBeendet);
 
