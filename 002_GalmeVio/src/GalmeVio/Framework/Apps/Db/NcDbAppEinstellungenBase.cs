@@ -46,8 +46,8 @@ namespace GalmeVio.Framework.Apps.Db
             get
             {
                 // The name comes out as "<Prefix>AppEinstellungen AS AppEinstellungen", which
-                // keeps the unprefixed alias valid for ALLE_SPALTEN. Update and Insert use
-                // mTABLE_NAME, so the prefix never reaches them.
+                // keeps the unprefixed alias valid for ALLE_SPALTEN. Update and Insert use the
+                // prefix with mTABLE_NAME, without the alias.
                 return string.Format("{0}{1} AS {1}", mTABLE_NAME_PREFIX, mTABLE_NAME);
             }
             set { mTABLE_NAME = value; }
@@ -214,14 +214,13 @@ namespace GalmeVio.Framework.Apps.Db
             if (pCustomFields != null)
             {
                 // Builds, for example, "SELECT <alle Spalten> , AppEinstellungen.Foo  FROM
-                // AppEinstellungen". This skips TABLE_NAME, so the prefix is ignored. Column names
-                // go into the SQL text unquoted.
+                // AppEinstellungen AS AppEinstellungen". Column names go into the SQL text unquoted.
                 String moeglicheSpalten = String.Format("SELECT {0} ", ALLE_SPALTEN);
                 foreach (String vSpalte in pCustomFields)
                 {
                     moeglicheSpalten = String.Format("{0}, AppEinstellungen.{1} ", moeglicheSpalten, vSpalte);
                 }
-                moeglicheSpalten = String.Format("{0} FROM AppEinstellungen", moeglicheSpalten);
+                moeglicheSpalten = String.Format("{0} FROM {1}", moeglicheSpalten, TABLE_NAME);
                 return Select(moeglicheSpalten, null, pCustomFields);
 
             }
@@ -258,7 +257,7 @@ namespace GalmeVio.Framework.Apps.Db
             // field comparisons below throw on null.
             if (!pDo.Modified) return pDo;
             NcDoAppEinstellungen vOriginalDo = (NcDoAppEinstellungen)pDo.OriginalValues;
-            String sql = String.Format("UPDATE {0} SET ", mTABLE_NAME);
+            String sql = String.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
 
             // Only non-null fields that differ from the original are written, so setting a field
@@ -266,8 +265,8 @@ namespace GalmeVio.Framework.Apps.Db
             if (pDo.ID != null && !pDo.ID.Equals(vOriginalDo.ID))
             {
                 // The extra format argument is ignored. The value travels only as a parameter.
-                sql = String.Format("{0} ID=@ID, ", sql, pDo.ID);
-                mSQLInterface.ParameterHinzufuegen("@ID", pDo.ID);
+                sql = String.Format("{0} ID=@ID_Neu, ", sql, pDo.ID);
+                mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
             }
 
             if (pDo.AppID != null && !pDo.AppID.Equals(vOriginalDo.AppID))
@@ -329,8 +328,8 @@ namespace GalmeVio.Framework.Apps.Db
 
             mSQLInterface.SQLAnweisung = sql;
 
-            // The WHERE parameters are added after the SET parameters. A SET on ID and the WHERE
-            // both use "@ID", so both are added under the same name.
+            // The WHERE parameters are added after the SET parameters. A SET on ID uses "@ID_Neu",
+            // so it does not clash with the WHERE "@ID".
             if (pParameter != null)
             {
                 foreach (KeyValuePair<String, object> vPar in pParameter)
@@ -388,7 +387,7 @@ namespace GalmeVio.Framework.Apps.Db
         {
             // ID is left out, so the database is expected to assign it. The new ID is not read
             // back into pDo.
-            mSQLInterface.SQLAnweisung = String.Format("INSERT INTO {0} (  AppID, Modul, Variable, Instanz, Schluessel, Wert ", mTABLE_NAME);
+            mSQLInterface.SQLAnweisung = String.Format("INSERT INTO {0}{1} (  AppID, Modul, Variable, Instanz, Schluessel, Wert ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
             if (pDo.CustomFields != null)
             {

@@ -220,7 +220,7 @@ namespace GalmeVio.Framework.Apps.Db
          // OriginalValues must be set here, since it is dereferenced for every non-null field.
          NcDoWidgetContainer lOriginalDo = (NcDoWidgetContainer)pDo.OriginalValues;
 
-         string lSQLUpdate = string.Format("UPDATE {0} SET ", mTABLE_NAME);
+         string lSQLUpdate = string.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
          if (pDo.ID != null)
             {
@@ -324,7 +324,7 @@ namespace GalmeVio.Framework.Apps.Db
       public virtual NcDoWidgetContainer Insert(NcDoWidgetContainer pDo)
          {
 
-         mSQLInterface.SQLAnweisung = string.Format("INSERT INTO {0} (  VorgangsID, Modul ", mTABLE_NAME);
+         mSQLInterface.SQLAnweisung = string.Format("INSERT INTO {0}{1} (  VorgangsID, Modul ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
          if (pDo.CustomFields != null)
             {
