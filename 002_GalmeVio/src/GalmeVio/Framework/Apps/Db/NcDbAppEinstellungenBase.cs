@@ -253,8 +253,8 @@ namespace GalmeVio.Framework.Apps.Db
         /// <returns>Gespeichertes Do</returns>
         public virtual NcDoAppEinstellungen Update(NcDoAppEinstellungen pDo, String pWhereBedingung, IDictionary<String, object> pParameter)
         {
-            // Only objects flagged as Modified are written. OriginalValues must be set, or the
-            // field comparisons below throw on null.
+            // Only objects flagged as Modified are written. Without OriginalValues every non-null
+            // field but ID is written.
             if (!pDo.Modified) return pDo;
             NcDoAppEinstellungen vOriginalDo = (NcDoAppEinstellungen)pDo.OriginalValues;
             String sql = String.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
@@ -262,44 +262,44 @@ namespace GalmeVio.Framework.Apps.Db
 
             // Only non-null fields that differ from the original are written, so setting a field
             // back to null never reaches the database.
-            if (pDo.ID != null && !pDo.ID.Equals(vOriginalDo.ID))
+            if (pDo.ID != null && vOriginalDo != null && !pDo.ID.Equals(vOriginalDo.ID))
             {
                 // The extra format argument is ignored. The value travels only as a parameter.
                 sql = String.Format("{0} ID=@ID_Neu, ", sql, pDo.ID);
                 mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
             }
 
-            if (pDo.AppID != null && !pDo.AppID.Equals(vOriginalDo.AppID))
+            if (pDo.AppID != null && (vOriginalDo == null || !pDo.AppID.Equals(vOriginalDo.AppID)))
             {
                 sql = String.Format("{0} AppID=@AppID, ", sql, pDo.AppID);
                 mSQLInterface.ParameterHinzufuegen("@AppID", pDo.AppID);
             }
    
-            if (pDo.Modul != null && !pDo.Modul.Equals(vOriginalDo.Modul))
+            if (pDo.Modul != null && (vOriginalDo == null || !pDo.Modul.Equals(vOriginalDo.Modul)))
             {
                 sql = String.Format("{0} Modul=@Modul, ", sql, pDo.Modul);
                 mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
             }
 
-            if (pDo.Variable != null && !pDo.Variable.Equals(vOriginalDo.Variable))
+            if (pDo.Variable != null && (vOriginalDo == null || !pDo.Variable.Equals(vOriginalDo.Variable)))
             {
                 sql = String.Format("{0} Variable=@Variable, ", sql, pDo.Variable);
                 mSQLInterface.ParameterHinzufuegen("@Variable", pDo.Variable);
             }
 
-            if (pDo.Instanz != null && !pDo.Instanz.Equals(vOriginalDo.Instanz))
+            if (pDo.Instanz != null && (vOriginalDo == null || !pDo.Instanz.Equals(vOriginalDo.Instanz)))
             {
                 sql = String.Format("{0} Instanz=@Instanz, ", sql, pDo.Instanz);
                 mSQLInterface.ParameterHinzufuegen("@Instanz", pDo.Instanz);
             }
 
-            if (pDo.Schluessel != null && !pDo.Schluessel.Equals(vOriginalDo.Schluessel))
+            if (pDo.Schluessel != null && (vOriginalDo == null || !pDo.Schluessel.Equals(vOriginalDo.Schluessel)))
             {
                 sql = String.Format("{0} Schluessel=@Schluessel, ", sql, pDo.Schluessel);
                 mSQLInterface.ParameterHinzufuegen("@Schluessel", pDo.Schluessel);
             }
 
-            if (pDo.Wert != null && !pDo.Wert.Equals(vOriginalDo.Wert))
+            if (pDo.Wert != null && (vOriginalDo == null || !pDo.Wert.Equals(vOriginalDo.Wert)))
             {
                 sql = String.Format("{0} Wert=@Wert, ", sql, pDo.Wert);
                 mSQLInterface.ParameterHinzufuegen("@Wert", pDo.Wert);
@@ -353,8 +353,7 @@ namespace GalmeVio.Framework.Apps.Db
         /// <returns>Gespeichertes Do</returns>
         public virtual NcDoAppEinstellungen Update(NcDoAppEinstellungen pDo)
         {
-            // Without OriginalValues the object itself supplies the key. In that case Update(pDo,
-            // ...) would still fail when it reads OriginalValues.
+            // Without OriginalValues the object itself supplies the key.
             String whereBedingung = " WHERE ";
             IDictionary<String, object> vVarparam = new Dictionary<String, object>();
 

@@ -255,8 +255,7 @@ namespace GalmeVio.Framework.Apps.Db
         /// <returns>Gespeichertes Do</returns>
         public virtual NcDoApps Update(NcDoApps pDo, String pWhereBedingung, IDictionary<String, object> pParameter)
         {
-            // Requires OriginalValues to be set once Modified is true, or the comparisons
-            // dereference null.
+            // Without OriginalValues every non-null field but ID is written.
             if (!pDo.Modified) return pDo;
             NcDoApps vOriginalDo = (NcDoApps)pDo.OriginalValues;
             String sql = String.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
@@ -264,49 +263,49 @@ namespace GalmeVio.Framework.Apps.Db
 
             // Fields that are null, or equal to the original, are skipped. Setting a value to null
             // cannot be saved this way.
-            if (pDo.ID != null && !pDo.ID.Equals(vOriginalDo.ID))
+            if (pDo.ID != null && vOriginalDo != null && !pDo.ID.Equals(vOriginalDo.ID))
             {
                 sql = String.Format("{0} ID=@ID_Neu, ", sql, pDo.ID);
                 mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
             }
 
-            if (pDo.Bezeichnung != null && !pDo.Bezeichnung.Equals(vOriginalDo.Bezeichnung))
+            if (pDo.Bezeichnung != null && (vOriginalDo == null || !pDo.Bezeichnung.Equals(vOriginalDo.Bezeichnung)))
             {
                 sql = String.Format("{0} Bezeichnung=@Bezeichnung, ", sql, pDo.Bezeichnung);
                 mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
             }
 
-            if (pDo.Typ != null && !pDo.Typ.Equals(vOriginalDo.Typ))
+            if (pDo.Typ != null && (vOriginalDo == null || !pDo.Typ.Equals(vOriginalDo.Typ)))
             {
                 sql = String.Format("{0} Typ=@Typ, ", sql, pDo.Typ);
                 mSQLInterface.ParameterHinzufuegen("@Typ", pDo.Typ);
             }
 
-            if (pDo.WidgetContainerSeitenID != null && !pDo.WidgetContainerSeitenID.Equals(vOriginalDo.WidgetContainerSeitenID))
+            if (pDo.WidgetContainerSeitenID != null && (vOriginalDo == null || !pDo.WidgetContainerSeitenID.Equals(vOriginalDo.WidgetContainerSeitenID)))
             {
                 sql = String.Format("{0} WidgetContainerSeitenID=@WidgetContainerSeitenID, ", sql, pDo.WidgetContainerSeitenID);
                 mSQLInterface.ParameterHinzufuegen("@WidgetContainerSeitenID", pDo.WidgetContainerSeitenID);
             }
 
-            if (pDo.X != null && !pDo.X.Equals(vOriginalDo.X))
+            if (pDo.X != null && (vOriginalDo == null || !pDo.X.Equals(vOriginalDo.X)))
             {
                 sql = String.Format("{0} X=@X, ", sql, pDo.X);
                 mSQLInterface.ParameterHinzufuegen("@X", pDo.X);
             }
 
-            if (pDo.Y != null && !pDo.Y.Equals(vOriginalDo.Y))
+            if (pDo.Y != null && (vOriginalDo == null || !pDo.Y.Equals(vOriginalDo.Y)))
             {
                 sql = String.Format("{0} Y=@Y, ", sql, pDo.Y);
                 mSQLInterface.ParameterHinzufuegen("@Y", pDo.Y);
             }
 
-            if (pDo.Hoehe != null && !pDo.Hoehe.Equals(vOriginalDo.Hoehe))
+            if (pDo.Hoehe != null && (vOriginalDo == null || !pDo.Hoehe.Equals(vOriginalDo.Hoehe)))
             {
                 sql = String.Format("{0} Hoehe=@Hoehe, ", sql, pDo.Hoehe);
                 mSQLInterface.ParameterHinzufuegen("@Hoehe", pDo.Hoehe);
             }
 
-            if (pDo.Breite != null && !pDo.Breite.Equals(vOriginalDo.Breite))
+            if (pDo.Breite != null && (vOriginalDo == null || !pDo.Breite.Equals(vOriginalDo.Breite)))
             {
                 sql = String.Format("{0} Breite=@Breite, ", sql, pDo.Breite);
                 mSQLInterface.ParameterHinzufuegen("@Breite", pDo.Breite);

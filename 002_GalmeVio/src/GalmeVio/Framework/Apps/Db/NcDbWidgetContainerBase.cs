@@ -179,7 +179,7 @@ namespace GalmeVio.Framework.Apps.Db
                {
                lCustomField = string.Format("{0}, WidgetContainer.{1} ", lCustomField, lField);
                }
-            lCustomField = string.Format("{0} FROM WidgetContainer", lCustomField);
+            lCustomField = string.Format("{0} FROM {1}", lCustomField, TABLE_NAME);
 
             return this.Select(lCustomField, null, pCustomFields);
             } else
@@ -217,22 +217,22 @@ namespace GalmeVio.Framework.Apps.Db
             return pDo;
             }
 
-         // OriginalValues must be set here, since it is dereferenced for every non-null field.
+         // Without OriginalValues every non-null field but ID is written.
          NcDoWidgetContainer lOriginalDo = (NcDoWidgetContainer)pDo.OriginalValues;
 
          string lSQLUpdate = string.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
          if (pDo.ID != null)
             {
-            if (!(pDo.ID.Equals(lOriginalDo.ID)))
+            if (lOriginalDo != null && !(pDo.ID.Equals(lOriginalDo.ID)))
                {
-               lSQLUpdate = string.Format("{0} ID=@ID, ", lSQLUpdate, pDo.ID);
-               mSQLInterface.ParameterHinzufuegen("@ID", pDo.ID);
+               lSQLUpdate = string.Format("{0} ID=@Set_ID, ", lSQLUpdate, pDo.ID);
+               mSQLInterface.ParameterHinzufuegen("@Set_ID", pDo.ID);
                }
             }
          if (pDo.VorgangsID != null)
             {
-            if (!(pDo.VorgangsID.Equals(lOriginalDo.VorgangsID)))
+            if (lOriginalDo == null || !(pDo.VorgangsID.Equals(lOriginalDo.VorgangsID)))
                {
                lSQLUpdate = string.Format("{0} VorgangsID=@VorgangsID, ", lSQLUpdate, pDo.VorgangsID);
                mSQLInterface.ParameterHinzufuegen("@VorgangsID", pDo.VorgangsID);
@@ -240,7 +240,7 @@ namespace GalmeVio.Framework.Apps.Db
             }
          if (pDo.Modul != null)
             {
-            if (!(pDo.Modul.Equals(lOriginalDo.Modul)))
+            if (lOriginalDo == null || !(pDo.Modul.Equals(lOriginalDo.Modul)))
                {
                lSQLUpdate = string.Format("{0} Modul=@Modul, ", lSQLUpdate, pDo.Modul);
                mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
