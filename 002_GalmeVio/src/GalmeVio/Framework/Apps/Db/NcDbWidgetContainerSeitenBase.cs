@@ -187,7 +187,7 @@ namespace GalmeVio.Framework.Apps.Db
                {
                lCustomField = string.Format("{0}, WidgetContainerSeiten.{1} ", lCustomField, lField);
                }
-            lCustomField = string.Format("{0} FROM WidgetContainerSeiten", lCustomField);
+            lCustomField = string.Format("{0} FROM {1}", lCustomField, TABLE_NAME);
 
             return this.Select(lCustomField, null, pCustomFields);
             } else
@@ -223,23 +223,22 @@ namespace GalmeVio.Framework.Apps.Db
             return pDo;
             }
 
-         // OriginalValues is dereferenced for each non-null field, so it has to be present once
-         // the object is modified.
+         // Without OriginalValues every non-null field but ID is written.
          NcDoWidgetContainerSeiten lOriginalDo = (NcDoWidgetContainerSeiten)pDo.OriginalValues;
 
-         string lSQLUpdate = string.Format("UPDATE {0} SET ", mTABLE_NAME);
+         string lSQLUpdate = string.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
          if (pDo.ID != null)
             {
-            if (!(pDo.ID.Equals(lOriginalDo.ID)))
+            if (lOriginalDo != null && !(pDo.ID.Equals(lOriginalDo.ID)))
                {
-               lSQLUpdate = string.Format("{0} ID=@ID, ", lSQLUpdate, pDo.ID);
-               mSQLInterface.ParameterHinzufuegen("@ID", pDo.ID);
+               lSQLUpdate = string.Format("{0} ID=@NEUE_ID, ", lSQLUpdate, pDo.ID);
+               mSQLInterface.ParameterHinzufuegen("@NEUE_ID", pDo.ID);
                }
             }
          if (pDo.WidgetContainerID != null)
             {
-            if (!(pDo.WidgetContainerID.Equals(lOriginalDo.WidgetContainerID)))
+            if (lOriginalDo == null || !(pDo.WidgetContainerID.Equals(lOriginalDo.WidgetContainerID)))
                {
                lSQLUpdate = string.Format("{0} WidgetContainerID=@WidgetContainerID, ", lSQLUpdate, pDo.WidgetContainerID);
                mSQLInterface.ParameterHinzufuegen("@WidgetContainerID", pDo.WidgetContainerID);
@@ -247,7 +246,7 @@ namespace GalmeVio.Framework.Apps.Db
             }
          if (pDo.Bezeichnung != null)
             {
-            if (!(pDo.Bezeichnung.Equals(lOriginalDo.Bezeichnung)))
+            if (lOriginalDo == null || !(pDo.Bezeichnung.Equals(lOriginalDo.Bezeichnung)))
                {
                lSQLUpdate = string.Format("{0} Bezeichnung=@Bezeichnung, ", lSQLUpdate, pDo.Bezeichnung);
                mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
@@ -255,7 +254,7 @@ namespace GalmeVio.Framework.Apps.Db
             }
          if (pDo.Position != null)
             {
-            if (!(pDo.Position.Equals(lOriginalDo.Position)))
+            if (lOriginalDo == null || !(pDo.Position.Equals(lOriginalDo.Position)))
                {
                lSQLUpdate = string.Format("{0} Position=@Position, ", lSQLUpdate, pDo.Position);
                mSQLInterface.ParameterHinzufuegen("@Position", pDo.Position);
@@ -339,7 +338,7 @@ namespace GalmeVio.Framework.Apps.Db
       public virtual NcDoWidgetContainerSeiten Insert(NcDoWidgetContainerSeiten pDo)
          {
 
-         mSQLInterface.SQLAnweisung = string.Format("INSERT INTO {0} (  WidgetContainerID, Bezeichnung, Position ", mTABLE_NAME);
+         mSQLInterface.SQLAnweisung = string.Format("INSERT INTO {0}{1} (  WidgetContainerID, Bezeichnung, Position ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
          if (pDo.CustomFields != null)
             {
