@@ -96,7 +96,14 @@ namespace GalmeVio.Framework.Apps.News
         void Timer_Tick(object sender, System.EventArgs e)
         {
             mTimer.Interval = new System.TimeSpan(0, 0, 0, 30);
-            NewsAbrufen();
+            try
+            {
+                NewsAbrufen();
+            }
+            catch (Exception)
+            {
+                // The next tick tries again.
+            }
         }
         #endregion Private Methoden
         private void NewsAbrufen()
