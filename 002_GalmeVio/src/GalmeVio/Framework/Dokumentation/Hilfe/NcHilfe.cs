@@ -288,7 +288,9 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
             { webClient.Proxy = NcEnvironment.Proxy.GetHTTPWebProxy(); }
             string url = NcFile.URLCombine(HilfeUrl + "/", pName);
             var imageStream = webClient.OpenRead(url);
-            Bitmap imageBitmap = new System.Drawing.Bitmap(imageStream);
+            Bitmap imageBitmap;
+            using (Bitmap streamBitmap = new System.Drawing.Bitmap(imageStream))
+            { imageBitmap = new System.Drawing.Bitmap(streamBitmap); }
             imageStream.Flush();
             imageStream.Close();
             mEmbeddedHilfeBilder.Add(pName, imageBitmap);
