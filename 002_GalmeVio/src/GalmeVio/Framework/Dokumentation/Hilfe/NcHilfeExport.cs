@@ -163,22 +163,22 @@ namespace GalmeVio.Framework.Dokumentation.Hilfe
                     transferArtString = "Export";
                 }
                 //Import
-                else if (TextEnthaelt(filterItem.ToString(), vorgang.ImportInterface.InterfaceName))
+                else if (vorgang.ImportInterface != null && TextEnthaelt(filterItem.ToString(), vorgang.ImportInterface.InterfaceName))
                 {
                     interfaceName = vorgang.ImportInterface.InterfaceName;
                     transferArtString = "Import";
                 }
-                else if (TextEnthaelt(filterItem.ToString(), vorgang.ImportInterface.InterfaceBezeichnung))
+                else if (vorgang.ImportInterface != null && TextEnthaelt(filterItem.ToString(), vorgang.ImportInterface.InterfaceBezeichnung))
                 {
                     interfaceName = vorgang.ImportInterface.InterfaceName;
                     transferArtString = "Import";
                 }
-                else if (TextEnthaelt(filterItem.ToString(), vorgang.ImportInterfaceItemGroup.InterfaceItemGroupName))
+                else if (vorgang.ImportInterface != null && vorgang.ImportInterfaceItemGroup != null && TextEnthaelt(filterItem.ToString(), vorgang.ImportInterfaceItemGroup.InterfaceItemGroupName))
                 {
                     interfaceName = vorgang.ImportInterface.InterfaceName;
                     transferArtString = "Import";
                 }
-                else if (TextEnthaelt(filterItem.ToString(), vorgang.ImportInterfaceItemGroup.InterfaceItemGroupBezeichnung))
+                else if (vorgang.ImportInterface != null && vorgang.ImportInterfaceItemGroup != null && TextEnthaelt(filterItem.ToString(), vorgang.ImportInterfaceItemGroup.InterfaceItemGroupBezeichnung))
                 {
                     interfaceName = vorgang.ImportInterface.InterfaceName;
                     transferArtString = "Import";
