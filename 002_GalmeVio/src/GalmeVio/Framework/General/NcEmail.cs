@@ -205,7 +205,7 @@ namespace GalmeVio.Framework.General
                                     lZipStream.PutNextEntry(lZipEntry);
 
                                     //Datei zunächst nach Temp-Verzeichnis kopieren
-                                    string lTempKopierPfad = Path.Combine(NcEnvironment.TempVerzeichnis, new FileInfo(lAnhang).Name);
+                                    string lTempKopierPfad = Path.Combine(NcEnvironment.TempVerzeichnis, Guid.NewGuid().ToString("N") + "_" + new FileInfo(lAnhang).Name);
                                     try
                                     {
                                         File.Copy(lAnhang, lTempKopierPfad, true);

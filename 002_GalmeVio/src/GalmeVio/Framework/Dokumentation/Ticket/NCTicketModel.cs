@@ -261,9 +261,8 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
 					s.PutNextEntry(entry);
 
 					// Each file is copied to the temp folder before reading, and the copy is
-					// deleted in finally even if reading fails. A name clash with another file in
-					// the temp folder overwrites that file.
-					string lCurFileInTempCopyPath = Path.Combine(NcEnvironment.TempVerzeichnis, new FileInfo(lPair.Key).Name);
+					// deleted in finally even if reading fails.
+					string lCurFileInTempCopyPath = Path.Combine(NcEnvironment.TempVerzeichnis, Guid.NewGuid().ToString("N") + "_" + new FileInfo(lPair.Key).Name);
 					try
 					{
 						File.Copy(lPair.Key, lCurFileInTempCopyPath, true);
@@ -338,7 +337,7 @@ namespace GalmeVio.Framework.Dokumentation.Ticket
 
 						s.PutNextEntry(entry);
 
-						string lCurFileInTempCopyPath = Path.Combine(NcEnvironment.TempVerzeichnis, new FileInfo(lKundenDateien).Name);
+						string lCurFileInTempCopyPath = Path.Combine(NcEnvironment.TempVerzeichnis, Guid.NewGuid().ToString("N") + "_" + new FileInfo(lKundenDateien).Name);
 						try
 						{
 							File.Copy(lKundenDateien, lCurFileInTempCopyPath, true);
