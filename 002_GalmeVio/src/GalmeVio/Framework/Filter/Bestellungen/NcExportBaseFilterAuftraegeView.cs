@@ -807,7 +807,7 @@ namespace GalmeVio.Framework.Filter.Bestellungen
         Name = NeToMemberStatus.Gesetzt
       };
 
-      tmpDataGridView.FelderTKHinzufuegen(tmpZusatzGutschrift, new NcToGebuehr(), false);
+      tmpDataGridView.FelderTKHinzufuegen(tmpZusatzGutschrift, new NcToGutschrift(), false);
       List<string> tmpPflichtFelder = new List<string>();
       // These are the initial credit columns, keyed by the block name Gutschrift.
       tmpPflichtFelder.Add("Gutschrift->Bezeichnung");
