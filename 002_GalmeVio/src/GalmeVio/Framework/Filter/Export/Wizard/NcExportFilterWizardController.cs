@@ -18,8 +18,7 @@ namespace GalmeVio.Framework.Filter.Export.Wizard
     /// </param>
     internal NcExportFilterWizardController(NcExportFilterModel pModel)
     {
-      // Any exception during construction is swallowed, so the controller can end up with no model
-      // or view.
+      // Any exception during construction is passed on to the caller.
       try
       {
         //WizardModel erzeugen
@@ -33,6 +32,7 @@ namespace GalmeVio.Framework.Filter.Export.Wizard
       }
       catch (Exception)
       {
+        throw;
       }
     }
   }
