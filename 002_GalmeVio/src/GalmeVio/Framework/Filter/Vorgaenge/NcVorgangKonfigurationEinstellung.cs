@@ -80,6 +80,7 @@ namespace GalmeVio.Framework.Filter.Vorgaenge
         private void cbxQuellInterfaceItems_SelectedIndexChanged(object sender, EventArgs e)
         {
             IconBestimmen(pbQuelle, cbxQuellInterfaceItems);
+            ZielInterfaceBestimmen();
             VorgangNamenBestimmen();
         }
 
@@ -160,10 +161,13 @@ namespace GalmeVio.Framework.Filter.Vorgaenge
                 }
                 foreach (var filterItemGroup in filter.FilterItemGroups)
                 {
-                    // The group is matched by reference to the chosen source item. Only the first
+                    // The group is matched by reference to the chosen source item and must offer an
+                    // export filter of the chosen type. Only the first
                     // matching group in the first matching filter gets the process and its export
                     // step; the found flag stops both loops.
-                    if (filterItemGroup.ExportInterfaceItem == tmpQuellInterfaceItem)
+                    if (filterItemGroup.ExportInterfaceItem == tmpQuellInterfaceItem
+                        && filterItemGroup.VerfuegbareExportFilter != null
+                        && filterItemGroup.VerfuegbareExportFilter.Values.Any(f => f != null && f.VorgangsArt == tmpVorgangsArt))
                     {
                         // The interface and group are taken from the chosen items' own parents,
                         // not from the combo boxes above them.
