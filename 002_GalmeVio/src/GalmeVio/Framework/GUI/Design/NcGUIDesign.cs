@@ -87,22 +87,25 @@ namespace GalmeVio.Framework.GUI.Design
 
 		private void DesignBereichVisibilityChangedEventHandler(object pSender)
 		{
-			// Hiding the log area collapses its panel; showing it again does not expand the panel
-			// here.
-			if (pSender == Logging &&
-				!Logging.Visible)
+			// Hiding the log area collapses its panel; showing it again expands the panel. Visible
+			// also reads false while the panel is collapsed, so the panel is opened before it is asked.
+			if (pSender == Logging)
 			{
-				splitLoggingHauptmenueMitte.Panel2Collapsed = true;
+				splitLoggingHauptmenueMitte.Panel2Collapsed = false;
+				splitLoggingHauptmenueMitte.Panel2Collapsed = !Logging.Visible;
 			}
-			if (pSender == Hauptmenue &&
-				!Hauptmenue.Visible)
+			if (pSender == Hauptmenue)
 			{
-				// Hiding the main menu collapses the left panel; nothing in this handler reopens
-				// it.
-				splitHauptmenueMitte.Panel1Collapsed = true;
+				// Hiding the main menu collapses the left panel; showing it again reopens it.
+				splitHauptmenueMitte.Panel1Collapsed = false;
+				splitHauptmenueMitte.Panel1Collapsed = !Hauptmenue.Visible;
 			}
-			// Only the advertising panel is restored on show; every event from any other area also
-			// expands it, even while the advertising area is hidden.
+			// Every event from any other area also expands the advertising panel, even while the
+			// advertising area is hidden.
+			if (pSender == Werbung)
+			{
+				splitHauptmenueWerbung.Panel2Collapsed = false;
+			}
 			if (pSender == Werbung &&
 				!Werbung.Visible)
 			{
