@@ -113,9 +113,16 @@ namespace GalmeVio.Framework.GUI.Design
             mGroups.Remove(pName);
 
             // Restores the previous selection when it is still present; removing the selected
-            // group leaves the choice to the combo box.
+            // group shows the first remaining group instead.
             if (cbxGroups.Items.Contains(mZuletztSelektierteGroup))
                 cbxGroups.SelectedItem = mZuletztSelektierteGroup;
+            else
+            {
+                pnlControl.Controls.Clear();
+                mZuletztSelektierteGroup = null;
+                if (cbxGroups.Items.Count > 0)
+                    cbxGroups.SelectedIndex = 0;
+            }
 
             if (ControlsGeandertEvent != null)
                 ControlsGeandertEvent();
