@@ -282,8 +282,11 @@ namespace GalmeVio.Framework.GUI.Design
 			}
 
 			pnlPropertyPanel.Controls.Clear();
-			// SelectedItem is null when the selection is cleared, which makes this line throw.
-			pnlPropertyPanel.Controls.Add((lbxPropertyList.SelectedItem as NiDesignControl).VisibleControl);
+			// SelectedItem is null when the selection is cleared; the panel then stays empty.
+			if (lbxPropertyList.SelectedItem is NiDesignControl)
+			{
+				pnlPropertyPanel.Controls.Add((lbxPropertyList.SelectedItem as NiDesignControl).VisibleControl);
+			}
 
 			// Zuletzt selektierter Index für ValueChangedEvent unterdrückung updaten
 			mZuletztSelektierterIndex = lbxPropertyList.SelectedIndex;
@@ -296,8 +299,11 @@ namespace GalmeVio.Framework.GUI.Design
 		{
 			pnlPropertyPanel.Controls.Clear();
 			// Runs when the selected property's control changes and rebuilds the detail panel
-			// without asking to leave; it assumes an item is selected.
-			pnlPropertyPanel.Controls.Add((lbxPropertyList.SelectedItem as NiDesignControl).VisibleControl);
+			// without asking to leave; with no item selected the panel stays empty.
+			if (lbxPropertyList.SelectedItem is NiDesignControl)
+			{
+				pnlPropertyPanel.Controls.Add((lbxPropertyList.SelectedItem as NiDesignControl).VisibleControl);
+			}
 		}
 
 		#endregion
