@@ -634,8 +634,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
             // ID feststellen
             if (pDatensatz.HauptTo != null)
             {
-                // A record without HauptTo leaves ID empty. GetDatensaetzeFromDataSource needs a
-                // numeric ID in every row it reads.
+                // A record without HauptTo leaves ID empty. GetDatensaetzeFromDataSource skips
+                // such rows.
                 pDatenReihe["ID"] = pDatensatz.HauptTo.ID;
             }
 
@@ -724,7 +724,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
                 // checked rows count.
                 if (!this.DatensatzAuswahl || !tmpDataTable.Columns.Contains("DatensatzAuswahl") || Convert.ToBoolean(tmpDataRow["DatensatzAuswahl"]))
                 {
-                    Int64 tmpID = Convert.ToInt64(tmpDataRow["ID"].ToString());
+                    Int64 tmpID = NcCastHelper.ConvertTo<Int64>(tmpDataRow["ID"], -1);
                     // Rows are matched on NcDatensatz.ID. When IDs repeat, the first record wins.
                     NcDatensatz tmpDatensatz = this.mDatensaetze.Where(d => d.ID == tmpID).FirstOrDefault();
 
@@ -746,6 +746,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView
         {
             List<NcDatensatz> tmpDatensaetze = GetDatensaetzeFromDataSource();
             List<C> tmpResults = new List<C>();
+            if (tmpDatensaetze == null) { return tmpResults; }
 
             foreach(NcDatensatz tmpDatensatz in tmpDatensaetze)
             {
