@@ -148,6 +148,9 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.IconListe
             // The row is added only after the columns exist, since CreateCells and the column
             // index lookup depend on them.
             EintragHinzufuegen(pItem);
+
+            // Den ersten Eintrag markieren, sobald seine Reihe existiert
+            if (Eintraege.Count == 1) ListenEintragSelektieren(pItem, false);
         }
 
         /// <summary>
@@ -646,7 +649,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.IconListe
 
                 // Wenn der allererste Eintrag einer ListeEinträge eingefügt wird, soll der erste ListenEintrag markiert werden,
                 // damit es sich wie bei einem GridView verhält
-                if (Eintraege.Count > 0)
+                if (Eintraege.Count > 0 && RowCount > 0)
                     OnCellClick(new DataGridViewCellEventArgs(0, 0));
             }
             catch
