@@ -24,6 +24,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
         private NcLogTreeModel mTreeModel;
         private List<NcListViewItem> mLoggingListViewItems = new List<NcListViewItem>();
         private Object mLock = new object();
+        private Object mListenLock = new object();
 
         ///////////////////////////////////////////////////////////////////////////////
         // Public
@@ -118,7 +119,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
             tmpSubItemNachricht.Text = pLoggingEintrag.Nachricht;
             tmpListViewItem.SubItems.Add(tmpSubItemNachricht);
 
-            mLoggingListViewItems.Add(tmpListViewItem);
+            lock (mListenLock)
+                mLoggingListViewItems.Add(tmpListViewItem);
             #endregion
 
             Boolean tmpSichtbar = EintragSichtbar(tmpListViewItem);
@@ -131,7 +133,9 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
             // and every other stored message is shorter, and no other operation text is at least
             // as long as the new one, the query returns null and the columns are re-measured. A
             // null text on either side makes that half of the test false.
-            NcListViewItem tmpLaengstesSubItemListView = mLoggingListViewItems.Where(l => l.SubItems["Nachricht"] != null && tmpSubItemNachricht.Text != null && l.SubItems["Nachricht"].Text != null && l.SubItems["Nachricht"].Text.Length >= tmpSubItemNachricht.Text.Length && l != tmpListViewItem
+            NcListViewItem tmpLaengstesSubItemListView;
+            lock (mListenLock)
+            tmpLaengstesSubItemListView = mLoggingListViewItems.Where(l => l.SubItems["Nachricht"] != null && tmpSubItemNachricht.Text != null && l.SubItems["Nachricht"].Text != null && l.SubItems["Nachricht"].Text.Length >= tmpSubItemNachricht.Text.Length && l != tmpListViewItem
                                 || l.SubItems["Vorgang"] != null && tmpSubItemVorgang.Text != null && l.SubItems["Vorgang"].Text != null && l.SubItems["Vorgang"].Text.Length >= tmpSubItemVorgang.Text.Length && l != tmpListViewItem).FirstOrDefault();
             if (tmpLaengstesSubItemListView == null)
             {
@@ -280,7 +284,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
             #region Löschen der Einträge
             else if (sender == btnEintraegeLoeschen)
             {
-                mLoggingListViewItems.Clear();
+                lock (mListenLock)
+                    mLoggingListViewItems.Clear();
                 // A new model is created instead of emptying the old one, and it must be handed to
                 // the tree control, or the control would keep showing the old entries.
                 mTreeModel = new NcLogTreeModel();
@@ -519,6 +524,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
         {
             // Erstellen der Aktuell an zuzeigendenden Liste
             List<NcListViewItem> tmpAnzuzeigendeEintraege = new List<NcListViewItem>();
+            lock (mListenLock)
             foreach (NcListViewItem tmpListenEintrag in mLoggingListViewItems)
             {
                 Boolean tmpSichtbar = EintragSichtbar(tmpListenEintrag);
