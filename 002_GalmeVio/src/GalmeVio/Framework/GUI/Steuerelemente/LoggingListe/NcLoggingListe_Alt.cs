@@ -38,12 +38,12 @@ namespace GalmeVio.Framework.GUI.Steuerelemente.LoggingListe
 
         /// <summary>
         /// Builds one list row from a log entry and adds it on the UI thread. The key is the
-        /// timestamp in ticks, so two entries with the same timestamp produce the same key for the
-        /// Add call.
+        /// timestamp in ticks plus a unique suffix, so two entries with the same timestamp still
+        /// produce different keys for the Add call.
         /// </summary>
         private void Logger_NeuerLoggingEintragEvent(NiLoggingEintrag pLoggingEintrag)
         {
-            NcListenEintrag tmpEintrag = icLoggingListe.NeuerListenEintrag(pLoggingEintrag.TimeStamp.Ticks.ToString());
+            NcListenEintrag tmpEintrag = icLoggingListe.NeuerListenEintrag(pLoggingEintrag.TimeStamp.Ticks.ToString() + "_" + Guid.NewGuid().ToString("N"));
 
             switch (pLoggingEintrag.Level)
             {
