@@ -199,9 +199,9 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
 
             if (mPropAdressListe.AdressListe.Contains(((int)NeAdressFeld.Ort).ToString()))
             {
-                if ((pKundeAdresseZiel.Ort != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Ort)) || (pToAdresseQuelle.Ort != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Ort)))
+                if ((pKundeAdresseZiel.Ort != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Ort)) || (pToAdresseQuelle.Ort != null && !string.IsNullOrEmpty(pToAdresseQuelle.Ort)))
                 {
-                    if (pKundeAdresseZiel.Ort.ToLower() != pToAdresseQuelle.Ort.ToLower())
+                    if ((pKundeAdresseZiel.Ort ?? string.Empty).ToLower() != (pToAdresseQuelle.Ort ?? string.Empty).ToLower())
                     {
                         return false;
                     }
@@ -212,7 +212,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             {
                 if ((pKundeAdresseZiel.Strasse != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Strasse)) || (pToAdresseQuelle.Strasse != null && !string.IsNullOrEmpty(pToAdresseQuelle.Strasse)))
                 {
-                    if (pKundeAdresseZiel.Strasse.ToLower() != pToAdresseQuelle.Strasse.ToLower())
+                    if ((pKundeAdresseZiel.Strasse ?? string.Empty).ToLower() != (pToAdresseQuelle.Strasse ?? string.Empty).ToLower())
                     {
                         return false;
                     }
@@ -225,7 +225,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             {
                 if ((pKundeAdresseZiel.Firma != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Firma)) || (pToAdresseQuelle.Firma != null && !string.IsNullOrEmpty(pToAdresseQuelle.Firma)))
                 {
-                    return pKundeAdresseZiel.Firma.ToLower() == pToAdresseQuelle.Firma.ToLower();
+                    return (pKundeAdresseZiel.Firma ?? string.Empty).ToLower() == (pToAdresseQuelle.Firma ?? string.Empty).ToLower();
                 }
             }
 
@@ -233,7 +233,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             {
                 if ((pKundeAdresseZiel.Nachname != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Nachname)) || (pToAdresseQuelle.Nachname != null && !string.IsNullOrEmpty(pToAdresseQuelle.Nachname)))
                 {
-                    if (pKundeAdresseZiel.Nachname.ToLower() != pToAdresseQuelle.Nachname.ToLower())
+                    if ((pKundeAdresseZiel.Nachname ?? string.Empty).ToLower() != (pToAdresseQuelle.Nachname ?? string.Empty).ToLower())
                     {
                         return false;
                     }
@@ -245,7 +245,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             {
                 if ((pKundeAdresseZiel.Vorname != null && !string.IsNullOrEmpty(pKundeAdresseZiel.Vorname)) || (pToAdresseQuelle.Vorname != null && !string.IsNullOrEmpty(pToAdresseQuelle.Vorname)))
                 {
-                    return pKundeAdresseZiel.Vorname.ToLower() == pToAdresseQuelle.Vorname.ToLower();
+                    return (pKundeAdresseZiel.Vorname ?? string.Empty).ToLower() == (pToAdresseQuelle.Vorname ?? string.Empty).ToLower();
                 }
             }
             
