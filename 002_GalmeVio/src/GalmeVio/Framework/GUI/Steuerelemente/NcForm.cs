@@ -264,6 +264,13 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
 		}
 
 
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
 		#region NiHelpControl Member
 
 		[Description("Legt die ID fest unter der die Hilfe gesucht wird."),
