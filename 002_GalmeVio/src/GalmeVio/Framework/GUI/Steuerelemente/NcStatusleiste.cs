@@ -197,9 +197,11 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
                     foreach (NiItemObject subItem in ((NiItem)item).SubItems)
                     {
                         // When iStrip is not a ToolStripDropDownButton, for example a button or
-                        // label reused by name, the cast yields null and the recursive call throws
-                        // on parent.DropDownItems.
-                        AddRealItem(iStrip as ToolStripDropDownButton, subItem);
+                        // label reused by name, it cannot host sub-items and they are skipped.
+                        if (iStrip is ToolStripDropDownButton)
+                        {
+                            AddRealItem(iStrip as ToolStripDropDownButton, subItem);
+                        }
                     }
                 }
 
