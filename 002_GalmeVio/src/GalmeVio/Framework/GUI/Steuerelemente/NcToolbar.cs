@@ -190,8 +190,8 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
         #region GUI-Hilfe
 
         /// <summary>
-        /// Builds one top-level entry. If an entry whose text equals this name already exists, it
-        /// is reused: its sub-items are merged and it gets another Click handler.
+        /// Builds one top-level entry. If an entry whose text equals this name already exists and
+        /// can hold the sub-items, it is reused: its sub-items are merged and it gets another Click handler.
         /// </summary>
         private void AddRealItem(NiItemObject item)
         {
@@ -208,7 +208,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             else if (item is NiProgressBar)
                 // ProgressBar generieren
                 tbi = GenerateRealItem(item, ItemType.ProgressBar);
-            else if (HasSubItemWithName(item.Name))
+            else if (HasSubItemWithName(item.Name) && (GetSubItemWithName(item.Name) is ToolStripDropDownButton || !(item is NiItem) || (item as NiItem).SubItems.Count == 0))
                 // Ggf. (vorhandenes) Subitem zurückliefern
                 tbi = GetSubItemWithName(item.Name);
             else
