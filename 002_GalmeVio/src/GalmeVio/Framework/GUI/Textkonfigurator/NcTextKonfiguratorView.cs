@@ -692,7 +692,7 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator
             pTextNachher = String.Empty;
 
             // If-Then-Else-Block ermitteln
-            Match lIFAttribut = Regex.Match(pText, @"\[if\]\[([^\]]*)\]([^\]]*)\[then\]\[([^\]]*)\]([^\]]*)\[else\]\[([^\]]*)\]", RegexOptions.IgnoreCase);
+            Match lIFAttribut = Regex.Match(pText, @"\[if\]\[([^\]]*)\]([^\]]*)\[then\]\[([^\]]*)\](?:([^\]]*)\[else\]\[([^\]]*)\])?", RegexOptions.IgnoreCase);
 
             // If-Then-Block ermitteln
             if (!lIFAttribut.Success)
