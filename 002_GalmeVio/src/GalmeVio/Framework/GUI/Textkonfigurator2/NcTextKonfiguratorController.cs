@@ -92,6 +92,8 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
             //Erstelle TextKette.
             mView.mErstelleTextKetteEvent -= new ErstelleTextKette(mView_mErstelleTextKetteEvent);
             mView.mErstelleTextKetteEvent += new ErstelleTextKette(mView_mErstelleTextKetteEvent);
+            //leite TextChanged weiter.
+            mView.TextChanged += new EventHandler(TextKonfiguratorView_TextChanged);
 
             //Lade Einstellungen.
             LadeVariablen(pVarListe);
