@@ -103,7 +103,10 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
             string xInhalt = "";
 
             NcTextKette xTKette = this.ErstelleTextKette();
-            xInhalt = xTKette.Serialisieren(); 
+            if (xTKette != null)
+            {
+                xInhalt = xTKette.Serialisieren();
+            }
             return xInhalt;
         }
 
@@ -483,8 +486,8 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
             {
                 // Delete or Backspace only removes a placeholder here when the selection holds
-                // exactly one "#...#" pair and is protected; the attribute list is not changed
-                // here.
+                // exactly one "#...#" pair and is protected; its attribute is removed from the
+                // list as well.
                 if (this.ZeichenZaehlen(this.rtxText.SelectedText, '#') != 2)
                 {
                     return;
@@ -498,6 +501,8 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
                     }
 
                     this.rtxText.SelectionProtected = false;
+                    this.mTextAttributListe.RemoveAt(this.GetVariablenPosition());
+                    this.mVariableNr = -1;
                     this.rtxText.Cut();
                 }
             }
@@ -902,8 +907,13 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
         private void btnLoescheVariable_Click(object sender, EventArgs e)
         {
             this.rtxText.SelectionProtected = false;
+            if (this.ZeichenZaehlen(this.rtxText.SelectedText, '#') == 2)
+            {
+                this.mTextAttributListe.RemoveAt(this.GetVariablenPosition());
+                this.mVariableNr = -1;
+            }
             // Cut removes the selection through the clipboard, so the clipboard contents are
-            // replaced; the attribute list entry stays.
+            // replaced; the attribute list entry is removed above.
             this.rtxText.Cut();
             this.TextChangedEventHandler(sender, e);
         }
@@ -927,9 +937,9 @@ namespace GalmeVio.Framework.GUI.Textkonfigurator2
                 // change is checked against the remaining room, because the old limit is already
                 // counted.
                 int xZeichenLaenge = (int)this.nudZeichenBegrenzung.Value - this.mTextAttributListe[this.mVariableNr].MaximaleAnzahlZeichen;
-                // This works out to the old limit minus 1, so a refused increase also lowers the
-                // stored limit by one below what it was before.
-                int xNeuerZeichenSaveWert = (int)this.nudZeichenBegrenzung.Value - xZeichenLaenge - 1;
+                // This works out to the old limit, so a refused increase restores the stored
+                // limit to what it was before.
+                int xNeuerZeichenSaveWert = (int)this.nudZeichenBegrenzung.Value - xZeichenLaenge;
 
                 // Prüfe, ob der Text die max. Anzahl von Zeichen überschreitet
                 if (!this.PruefeGesamtLaenge(this.mMaxTextLaenge, xZeichenLaenge))
