@@ -224,6 +224,11 @@ namespace GalmeVio.Framework.GUI.Wizard
             // enumeration.
             foreach (KeyValuePair<string, NiWizardDataView> kvp in mWizardZustaendeMitViews.ToDictionary(x => x.Key, x => x.Value))
             {
+                if (kvp.Value == null)
+                {
+                    continue;
+                }
+
                 kvp.Value.StatusErmitteln();
 
                 // Status is nullable, so .Value throws if a view reports no status.
