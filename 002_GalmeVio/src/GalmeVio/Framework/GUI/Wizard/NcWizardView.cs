@@ -287,6 +287,8 @@ namespace GalmeVio.Framework.GUI.Wizard
                 #region Button
                 // Repeats the button logic of the event handler so that direct calls, such as from
                 // ShowLockedDialog, also set Back and Next.
+                MethodInvoker tmpButtonsUndListeAktualisieren = delegate
+                {
                 if (pNeuerWizardZustand.Equals(mModel.ErsterWizardZustand))
                 {
                     btnZurueck.Enabled = false;
@@ -309,6 +311,16 @@ namespace GalmeVio.Framework.GUI.Wizard
                 // Throws if the step list has no entry for the state, so Initialisieren must have
                 // run before switching.
                 this.lstWizardZustaendeListe.ListenEintragSelektieren(this.lstWizardZustaendeListe.Eintraege[pNeuerWizardZustand.ToString()], false);
+                };
+
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(tmpButtonsUndListeAktualisieren);
+                }
+                else
+                {
+                    tmpButtonsUndListeAktualisieren();
+                }
             }
         }
 
@@ -493,7 +505,7 @@ namespace GalmeVio.Framework.GUI.Wizard
             resources.ApplyResources(this.btnFertigstellen, "btnFertigstellen");
             this.btnFertigstellen.Name = "btnFertigstellen";
             this.btnFertigstellen.UseVisualStyleBackColor = true;
-            this.btnFertigstellen.MouseCaptureChanged += new System.EventHandler(this.btnFertigstellen_Click);
+            this.btnFertigstellen.Click += new System.EventHandler(this.btnFertigstellen_Click);
             // 
             // btnZurueck
             // 
@@ -514,7 +526,7 @@ namespace GalmeVio.Framework.GUI.Wizard
             resources.ApplyResources(this.btnWeiter, "btnWeiter");
             this.btnWeiter.Name = "btnWeiter";
             this.btnWeiter.UseVisualStyleBackColor = true;
-            this.btnWeiter.MouseCaptureChanged += new System.EventHandler(this.btnWeiter_Click);
+            this.btnWeiter.Click += new System.EventHandler(this.btnWeiter_Click);
             // 
             // scMenueEinstellungen
             // 
