@@ -28,7 +28,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             {
                 lock (mLock)
                 {
-                    if (!mInitialisiert)
+                    if (!mInitialisiert && mPHPConnector != null)
                     {
                         // The flag is set before the view is added. A later access then returns
                         // the connector without attaching the same view a second time.
@@ -38,10 +38,10 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
 
                         // Controls.Add and the layout properties must run on the thread that
                         // created the view, so calls from other threads are marshalled through
-                        // Invoke.
+                        // BeginInvoke.
                         if (lcControl.InvokeRequired)
                         {
-                            lcControl.Invoke((MethodInvoker)delegate
+                            lcControl.BeginInvoke((MethodInvoker)delegate
                             {
                                 mPHPConnector.KonfigurationsView.Dock = DockStyle.Fill;
                                 mPHPConnector.KonfigurationsView.AutoScroll = true;
