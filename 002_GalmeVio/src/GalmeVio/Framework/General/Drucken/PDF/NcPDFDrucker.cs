@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO;
+using System.Globalization;
 
 using GalmeVio.Framework.General.Drucken;
 using GalmeVio.Framework.General.Vorgaenge;
@@ -244,7 +245,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
                 {
                     // FaktorSkalierung is a percentage, converted to a factor rounded to two
                     // decimals, e.g. 85 gives 0.85.
-                    lcArgumente.Add(String.Format("-s \"{0}\"", Math.Round(Convert.ToDouble(pPropPDFDrucker.FaktorSkalierung) / 100, 2)));
+                    lcArgumente.Add(String.Format(CultureInfo.InvariantCulture, "-s \"{0}\"", Math.Round(Convert.ToDouble(pPropPDFDrucker.FaktorSkalierung) / 100, 2)));
                 }
             }
 
