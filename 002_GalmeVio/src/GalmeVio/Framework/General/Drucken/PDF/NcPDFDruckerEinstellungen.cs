@@ -195,6 +195,7 @@ namespace GalmeVio.Framework.General.Drucken.PDF
                 return;
             }
 
+            mSelektierterIndex = -1;
             lbxDruckProfile.Items.Remove(lbxDruckProfile.SelectedItem);
             mPropPDFDrucker.DruckProfile = lbxDruckProfile.Items.OfType<string>().ToList();
 
