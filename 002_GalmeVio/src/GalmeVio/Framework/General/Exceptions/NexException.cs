@@ -434,7 +434,7 @@ namespace GalmeVio.Framework.General.Exceptions
         }
 
         public NexWarnException(bool pLoggingBericht, string pMessage)
-            : base(pLoggingBericht, pMessage)
+            : base(pLoggingBericht, pMessage, (Exception)null)
         {
         }
 
@@ -447,7 +447,7 @@ namespace GalmeVio.Framework.General.Exceptions
         { }
 
         public NexWarnException(bool pLoggingBericht, string pMessage, params object[] pArgs)
-            : base(pLoggingBericht, string.Format(pMessage, pArgs))
+            : base(pLoggingBericht, pMessage, pArgs)
         { }
     }
     #endregion NexWarn
