@@ -21,7 +21,7 @@ namespace GalmeVio.Framework.General.Helper
             Boolean RueckGabe = false;
 
             // --- Rueckgabe ---
-            RueckGabe = Regex.IsMatch(tmpText, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*");
+            RueckGabe = Regex.IsMatch(tmpText, @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
             return RueckGabe;
         }
 
