@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
 using GalmeVio.Common.Enumerations;
@@ -142,11 +143,17 @@ namespace GalmeVio.Framework.General.Helper
           request.Proxy = NcEnvironment.Proxy.GetHTTPWebProxy();
         }
 
-        var response = request.GetResponse();
+        using (var response = request.GetResponse())
+        using (var responseStream = response.GetResponseStream())
+        {
+          var ms = new MemoryStream();
+          responseStream.CopyTo(ms);
+          ms.Position = 0;
 
-        var bild = Image.FromStream(response.GetResponseStream());
+          var bild = Image.FromStream(ms);
 
-        return bild;
+          return bild;
+        }
       }
       catch (Exception ex)
       {
@@ -235,12 +242,23 @@ namespace GalmeVio.Framework.General.Helper
       if (bitmap == null)
         throw new ArgumentNullException("bitmap");
 
-      return Imaging.CreateBitmapSourceFromHBitmap(
-          bitmap.GetHbitmap(),
-          IntPtr.Zero,
-          System.Windows.Int32Rect.Empty,
-          BitmapSizeOptions.FromEmptyOptions());
+      var hBitmap = bitmap.GetHbitmap();
+      try
+      {
+        return Imaging.CreateBitmapSourceFromHBitmap(
+            hBitmap,
+            IntPtr.Zero,
+            System.Windows.Int32Rect.Empty,
+            BitmapSizeOptions.FromEmptyOptions());
+      }
+      finally
+      {
+        DeleteObject(hBitmap);
+      }
     }
+
+    [DllImport("gdi32.dll")]
+    private static extern bool DeleteObject(IntPtr hObject);
 
     /// <summary>
     /// Ermittelt das ImageFormat von einem Image
