@@ -41,6 +41,7 @@ namespace GalmeVio.Framework.General.Helper
 
 				// --- Untergeordnete List durchgehen ---
 				Int32 ticketCount = 0;
+				Exception tmpError = null;
 				foreach (var item in tmpSubList)
 				{
 					resetEvents[ticketCount] = new ManualResetEvent(false);
@@ -50,10 +51,19 @@ namespace GalmeVio.Framework.General.Helper
 					{
 						Int32 key = (int)((object[])data)[0];
 
-						action((T)((object[])data)[1]);
-						// If the action throws, the event is never set and WaitAll below waits
-						// forever.
-						resetEvents[key].Set();
+						try
+						{
+							action((T)((object[])data)[1]);
+						}
+						catch (Exception ex)
+						{
+							// Kept and rethrown on the calling thread after the batch completes.
+							tmpError = ex;
+						}
+						finally
+						{
+							resetEvents[key].Set();
+						}
 					}, new object[] { ticketCount, item });
 
 					ticketCount++;
@@ -62,12 +72,15 @@ namespace GalmeVio.Framework.General.Helper
 				// Stuff muss gewartet werden, bevor wir mit dem nächsten Job weitermachen
 				try
 				{
-					// WaitAll takes at most 64 handles, so a batch size above 64 fails here; an
-					// empty batch throws ArgumentNullException, which is swallowed.
-					WaitHandle.WaitAll(resetEvents);
+					// Each handle is waited on in turn, so the batch size is not bound by a
+					// handle limit; an empty batch waits on nothing.
+					foreach (var resetEvent in resetEvents) resetEvent.WaitOne();
 				}
 				catch (ArgumentNullException)
 				{ }
+
+				if (tmpError != null)
+					throw new AggregateException(tmpError);
 			}
 		}
 
