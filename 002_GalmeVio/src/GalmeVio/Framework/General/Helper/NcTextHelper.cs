@@ -150,12 +150,12 @@ namespace GalmeVio.Framework.General.Helper
       // Tags inkl. deren Inhalt entfernen
       foreach (string currentHTMLTagInklInhalt in pHTMLTagsInklInhalt)
       {
-        retVal = Regex.Replace(retVal, string.Format(@"<{0}.*>(?:.|\n|\r)+?<\/{0}.*>", currentHTMLTagInklInhalt), string.Empty);
+        retVal = Regex.Replace(retVal, string.Format(@"<{0}[^>]*>(?:.|\n|\r)+?<\/{0}[^>]*>", currentHTMLTagInklInhalt), string.Empty);
       }
 
       foreach (var currentHTMLTag in pHTMLTags)
       {
-        retVal = Regex.Replace(retVal, string.Format(@"<{0}(?:.|\n|\r)+?>", currentHTMLTag), string.Empty);
+        retVal = Regex.Replace(retVal, string.Format(@"<{0}(?:[\s/][^>]*)?>", currentHTMLTag), string.Empty);
         retVal = Regex.Replace(retVal, string.Format(@"<\/{0}[^>]*>", currentHTMLTag), string.Empty);
       }
 
