@@ -264,8 +264,8 @@ namespace GalmeVio.Framework.General.Kommunikation
             foreach (NiFTPDatei lDatei in lAlleDateien)
             {
                 // Same wildcard rule as in the string overload: only "*" is translated, so
-                // "a*.txt" becomes "\Aa.*.txt\Z".
-                lMuster = "\\A" + pDateiNamenMuster.Replace("*", ".*") + "\\Z";
+                // "a*.txt" becomes "\Aa.*\.txt\Z".
+                lMuster = "\\A" + Regex.Escape(pDateiNamenMuster).Replace("\\*", ".*") + "\\Z";
 
                 if (Regex.IsMatch(lDatei.Name, lMuster))
                 {
@@ -289,7 +289,7 @@ namespace GalmeVio.Framework.General.Kommunikation
             foreach (string item in lAlleDateien)
             {
                 // Matching is case-sensitive, so "*.TXT" does not find "a.txt".
-                lMuster = "\\A" + pDateiNamenMuster.Replace("*", ".*") + "\\Z";
+                lMuster = "\\A" + Regex.Escape(pDateiNamenMuster).Replace("\\*", ".*") + "\\Z";
 
                 if (Regex.IsMatch(item, lMuster))
                 {

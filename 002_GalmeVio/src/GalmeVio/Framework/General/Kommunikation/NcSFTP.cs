@@ -174,8 +174,7 @@ namespace GalmeVio.Framework.General.Kommunikation
         }
 
         /// <summary>
-        /// Pattern supports only "*" as a wildcard; other regex characters in it keep their regex
-        /// meaning, so "a.txt" also matches "abtxt".
+        /// Pattern supports only "*" as a wildcard; all other characters are matched literally.
         /// </summary>
         public List<NiFTPDatei> DateienInformationenAuflisten(String pDateiNamenMuster)
         {
@@ -188,8 +187,8 @@ namespace GalmeVio.Framework.General.Kommunikation
             foreach (NiFTPDatei lDatei in lAlleDateien)
             {
                 // Anchored with \A and \Z so the whole name must match, e.g. "*.xml" becomes
-                // "\A.*.xml\Z" and does not match "x.xml.bak".
-                lMuster = @"\A" + pDateiNamenMuster.Replace("*", ".*") + @"\Z";
+                // "\A.*\.xml\Z" and does not match "x.xml.bak".
+                lMuster = @"\A" + System.Text.RegularExpressions.Regex.Escape(pDateiNamenMuster).Replace(@"\*", ".*") + @"\Z";
 
                 if (System.Text.RegularExpressions.Regex.IsMatch(lDatei.Name, lMuster))
                 {
@@ -215,7 +214,7 @@ namespace GalmeVio.Framework.General.Kommunikation
 
             foreach (String lDatei in lAlleDateien)
             {
-                lMuster = @"\A" + pDateiNamenMuster.Replace("*", ".*") + @"\Z";
+                lMuster = @"\A" + System.Text.RegularExpressions.Regex.Escape(pDateiNamenMuster).Replace(@"\*", ".*") + @"\Z";
 
                 if (System.Text.RegularExpressions.Regex.IsMatch(lDatei, lMuster))
                 {
