@@ -865,7 +865,7 @@ public class cDir {
 			// The return value only says whether the second file existed.
 			ret = File.Exists(PathAppendFile);
 			if (ret) {
-				FileStream FileStreamAppend = new FileStream(PathAppendFile, FileMode.Open);
+				FileStream FileStreamAppend = new FileStream(PathAppendFile, FileMode.Open, FileAccess.Read);
 				BinaryReader BinReaderToAppend = new BinaryReader(FileStreamAppend);
 
 				Int64 FileLength = FileStreamAppend.Length;

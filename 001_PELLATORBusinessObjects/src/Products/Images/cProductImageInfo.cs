@@ -316,9 +316,7 @@ namespace PELLATOR.Business.Objects.Products.Images
 			FileStream imageStream = null;
 			if (System.IO.File.Exists(filePath))
 			{
-				// FileMode.Open with default access opens for reading and writing, so a file
-				// locked by another process or read-only can throw here.
-				imageStream = new FileStream(filePath, FileMode.Open);
+				imageStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 			}
 			return imageStream;
 		}

@@ -294,7 +294,7 @@ namespace GalmeVio.Framework.General.Kommunikation
                 if (this.mSFtpClient == null)
                     throw new NexException("SFTP Verbindung nicht geöffnet!");
 
-                using (FileStream lStream = new FileStream(pDateiPfadLokal, FileMode.Open))
+                using (FileStream lStream = new FileStream(pDateiPfadLokal, FileMode.Open, FileAccess.Read))
                 {
                     this.mSFtpClient.UploadFile(lStream, new FileInfo(pDateiPfadLokal).Name, null);
                 }

@@ -1051,7 +1051,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 				if (File.Exists(localDestination))
 				{
 					//anlegen des Lesestroms
-					FileStream schreibStrom = new FileStream(localDestination, FileMode.Open);
+					FileStream schreibStrom = new FileStream(localDestination, FileMode.Open, FileAccess.Read);
 
 					return schreibStrom;
 				}
