@@ -149,10 +149,10 @@ namespace GalmeVio.Framework.General.Kommunikation
             string lMuster;
             foreach (string item in lAlleDateien)
             {
-                // Only "*" is turned into a wildcard; the other regex characters keep their
-                // meaning, e.g. "*.csv" becomes "\A.*.csv\Z" and the "." matches any character. A
+                // Only "*" is turned into a wildcard; all other characters are matched literally,
+                // e.g. "*.csv" becomes "\A.*\.csv\Z". A
                 // null pattern throws only when the list is not empty.
-                lMuster = "\\A" + pDateiNamenMuster.Replace("*", ".*") + "\\Z";
+                lMuster = "\\A" + Regex.Escape(pDateiNamenMuster).Replace("\\*", ".*") + "\\Z";
 
                 if (Regex.IsMatch(item, lMuster))
                 {
