@@ -39,11 +39,13 @@ namespace GalmeVio.Framework.General.Kommunikation.Proxy
 
         private void buttonSpeichern_Click(object sender, EventArgs e)
         {
+            // Empty or non-numeric port text keeps the current port.
+            int port;
+            if (!int.TryParse(maskedTextBoxPort.Text, out port))
+                port = mProxy.HTTPPort;
             mProxy.HTTPProxyVerwenden = cbxProxyVerwenden.Checked;
             mProxy.HTTPAdresse = textBoxAdresse.Text;
-            // Empty or non-numeric port text throws here. By then the first two fields are already
-            // changed on mProxy, but nothing has been saved.
-            mProxy.HTTPPort = Convert.ToInt32(maskedTextBoxPort.Text);
+            mProxy.HTTPPort = port;
             mProxy.HTTPBenutzername = txtBenutzername.Text;
             mProxy.HTTPPasswort = txtPasswort.Text;
             mProxy.EinstellungenSpeichern();
