@@ -36,7 +36,7 @@ namespace GalmeVio.Framework.General
 
 
         /// <summary>
-        /// Lock object for adding to the property cache; the cache reads are not locked.
+        /// Lock object for reading from and adding to the property cache.
         /// </summary>
         private Object mLockEigenschaftAusloesen = 1;
 
@@ -239,9 +239,12 @@ namespace GalmeVio.Framework.General
         public T EigenschaftLadenAusloesen<T>(String pName, T pDefaultValue)
         {
             // ggf. Einstellung aus Cache
-            if (mPropertyCache.ContainsKey(pName))
+            lock (mLockEigenschaftAusloesen)
             {
-                return (T)mPropertyCache[pName];
+                if (mPropertyCache.ContainsKey(pName))
+                {
+                    return (T)mPropertyCache[pName];
+                }
             }
 
             System.Reflection.PropertyInfo[] tmpEigenschaften = this.GetType().GetProperties();
