@@ -422,14 +422,14 @@ namespace GalmeVio.Framework.General
       }
       /// <summary>
       /// Checks the registry key for the German (1031) .NET 4 language pack. Install must be the
-      /// string "1"; if WertLesen returns null, Equals throws.
+      /// string "1"; if WertLesen returns null, the result is false.
       /// </summary>
       public static bool IstLanguagePack40Installiert
       {
          get
          {
             String lWert = NcRegistryHelper.WertLesen(RegistryBaseKeys.LocalMachine, @"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\1031", "Install");
-            return lWert.Equals("1");
+            return "1".Equals(lWert);
          }
       }
    }
