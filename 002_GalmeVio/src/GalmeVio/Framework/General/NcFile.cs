@@ -21,7 +21,7 @@ namespace GalmeVio.Framework.General
       protected const int ERROR_NOT_CONNECTED = 2250;
       protected const int UNIVERSAL_NAME_INFO_LEVEL = 1;
 
-      [DllImport("mpr.dll")]
+      [DllImport("mpr.dll", CharSet = CharSet.Auto)]
       private static extern int WNetGetUniversalName(string lpLocalPath, int dwInfoLevel, ref UNIVERSAL_NAME_INFO lpBuffer, ref int lpBufferSize);
 
       /// <summary>
