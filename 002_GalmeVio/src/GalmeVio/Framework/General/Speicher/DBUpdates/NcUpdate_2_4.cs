@@ -194,7 +194,7 @@ namespace GalmeVio.Framework.General.Speicher.DBUpdates
                 NcEnvironment.StartUpShutDown.StartupLog.AddMessage(string.Format(Texte.ID_120, tmpDurchlauf, tmpEinstellungenNeu.Rows.Count), Texte.ID_121);
 
                 #region Variablen festlegen für die Neuanlage der Einstellungen
-                Dictionary<string, NcEinstellung> tmpAusnahme = mEinstellungenAusnahmen.Where(e => e.Key.StartsWith(tmpBestehendeEinstellung["Name"].ToString())).FirstOrDefault().Value;
+                Dictionary<string, NcEinstellung> tmpAusnahme = mEinstellungenAusnahmen.Where(e => e.Key == tmpBestehendeEinstellung["Name"].ToString()).FirstOrDefault().Value;
 
                 if(tmpAusnahme == null)
                 {
@@ -482,7 +482,7 @@ namespace GalmeVio.Framework.General.Speicher.DBUpdates
             }
             else if (pName.Contains(".Bestellungen.ImportUpdate."))
             {
-                tmpVorgangsArt = "BestellungenlUpdate";
+                tmpVorgangsArt = "BestellungenUpdate";
             }
             else if (pName.Contains(".Bestellungen.ExportUpdate."))
             {
