@@ -247,9 +247,8 @@ namespace GalmeVio.Framework.General.Speicher
             try
             {
                 VerbindungZuruecksetzen();
-                // typeof(Enum) matches only T == Enum itself, never a concrete enum type, so
-                // concrete enums fall through to the error at the end.
-                if (typeof(T) == typeof(String) || typeof(T) == typeof(int) || typeof(T) == typeof(double) || typeof(T) == typeof(Enum) || typeof(T) == typeof(bool) || typeof(T) == typeof(long) || typeof(T) == typeof(DateTime))
+                // Both T == Enum itself and any concrete enum type are loaded as scalars.
+                if (typeof(T) == typeof(String) || typeof(T) == typeof(int) || typeof(T) == typeof(double) || typeof(T) == typeof(Enum) || typeof(T).IsEnum || typeof(T) == typeof(bool) || typeof(T) == typeof(long) || typeof(T) == typeof(DateTime))
                 {
                     return LadeEinstellung<T>(pModul, pVariablenName, pInstanz, pVorgangsID);
                 }
@@ -287,17 +286,19 @@ namespace GalmeVio.Framework.General.Speicher
                 , BedingungHinzufuegen("VorgangsID", pVorgangsID)
                 );
 
-            // Unlike delete and save, a missing instance adds no Instanz condition, so any
-            // instance's row can match.
+            // A missing instance matches only rows without one: NULL, or '' as the 2.4 update stored them.
             if (!String.IsNullOrEmpty(pInstanz))
             {
                 lSQLAbfrage = String.Format("{0} AND {1} ", lSQLAbfrage, BedingungHinzufuegen("Instanz", pInstanz));
             }
+            else
+            {
+                lSQLAbfrage = String.Format("{0} AND (Instanz IS NULL OR Instanz = '') ", lSQLAbfrage);
+            }
             DataTable lErgebnis = SQLAbfrageAusfuehren(lSQLAbfrage);            
             if (lErgebnis != null && lErgebnis.Rows.Count > 0)
             {
-                // Takes the first row only; which one comes first among several instances is not
-                // defined.
+                // Takes the first row only.
                 return NcCastHelper.ConvertTo<T>(lErgebnis.Rows[0]["Wert"], default(T));
             }
             else
@@ -319,6 +320,10 @@ namespace GalmeVio.Framework.General.Speicher
             if (!String.IsNullOrEmpty(pInstanz))
             {
                 lSQLAbfrage = String.Format("{0} AND {1} ", lSQLAbfrage, BedingungHinzufuegen("Instanz", pInstanz));
+            }
+            else
+            {
+                lSQLAbfrage = String.Format("{0} AND (Instanz IS NULL OR Instanz = '') ", lSQLAbfrage);
             }
 
             // Ordering by ID makes the first stored value win when keys repeat.
@@ -357,6 +362,10 @@ namespace GalmeVio.Framework.General.Speicher
             if (!String.IsNullOrEmpty(pInstanz))
             {
                 lSQLAbfrage = String.Format("{0} AND {1} ", lSQLAbfrage, BedingungHinzufuegen("Instanz", pInstanz));
+            }
+            else
+            {
+                lSQLAbfrage = String.Format("{0} AND (Instanz IS NULL OR Instanz = '') ", lSQLAbfrage);
             }
             // Keys are list indices stored as text, so they are converted to sort numerically;
             // otherwise "10" would come before "2".
