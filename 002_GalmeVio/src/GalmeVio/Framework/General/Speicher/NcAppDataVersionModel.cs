@@ -296,17 +296,18 @@ namespace GalmeVio.Framework.General.Speicher
                     case "2012.0":
                         lIstLetzteUpdateVersion = true;
                         break;
-                    // An unknown version leaves the end flag false here and in the post-startup
-                    // loop, so neither loop ever ends.
+                    // An unknown version runs no step and ends the loop, here and in the
+                    // post-startup loop.
                     default:
+                        lIstLetzteUpdateVersion = true;
                         break;
                 }
             } while (!lIstLetzteUpdateVersion);
         }
 
         /// <summary>
-        /// Carries on from the version left by the pre-startup pass and runs only until "2012.0" is
-        /// reached.
+        /// Carries on from the version left by the pre-startup pass and runs until "2012.0" or an
+        /// unknown version is reached.
         /// </summary>
         public void AktualisiereDatenbankNachStartUp()
         {
@@ -389,12 +390,12 @@ namespace GalmeVio.Framework.General.Speicher
                         lIstLetzteUpdateVersion = true;
                         break;
                     default:
+                        lIstLetzteUpdateVersion = true;
                         break;
                 }
             } while (!lIstLetzteUpdateVersion);
 
-            // Deletes the backup taken before startup, which only happens once the loop reaches
-            // "2012.0".
+            // Deletes the backup taken before startup, if one was taken.
             LoescheTempDatenbankSicherung();
         }
 
@@ -444,7 +445,10 @@ namespace GalmeVio.Framework.General.Speicher
 
         public void LoescheTempDatenbankSicherung()
         {
-            File.Delete(mAktuelleSicherungsDatei);
+            if (!string.IsNullOrEmpty(mAktuelleSicherungsDatei))
+            {
+                File.Delete(mAktuelleSicherungsDatei);
+            }
         }
     }
 }
