@@ -560,7 +560,7 @@ namespace GalmeVio.Framework.General.Speicher
             string strSQL = string.Empty;
 
             // Alten Werte löschen
-            strSQL = "DELETE AppSettings WHERE Name = @Name";
+            strSQL = "DELETE AppSettings WHERE Name = @Name AND Instanz = '' ";
             mCmd.Parameters.AddWithValue("@Name", schluessel);
 
             SQLBefehlAusfuehren(strSQL);
