@@ -105,7 +105,8 @@ namespace GalmeVio.Framework.General.Speicher{
                                 tmpTableName = tmpTableName.Substring(0, tmpTableName.IndexOf("NcDomain")+8);
                                 string tmpNewKeyName = tmpWeb["Name"].ToString();
                                 tmpNewKeyName = tmpNewKeyName.Substring(tmpTableName.Length, tmpNewKeyName.Length - tmpTableName.Length);
-                                tmpNewKeyName = tmpNewKeyName.Substring(0, tmpNewKeyName.LastIndexOf("."));
+                                int tmpPunktIndex = tmpNewKeyName.LastIndexOf(".");
+                                tmpNewKeyName = tmpPunktIndex < 0 ? string.Empty : tmpNewKeyName.Substring(0, tmpPunktIndex);
                                 if (!string.IsNullOrEmpty(tmpNewKeyName)) {
                                     string tmpInstanzName = tmpWeb["Name"].ToString();
                                     // The +1 skips the dot that follows the key part, so only the
@@ -168,7 +169,7 @@ namespace GalmeVio.Framework.General.Speicher{
             tmpQuellDatei = string.Format("{0}{1}", NcEnvironment.ProgrammVerzeichnis, "AppSettings.sdf");
 
             // Ziel Datei
-            tmpZielDatei = string.Format("{0}{1}-{2}-{3}.sdf", tmpProgrammVerzeichnis, System.DateTime.Now.Date.ToString().Replace(":", "-").ToString(), System.DateTime.Now.TimeOfDay.ToString().Replace(":", "-").ToString(),mAktuelleDatenbankVersion);
+            tmpZielDatei = string.Format("{0}{1}-{2}-{3}.sdf", tmpProgrammVerzeichnis, System.DateTime.Now.Date.ToString().Replace(":", "-").Replace("/", "-").ToString(), System.DateTime.Now.TimeOfDay.ToString().Replace(":", "-").ToString(),mAktuelleDatenbankVersion);
             mAktuelleSicherungsDatei = tmpZielDatei;
 
             // File.Copy without overwrite throws if a backup with the same name already exists,
