@@ -423,7 +423,7 @@ namespace GalmeVio.Framework.General.Vorgaenge
                 List<NiVorgang> mRueckgabeVorgaenge = new List<NiVorgang>();
 
                 // If the cache already has an object with the requested ID, it is returned without
-                // a database query. With no ID, the cache list itself is used as the result and
+                // a database query. With no ID, a copy of the cache list is used as the result and
                 // gets added to.
                 if (mVorgaenge != null && mVorgaenge.Count > 0)
                 {
@@ -441,7 +441,7 @@ namespace GalmeVio.Framework.General.Vorgaenge
                     else
                     {
                         // die uebergebenen Vorgaenge waren schon vorhanden
-                        mRueckgabeVorgaenge = mVorgaenge;
+                        mRueckgabeVorgaenge = mVorgaenge.ToList();
                     }
                 }
 
