@@ -153,8 +153,13 @@ namespace GalmeVio.Framework.General.Web.Speicher
         {
             try
             {
-                // typeof(Enum) matches only T == Enum itself, so a concrete enum type falls
-                // through to the unsupported-type error.
+                // Concrete enum types are stored by their numeric value and read back from it.
+                if (typeof (T).IsEnum)
+                {
+                    int lEnumWert = LadeEinstellung<int>(pModul, pVariablenName, pInstanz, pVorgangsID);
+                    return (T) Enum.ToObject(typeof (T), lEnumWert);
+                }
+                // typeof(Enum) matches only T == Enum itself; concrete enum types are handled above.
                 if (typeof (T) == typeof (string) || typeof (T) == typeof (int) || typeof (T) == typeof (double) ||
                     typeof (T) == typeof (Enum) || typeof (T) == typeof (bool) || typeof (T) == typeof (long) ||
                     typeof (T) == typeof (DateTime))
@@ -249,8 +254,11 @@ namespace GalmeVio.Framework.General.Web.Speicher
             {
                 lListe.Add(lLadeInhalt.Wert);
             }
-            // The list is cast to T, so a request for string[] fails with an InvalidCastException,
-            // which is not caught as an ArgumentException.
+            // A request for string[] gets the list as an array; otherwise the list is cast to T.
+            if (typeof (T) == typeof (string[]))
+            {
+                return (T) ((object) lListe.ToArray());
+            }
             return (T) ((object) lListe);
         }
 
