@@ -375,9 +375,10 @@ namespace GalmeVio.Framework.Interface.CSVConnector
                                 }
 
 
-                                // Quoting is needed for a double quote, CR, LF or ';', whatever
-                                // Delimiter is, e.g. a"b becomes "a""b" and x;y becomes "x;y".
-                                if (tmpInhalt.Contains("\"") || tmpInhalt.Contains("\n") || tmpInhalt.Contains("\r") || tmpInhalt.Contains(";"))
+                                // Quoting is needed for a double quote, CR, LF, ';' or the
+                                // Delimiter, e.g. a"b becomes "a""b" and x;y becomes "x;y".
+                                if (tmpInhalt.Contains("\"") || tmpInhalt.Contains("\n") || tmpInhalt.Contains("\r") || tmpInhalt.Contains(";")
+                                    || (!string.IsNullOrEmpty(Delimiter) && tmpInhalt.Contains(Delimiter)))
                                 {
                                     sBuilder.AppendFormat("\"{0}\"{1}", Convert.ToString(tmpInhalt), Delimiter);
                                 }
