@@ -422,6 +422,12 @@ namespace GalmeVio.Framework.Interface.DateiConnector
       /// </summary>
       internal void ModelVerbindungsdatenGeandertEventHandler()
       {
+         if (this.InvokeRequired)
+         {
+            this.Invoke(new MethodInvoker(this.ModelVerbindungsdatenGeandertEventHandler));
+            return;
+         }
+
          //Verbindungsart
          if (this.cbxVerbindungsart.InvokeRequired)
          {
@@ -895,7 +901,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                                              this.txtDateiName.Text,
                                              this.txtLokalesVerzeichnis.Text,
                                              this.txtFTPServer.Text,
-                                             (int)this.etxtFTPPort.GetValue(),
+                                             string.IsNullOrEmpty(this.etxtFTPPort.Text) ? this.mModel.DateiControllerKonfiguration.FTPPort : (int)this.etxtFTPPort.GetValue(),
                                              this.txtFTPVerzeichnis.Text,
                                              this.txtFTPBenutzer.Text,
                                              this.txtFTPPasswort.Text,

@@ -296,7 +296,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
             EinstellungenSpeichernEvent((Common.Enumerations.NeHttpProtokolle)cbxHTTPProtokoll.GetSelectedEnumEintrag(), txtHTTPVerzeichnis.Text, txtHTTPBenutzer.Text, txtHTTPPasswort.Text,
                                         cbHtaccessSchutzDurchRenviTia.Checked, cbUTF8DecodierungVerwenden.Checked, cbAufrufVerzoegerungVerwenden.Checked,
                                         (int)etxtAufrufVerzoegerung.GetValue(), cbAutomatischerConnectorUpload.Checked, txtFTPServer.Text,
-                                        (int)etxtFTPPort.GetValue(), txtFTPBenutzer.Text, txtFTPPasswort.Text);
+                                        string.IsNullOrEmpty(etxtFTPPort.Text) ? mModel.FTPPort : (int)etxtFTPPort.GetValue(), txtFTPBenutzer.Text, txtFTPPasswort.Text);
           }
           else
           {
@@ -308,7 +308,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 EinstellungenSpeichernEvent((Common.Enumerations.NeHttpProtokolle)cbxHTTPProtokoll.GetSelectedEnumEintrag(), txtHTTPVerzeichnis.Text, txtHTTPBenutzer.Text, txtHTTPPasswort.Text,
                                             cbHtaccessSchutzDurchRenviTia.Checked, cbUTF8DecodierungVerwenden.Checked, cbAufrufVerzoegerungVerwenden.Checked,
                                             (int)etxtAufrufVerzoegerung.GetValue(), cbAutomatischerConnectorUpload.Checked, txtFTPServer.Text,
-                                            (int)etxtFTPPort.GetValue(), txtFTPBenutzer.Text, txtFTPPasswort.Text);
+                                            string.IsNullOrEmpty(etxtFTPPort.Text) ? mModel.FTPPort : (int)etxtFTPPort.GetValue(), txtFTPBenutzer.Text, txtFTPPasswort.Text);
               };
             }
             this.Invoke(invoker);
