@@ -314,9 +314,9 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                     using (StreamReader tmpReader = new StreamReader(tmpUngZipStream, tmpStreamEncoding))
                     {
                         tmpErgebnisXML = tmpReader.ReadToEnd();
-                        // Here the replacement runs when UTF-8 decoding is on, which is the
-                        // opposite condition to the uncompressed branch.
-                        if (mModel.UTF8DekodierungVerwenden)
+                        // Here the replacement runs when UTF-8 decoding is off, which is the
+                        // same condition as in the uncompressed branch.
+                        if (!mModel.UTF8DekodierungVerwenden)
                         {
                             tmpErgebnisXML = NcTextHelper.UnicodezeichenErsetzen(tmpErgebnisXML);
                         }
@@ -346,7 +346,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
             }
 
             //Zeichen die nicht XML-Spezifisch sind, entfernen
-            string tmpXML = System.Text.RegularExpressions.Regex.Replace(pXMLDokument, "[\x00-\x08\x0A-\x1F]", "");
+            string tmpXML = System.Text.RegularExpressions.Regex.Replace(pXMLDokument, "[\x00-\x08\x0B\x0C\x0E-\x1F]", "");
 
             tmpErgebnisDokument.LoadXml(tmpXML);
 
