@@ -290,11 +290,11 @@ namespace GalmeVio.Framework.Interface.PHPConnector
                 mVerbindungstestGestartet(vPHPDateizugriff);
             }
 
-            INIDateiAnlegen();
-            WebshopParameterErmitteln();
-
             try
             {
+                INIDateiAnlegen();
+                WebshopParameterErmitteln();
+
                 if (KonfigurationsDatei != null)
                 {
                     NiPHPConnector vPHPDateizugriff = PHPConnectorErstellen();
@@ -581,6 +581,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
         internal void PHPConnectorAktualisieren(string pPHPConnectorVersion, string pPHPConnectorDatei)
         {
             string vHTTPDateiName = HTTPDateiName;
+            string vGesicherteDatei = null;
 
             try
             {
@@ -647,6 +648,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                 //2. Den HttpDateinamen auf den Sicherungsnamen setzen
                 HTTPDateiName = vDateiSicherungsname;
+                vGesicherteDatei = vDateiSicherungsname;
 
 
                 // schieben die neue datei in an den ursprünglichen ort
@@ -675,6 +677,27 @@ namespace GalmeVio.Framework.Interface.PHPConnector
             catch (Exception vException)
             {
                 NcEnvironment.Log.Error(vException, false, Texte.ID_245, vException.Message);
+
+                if (vGesicherteDatei != null)
+                {
+                    // gesicherte Datei wieder an den ursprünglichen Ort schieben
+                    try
+                    {
+                        NiPHPConnector vWiederherstellenZugriff = PHPConnectorErstellen();
+                        vWiederherstellenZugriff.AnfragenListe.Clear();
+
+                        NiDateiVerschiebenAnfrage vRueckVerschiebenAnfrage = (NiDateiVerschiebenAnfrage)vWiederherstellenZugriff.NeueDateiAnfrage(NeDateiAnfrageTyp.DateiVerschieben);
+                        vRueckVerschiebenAnfrage.QuellPfad = string.Format(@"./{0}", vGesicherteDatei);
+                        vRueckVerschiebenAnfrage.ZielPfad = string.Format(@"./{0}", vHTTPDateiName);
+                        vWiederherstellenZugriff.AnfragenListe.Add(vRueckVerschiebenAnfrage);
+
+                        vWiederherstellenZugriff.AnfragenAusfuehren();
+                    }
+                    catch (Exception vWiederherstellenException)
+                    {
+                        NcEnvironment.Log.Error(vWiederherstellenException, false, Texte.ID_245, vWiederherstellenException.Message);
+                    }
+                }
             }
             finally
             {
