@@ -146,10 +146,10 @@ namespace GalmeVio.Framework.Interface.XMLConnector
                     }
 
                     // GetFiles returns an empty array, not null, for a folder with no matches, so
-                    // this branch is not the empty case. An empty array goes on to Max/Min below,
-                    // which throw InvalidOperationException on an empty sequence when
+                    // the empty case is checked here as well. Max/Min below would throw
+                    // InvalidOperationException on an empty sequence when
                     // DatumsOptionen is Neueste or Aelteste.
-                    if(tmpDatenDateienInfo == null)
+                    if(tmpDatenDateienInfo == null || tmpDatenDateienInfo.Length == 0)
                     {
                         return new List<NiXMLDatei>();
                     }
