@@ -318,11 +318,11 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKonfigurator
                 if (this.InvokeRequired)
                     this.Invoke((MethodInvoker)delegate
                     {
-                        if (string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
+                        if (!string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
                             Status = NeEinstellungenStatus.Vollstaendig;
                     });
                 else
-                    if (string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
+                    if (!string.IsNullOrEmpty(ncEmailKontoSelektor.GetEmailKonto()))
                         Status = NeEinstellungenStatus.Vollstaendig;
             }
         }
