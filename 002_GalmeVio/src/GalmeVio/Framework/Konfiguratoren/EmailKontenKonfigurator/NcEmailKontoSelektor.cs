@@ -25,10 +25,19 @@ namespace GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator
         {
             if (!DesignMode)
             {
+                cbxEmailKonten.TextChanged -= cbxEmailKontenTextChangedEventHandler;
                 cbxEmailKonten.TextChanged += cbxEmailKontenTextChangedEventHandler;
+                NcEnvironment.EmailKonten.EmailKontenGeandertEvent -= EmailKontenGeandertEventHandler;
                 NcEnvironment.EmailKonten.EmailKontenGeandertEvent += EmailKontenGeandertEventHandler;
+                Disposed -= NcEmailKontoSelektor_Disposed;
+                Disposed += NcEmailKontoSelektor_Disposed;
                 EmailKontenGeandertEventHandler();
             }
+        }
+
+        private void NcEmailKontoSelektor_Disposed(object sender, EventArgs e)
+        {
+            NcEnvironment.EmailKonten.EmailKontenGeandertEvent -= EmailKontenGeandertEventHandler;
         }
 
         private void EmailKontenGeandertEventHandler()
