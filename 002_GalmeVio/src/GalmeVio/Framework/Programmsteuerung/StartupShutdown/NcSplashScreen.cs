@@ -77,9 +77,10 @@ namespace GalmeVio.Framework.Programmsteuerung.StartupShutdown
         {
             // The label belongs to the splash thread, so updates from other threads are marshalled
             // there with Invoke.
-            if (mSplashScreenUC.InvokeRequired)
+            NcUCSplashScreen lSplashScreenUC = mSplashScreenUC;
+            if (lSplashScreenUC != null && lSplashScreenUC.InvokeRequired)
             {
-                mSplashScreenUC.Invoke(new SplashStatusChangedDelegate(delegate(string pStr) { mSplashScreenUC.SetStatusInfo(pStr); }), pNachricht);
+                lSplashScreenUC.Invoke(new SplashStatusChangedDelegate(delegate(string pStr) { lSplashScreenUC.SetStatusInfo(pStr); }), pNachricht);
             }
         }
 
