@@ -238,13 +238,13 @@ namespace GalmeVio.Framework.Programmsteuerung.Update
                     tmpDownloadPfad = NcFile.URLCombine(mUpdateServer, tmpModul.DownloadPfad);
                     try
                     {
-                        NcEnvironment.StartUpShutDown.StartupLog.AddMessage(string.Format(Texte.ID_314, tmpModul.Unterverzeichnis.Replace('/', '\\'), tmpModul.Dateiname), this);
+                        NcEnvironment.StartUpShutDown.StartupLog.AddMessage(string.Format(Texte.ID_314, (tmpModul.Unterverzeichnis ?? string.Empty).Replace('/', '\\'), tmpModul.Dateiname), this);
                         
                         if (tmpHttp.DownloadDatei(tmpDownloadPfad, tmpModul.KompletterLokalerDateiPfad) == false)
                         {
                             // Überschreiben der Datei nicht möglich
                             string tmpUpdateOrdner = Path.Combine(NcEnvironment.ProgrammVerzeichnis, mUpdateOrdnerLokale);
-                            tmpUpdatePath = Path.Combine(tmpUpdateOrdner, tmpModul.Unterverzeichnis.Replace('/', '\\'));
+                            tmpUpdatePath = Path.Combine(tmpUpdateOrdner, (tmpModul.Unterverzeichnis ?? string.Empty).Replace('/', '\\'));
                             tmpUpdatePath = Path.Combine(tmpUpdatePath, tmpModul.Dateiname);
 
                             if (PfadLiegtInVerzeichnis(tmpUpdatePath, tmpUpdateOrdner) == false)
