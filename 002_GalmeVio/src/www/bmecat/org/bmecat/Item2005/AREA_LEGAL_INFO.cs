@@ -28,6 +28,9 @@ namespace www.bmecat.org.bmecat.Item2005
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
         
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// <para>The typed view of the provided XElement.</para>
         /// </summary>
@@ -38,13 +41,14 @@ namespace www.bmecat.org.bmecat.Item2005
         
 
         /// <summary>
-        /// The dictionary must exist before BuildElementDictionary adds entries. No content-model
-        /// field is built here, unlike in AREA.
+        /// The dictionary must exist before BuildElementDictionary adds entries. The sequence
+        /// content model is built here, as in AREA.
         /// </summary>
         static AREA_LEGAL_INFO()
         {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("TERRITORY", @"http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("AREA_REFS", @"http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("LEGAL_TEXT", @"http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("MIME_INFO", @"http://www.bmecat.org/bmecat/2005")));
         }
 
         public AREA_LEGAL_INFO() {}
@@ -210,9 +214,9 @@ namespace www.bmecat.org.bmecat.Item2005
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            // This returns the default model, not a sequence. Setters therefore do not get a
-            // declared child order from this class.
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            // This returns the sequence model. Setters therefore get the declared child order
+            // from this class.
+            return contentModel;
         }
     }
 }
