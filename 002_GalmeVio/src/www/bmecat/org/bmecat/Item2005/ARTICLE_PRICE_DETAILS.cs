@@ -20,6 +20,9 @@ namespace www.bmecat.org.bmecat.Item2005 {
         private  XTypedList<ARTICLE_PRICE> ARTICLE_PRICEField;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
         
         /// <summary>
@@ -34,6 +37,12 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// </summary>
         static ARTICLE_PRICE_DETAILS() {
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("VALID_START_DATE", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("VALID_END_DATE", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("DATETIME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("DAILY_PRICE", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("ARTICLE_PRICE", "http://www.bmecat.org/bmecat/2005"))});
         }
         
         public ARTICLE_PRICE_DETAILS() {
@@ -190,7 +199,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
         
         /// <summary>
