@@ -30,6 +30,9 @@ namespace www.bmecat.org.bmecat.Item2005 {
         private XTypedList<FT_GROUP_NAME> FT_GROUP_NAMEField;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, Type> localElementDictionary;
 
         /// <summary>
@@ -49,6 +52,17 @@ namespace www.bmecat.org.bmecat.Item2005 {
         static CLASSIFICATION_SYSTEM_FEATURE_TEMPLATE() {
             localElementDictionary = new System.Collections.Generic.Dictionary<XName, Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(
+                new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("FT_ID", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_NAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_SHORTNAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_DESCR", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_VERSION", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_GROUP_IDREF", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_GROUP_NAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_DEPENDENCIES", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FEATURE_CONTENT", "http://www.bmecat.org/bmecat/2005"))});
         }
         
         public CLASSIFICATION_SYSTEM_FEATURE_TEMPLATE() {
@@ -299,10 +313,9 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            // The default content model places no ordering on the nine child elements, so
-            // SetElement here places children by the library's default rules rather than by a
-            // sequence declared on this type.
-            return ContentModelEntity.Default;
+            // The sequence content model orders the nine child elements, so SetElement here
+            // places children by the sequence declared on this type.
+            return contentModel;
         }
     }
 
