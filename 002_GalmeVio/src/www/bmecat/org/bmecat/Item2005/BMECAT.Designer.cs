@@ -207,7 +207,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xe, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                this.SetValueWithValidation(value, "TypedValue", dtSTRING.TypeDefinition);
+                this.SetValueWithValidation(value, "TypedValue", VALUE_TEXT1LocalType.TypeDefinition);
             }
         }
 
