@@ -11,8 +11,8 @@ namespace www.bmecat.org.bmecat.Item2005
 {
     #pragma warning disable 1591
     /// <summary>
-    /// Typed wrapper for the CLASSIFICATION_SYSTEM element. Unlike CLASSIFICATION_GROUPS, it builds
-    /// no content model of its own, and GetContentModel returns the default entity.
+    /// Typed wrapper for the CLASSIFICATION_SYSTEM element. Like CLASSIFICATION_GROUPS, it builds
+    /// a sequence content model of its own, which GetContentModel returns.
     /// </summary>
     public class CLASSIFICATION_SYSTEM :  XTypedElement, IXMetaData
     {
@@ -23,12 +23,29 @@ namespace www.bmecat.org.bmecat.Item2005
         private XTypedList<CLASSIFICATION_SYSTEM_DESCR> CLASSIFICATION_SYSTEM_DESCRField;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static readonly ContentModelEntity contentModel;
         static CLASSIFICATION_SYSTEM()
         {
             // The dictionary must be created before BuildElementDictionary fills it. Swapping
             // these two lines would make every Add fail on a null field.
             localElementDictionary = new Dictionary<XName, Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_NAME", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_FULLNAME", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_VERSION_DETAILS", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_VERSION", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_DESCR", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_PARTY_IDREF", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_LEVELS", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_LEVEL_NAMES", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_TYPE", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("ALLOWED_VALUES", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("UNITS", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("FT_GROUPS", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_SYSTEM_FEATURE_TEMPLATES", "http://www.bmecat.org/bmecat/2005")),
+                new NamedContentModelEntity(XName.Get("CLASSIFICATION_GROUPS", "http://www.bmecat.org/bmecat/2005")));
         }
         public CLASSIFICATION_SYSTEM() : 
                 base()
@@ -297,12 +314,12 @@ namespace www.bmecat.org.bmecat.Item2005
             }
         }
         /// <summary>
-        /// There is no per-type content model here, so the default entity is returned for every
+        /// The sequence content model built in the static constructor is returned for every
         /// instance.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
         #endregion
         #region Untyped data access
