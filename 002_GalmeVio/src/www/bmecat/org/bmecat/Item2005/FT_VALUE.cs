@@ -166,7 +166,7 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             get
             {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         

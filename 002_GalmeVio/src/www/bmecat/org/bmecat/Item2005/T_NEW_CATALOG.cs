@@ -292,8 +292,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // This is marked as a fragment, while the nested types below report Local origin.
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                // This is marked as a global element, while the nested types below report Fragment origin.
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 

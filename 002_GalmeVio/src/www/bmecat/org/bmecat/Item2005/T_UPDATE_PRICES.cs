@@ -417,9 +417,9 @@ namespace www.bmecat.org.bmecat.Item2005
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-			// Fragment origin marks this as a named complex type, unlike the nested PRODUCT and
-			// ARTICLE types which report LocalElement.
-			get { return Xml.Schema.Linq.SchemaOrigin.Fragment; }
+			// Element origin marks this as a global element, unlike the nested PRODUCT and
+			// ARTICLE types which report Fragment.
+			get { return Xml.Schema.Linq.SchemaOrigin.Element; }
 		}
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -46,7 +46,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -153,7 +153,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -222,7 +222,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -304,7 +304,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -400,7 +400,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -524,7 +524,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -601,7 +601,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         

@@ -118,7 +118,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -281,7 +281,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -449,7 +449,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -560,7 +560,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -762,7 +762,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Fragment;
+                return SchemaOrigin.Element;
             }
         }
         

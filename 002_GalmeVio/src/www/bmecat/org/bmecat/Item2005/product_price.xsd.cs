@@ -655,7 +655,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -57,7 +57,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -217,8 +217,8 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            // Marks this type as coming from a schema fragment, not a full document root.
-            get { return SchemaOrigin.Fragment; }
+            // Marks this type as a global element of the schema.
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -359,7 +359,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -500,7 +500,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -608,7 +608,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -728,7 +728,7 @@ namespace www.bmecat.org.bmecat.Item2005
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Fragment; }
+            get { return SchemaOrigin.Element; }
         }
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -74,9 +74,9 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                // Fragment origin marks this as a schema element that can be loaded, parsed or
+                // Element origin marks this as a global schema element that can be loaded, parsed or
                 // saved standing alone, and not only inside a full document.
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -297,7 +297,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -422,7 +422,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -526,7 +526,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -632,7 +632,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
@@ -734,7 +734,7 @@ namespace www.opentrans.org.XMLSchema.Item1.Item0
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         
