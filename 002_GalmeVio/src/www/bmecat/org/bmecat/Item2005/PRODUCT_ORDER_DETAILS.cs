@@ -203,11 +203,21 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
 
         /// <summary>
-        /// Unlike PRODUCT_LOGISTIC_DETAILS, this type gives no ordered sequence, only the library's
-        /// default content model, so SetElement has no declared child order to follow here.
+        /// This type gives an ordered sequence of its children, so SetElement follows the declared
+        /// child order here.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return new global::Xml.Schema.Linq.SequenceContentModelEntity(
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ORDER_UNIT", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CONTENT_UNIT", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NO_CU_PER_OU", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER_PIDREF", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PRICE_QUANTITY", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_MIN", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_INTERVAL", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_MAX", "http://www.bmecat.org/bmecat/2005")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PACKING_UNITS", "http://www.bmecat.org/bmecat/2005")));
         }
         
         /// <summary>
