@@ -341,8 +341,21 @@ namespace www.bmecat.org.bmecat.Item2005 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
 
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        static ContentModelEntity contentModel = null;
+
         static typeFTEMPLATE () {
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("FT_ID", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_NAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_SHORTNAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_DESCR", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_VERSION", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_GROUP_IDREF", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_GROUP_NAME", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FT_DEPENDENCIES", "http://www.bmecat.org/bmecat/2005")),
+                        new NamedContentModelEntity(XName.Get("FEATURE_CONTENT", "http://www.bmecat.org/bmecat/2005"))});
         }
         
         public static explicit operator typeFTEMPLATE (System.Xml.Linq.XElement xe) {
@@ -552,11 +565,11 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// The default content model is returned, so no sequence order is declared here for the
-        /// template's children.
+        /// The sequence content model is returned, so the template's children are kept in schema
+        /// order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel () {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
