@@ -53,6 +53,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("DESCRIPTION_SHORT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DESCRIPTION_LONG", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("INTERNATIONAL_AID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("EAN", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_ALT_AID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("BUYER_AID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_AID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_NAME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_TYPE_DESCR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ERP_GROUP_BUYER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ERP_GROUP_SUPPLIER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DELIVERY_TIME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SPECIAL_TREATMENT_CLASS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("KEYWORD", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("REMARKS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SEGMENT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE_ORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE_STATUS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("INTERNATIONAL_RESTRICTIONS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ACCOUNTING_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_REF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE_TYPE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE_CATEGORY", "http://www.bmecat.org/bmecat/2005")));
         
         /// <summary>
         /// Wraps an existing XElement through the shared type manager so the resulting object works
@@ -744,12 +746,11 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// Returns the default content model, so child order and validation rules are not enforced
-        /// through this metadata.
+        /// Returns the sequence content model, so new children are placed in schema order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

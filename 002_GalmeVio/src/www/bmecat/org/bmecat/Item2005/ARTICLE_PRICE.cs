@@ -25,6 +25,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("PRICE_AMOUNT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FORMULA", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_CURRENCY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TAX_DETAILS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TAX", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FACTOR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("LOWER_BOUND", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TERRITORY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AREA_REFS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_BASE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FLAG", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("LEADTIME", "http://www.bmecat.org/bmecat/2005")));
         
         /// <summary>
         /// Wraps an existing element through the type manager rather than copying it, so edits made
@@ -323,10 +325,10 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// Default content model: child order is not enforced when elements are set.
+        /// Sequence content model: new children are placed in schema order when elements are set.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -277,6 +277,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FVALUE", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("VALUE_IDREF", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SUPPLIER_AID_SUPPLEMENT", "http://www.bmecat.org/bmecat/2005")));
 
         public static explicit operator VARIANT(System.Xml.Linq.XElement xe) {
             return Xml.Schema.Linq.XTypedServices.ToXTypedElement<VARIANT>(xe, LinqToXsdTypeManager.Instance);
@@ -400,7 +402,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
 
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 

@@ -17,6 +17,8 @@ namespace www.bmecat.org.bmecat.Item2005
   {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("HEADER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("T_NEW_CATALOG", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("T_UPDATE_PRODUCTS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("T_UPDATE_PRICES", "http://www.bmecat.org/bmecat/2005")));
     /// <summary>
     /// Wraps an existing XElement so edits through the typed class change that element.
     /// </summary>
@@ -175,7 +177,7 @@ namespace www.bmecat.org.bmecat.Item2005
     }
     ContentModelEntity IXMetaData.GetContentModel()
     {
-      return ContentModelEntity.Default;
+      return contentModel;
     }
   }
   /// <summary>

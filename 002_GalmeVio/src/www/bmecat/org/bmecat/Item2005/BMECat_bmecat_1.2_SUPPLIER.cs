@@ -261,6 +261,8 @@ namespace www.bmecat.org.bmecat.Item2005
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private static Dictionary<XName, System.Type> localElementDictionary;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("NAME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("NAME2", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("NAME3", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DEPARTMENT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CONTACT_DETAILS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CONTACT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("STREET", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ZIP", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("BOXNO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ZIPBOX", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CITY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("STATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("COUNTRY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("COUNTRY_CODED", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VAT_ID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PHONE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FAX", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("EMAIL", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PUBLIC_KEY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("URL", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ADDRESS_REMARKS", "http://www.bmecat.org/bmecat/2005")));
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private static string typeFixedValue = "supplier";
@@ -375,9 +377,8 @@ namespace www.bmecat.org.bmecat.Item2005
 
             ContentModelEntity IXMetaData.GetContentModel()
             {
-                // The default content model applies no ordering of its own to the address
-                // children.
-                return ContentModelEntity.Default;
+                // The sequence content model places the address children in schema order.
+                return contentModel;
             }
         }
     }

@@ -250,6 +250,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("AGREEMENT_ID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_LINE_ID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_START_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_END_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DATETIME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_DESCR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MIME_INFO", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator AGREEMENT(XElement xe) {
             return XTypedServices.ToXTypedElement<AGREEMENT>(xe, LinqToXsdTypeManager.Instance);
@@ -452,11 +454,11 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// Unlike ACCOUNTING_INFO, no sequence model is built here, so SetElement falls back to the
-        /// default content model when positioning children.
+        /// Like ACCOUNTING_INFO, a sequence model is built here, so SetElement places children in
+        /// schema order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
         
         /// <summary>

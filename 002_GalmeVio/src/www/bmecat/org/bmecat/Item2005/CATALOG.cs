@@ -37,6 +37,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("LANGUAGE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CATALOG_ID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CATALOG_VERSION", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CATALOG_NAME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("GENERATION_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DATETIME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TERRITORY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AREA_REFS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CURRENCY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MIME_ROOT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FLAG", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FACTOR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALID_START_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALID_END_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_TYPE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("COUNTRY_OF_ORIGIN", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DELIVERY_TIMES", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TRANSPORT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")));
 		
 		/// <summary>
 		/// Wraps an existing XElement as a CATALOG through the shared type manager, so all typed
@@ -499,11 +501,10 @@ namespace www.bmecat.org.bmecat.Item2005 {
 		}
 		
 		/// <summary>
-		/// CATALOG declares no explicit child sequence here, unlike DATETIMELocalType, which
-		/// supplies its own.
+		/// CATALOG declares its child sequence here, as DATETIMELocalType supplies its own.
 		/// </summary>
 		ContentModelEntity IXMetaData.GetContentModel() {
-			return ContentModelEntity.Default;
+			return contentModel;
 		}
 
 		public class DATETIMELocalType : typeDATETIME, IXMetaData {

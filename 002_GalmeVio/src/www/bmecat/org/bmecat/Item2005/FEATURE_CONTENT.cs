@@ -343,12 +343,12 @@ namespace www.bmecat.org.bmecat.Item2005
         }
 
         /// <summary>
-        /// The default content model is used, so child order is not enforced here when elements are
-        /// set.
+        /// The sequence content model is used, so new children are placed in schema order when
+        /// elements are set.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
         #endregion
 
@@ -415,6 +415,8 @@ namespace www.bmecat.org.bmecat.Item2005
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("FT_DATATYPE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_FACETS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_VALUES", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_VALENCY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_UNIT_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_UNIT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_MANDATORY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_ORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SYMBOL", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SYNONYMS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MIME_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SOURCE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_NOTE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_REMARK", "http://www.bmecat.org/bmecat/2005")));
 
         /// <summary>
         /// Runs before first use of the type, so the dictionary is complete before any instance can

@@ -12,6 +12,8 @@ namespace www.bmecat.org.bmecat.Item2005
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("VALUE_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALUE_SIMPLE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALUE_TEXT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALUE_RANGE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MIME_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("CONFIG_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALUE_ORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DEFAULT_FLAG", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator FT_VALUE(XElement xe)
         {
@@ -227,9 +229,9 @@ namespace www.bmecat.org.bmecat.Item2005
         
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            // Child order is not enforced by a sequence model; the default content model is
-            // returned even though several children are listed.
-            return ContentModelEntity.Default;
+            // The sequence model of the listed children is returned, so they are placed in schema
+            // order.
+            return contentModel;
         }
     }
 }

@@ -237,6 +237,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("REFERENCE_FEATURE_SYSTEM_NAME", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("REFERENCE_FEATURE_GROUP_ID", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("REFERENCE_FEATURE_GROUP_NAME", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("REFERENCE_FEATURE_GROUP_ID2", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CLASSIFICATION_GROUP_ARTICLEORDER", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FEATURE", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator ARTICLE_FEATURES(System.Xml.Linq.XElement xe) {
             // The conversion wraps the given XElement through the shared type manager.
@@ -244,8 +246,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// Only the element dictionary is built here. Unlike ARTICLE_DIMENSIONS, no content model
-        /// is stored.
+        /// Only the element dictionary is built here; the content model is a static field, as in
+        /// ARTICLE_DIMENSIONS.
         /// </summary>
         static ARTICLE_FEATURES() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
@@ -477,11 +479,11 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// This returns the library default instead of a sequence like the one in
-        /// ARTICLE_DIMENSIONS, so this class declares no child order of its own.
+        /// This returns a sequence like the one in ARTICLE_DIMENSIONS, so this class declares the
+        /// child order of its own.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

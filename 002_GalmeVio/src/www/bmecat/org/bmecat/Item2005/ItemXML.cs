@@ -27,6 +27,8 @@ namespace www.bmecat.org.bmecat.Item2005
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("EMAIL", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PUBLIC_KEY", "http://www.bmecat.org/bmecat/2005")));
 
         /// <summary>
         /// Wraps an existing XElement as EMAILS through the shared type manager, so callers can
@@ -176,7 +178,7 @@ namespace www.bmecat.org.bmecat.Item2005
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 

@@ -22,6 +22,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GENERATOR_INFO", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CATALOG", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("BUYER_IDREF", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("BUYER", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AGREEMENT", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LEGAL_INFO", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("DOCUMENT_CREATOR_IDREF", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PARTIES", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AREAS", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("USER_DEFINED_EXTENSIONS", "http://www.bmecat.org/bmecat/2005")));
 
         /// <summary>
         /// The static constructor fills the child-element map once per AppDomain, before any HEADER
@@ -288,10 +290,10 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
 
         /// <summary>
-        /// Reports the default content model, so no explicit child-ordering model is declared here.
+        /// Reports the sequence content model, so children are placed in schema order.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
     

@@ -20,6 +20,8 @@ namespace www.bmecat.org.bmecat.Item2005
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("QUANTITY_MIN", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("QUANTITY_MAX", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PACKING_UNIT_CODE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PACKING_UNIT_DESCR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_PID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_PIDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")));
 		
 		public static explicit operator PACKING_UNIT(XElement xe) 
 		{
@@ -236,9 +238,9 @@ namespace www.bmecat.org.bmecat.Item2005
 		
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
-			// Uses the default content model with no sequence, unlike PACKING_UNITS and PARAMETER,
-			// so child order is not enforced through this model when elements are set.
-			return ContentModelEntity.Default;
+			// Uses a sequence content model, like PACKING_UNITS and PARAMETER, so children are placed
+			// in schema order when elements are set.
+			return contentModel;
 		}
 	}
 }

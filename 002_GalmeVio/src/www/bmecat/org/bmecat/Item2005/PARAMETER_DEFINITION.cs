@@ -9,14 +9,15 @@ namespace www.bmecat.org.bmecat.Item2005 {
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+    [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_SYMBOL", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_BASICS", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FREF", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_ORIGIN", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_DEFAULT_VALUE", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_MEANING", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PARAMETER_ORDER", "http://www.bmecat.org/bmecat/2005")));
     
     public static explicit operator PARAMETER_DEFINITION(System.Xml.Linq.XElement xe) {
       return Xml.Schema.Linq.XTypedServices.ToXTypedElement<PARAMETER_DEFINITION>(xe, LinqToXsdTypeManager.Instance);
     }
     
     /// <summary>
-    /// Only the name-to-type map is built here; this class has no sequence model, so child order on
-    /// write is not enforced by it.
+    /// Only the name-to-type map is built here; the sequence model is a static field.
     /// </summary>
     static PARAMETER_DEFINITION() {
       localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
@@ -181,11 +182,11 @@ namespace www.bmecat.org.bmecat.Item2005 {
     }
     
     /// <summary>
-    /// The default content model is returned, so no sequence order is imposed on these children
+    /// The sequence content model is returned, so these children are placed in schema order
     /// when they are set.
     /// </summary>
     Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-      return Xml.Schema.Linq.ContentModelEntity.Default;
+      return contentModel;
     }
   }
 }

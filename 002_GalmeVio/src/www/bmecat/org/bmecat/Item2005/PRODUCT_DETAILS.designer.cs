@@ -31,6 +31,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         private XSimpleList<PRODUCT_TYPE> PRODUCT_TYPEField;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("DESCRIPTION_SHORT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DESCRIPTION_LONG", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("INTERNATIONAL_PID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("EAN", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SUPPLIER_ALT_PID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("BUYER_PID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_PID", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_NAME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MANUFACTURER_TYPE_DESCR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ERP_GROUP_BUYER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ERP_GROUP_SUPPLIER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DELIVERY_TIME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SPECIAL_TREATMENT_CLASS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("KEYWORD", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("REMARKS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("SEGMENT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_ORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_STATUS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("INTERNATIONAL_RESTRICTIONS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ACCOUNTING_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AGREEMENT_REF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_TYPE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_CATEGORY", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator PRODUCT_DETAILS(System.Xml.Linq.XElement xe) {
             return XTypedServices.ToXTypedElement<PRODUCT_DETAILS>(xe,LinqToXsdTypeManager.Instance);
@@ -522,7 +524,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -25,9 +25,11 @@ namespace www.bmecat.org.bmecat.Item2005
         private XTypedList<FEATURE> FEATUREField;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("REFERENCE_FEATURE_SYSTEM_NAME", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("REFERENCE_FEATURE_GROUP_ID", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("REFERENCE_FEATURE_GROUP_NAME", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("REFERENCE_FEATURE_GROUP_ID2", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("GROUP_PRODUCT_ORDER", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("FEATURE", "http://www.bmecat.org/bmecat/2005")));
         /// <summary>
-        /// No sequence model is built here; GetContentModel returns the library default, so child
-        /// order is not fixed by this class.
+        /// GetContentModel returns the sequence model held in a static field, so this class fixes
+        /// the child order.
         /// </summary>
         static PRODUCT_FEATURES() {
             BuildElementDictionary();
@@ -208,11 +210,11 @@ namespace www.bmecat.org.bmecat.Item2005
             localElementDictionary.Add(XName.Get("FEATURE", "http://www.bmecat.org/bmecat/2005"), typeof(FEATURE));
         }
         /// <summary>
-        /// The default model is returned in place of a sequence, so unlike the other two wrappers
-        /// no ordering is enforced here.
+        /// The sequence model is returned, so as in the other two wrappers children are placed in
+        /// schema order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -318,6 +318,8 @@ namespace www.bmecat.org.bmecat.Item2005
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
+		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+		private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FORMULAS", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PRODUCT", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ARTICLE", "http://www.bmecat.org/bmecat/2005")));
 		
 		
 		public static explicit operator T_UPDATE_PRICES (System.Xml.Linq.XElement xe) {
@@ -471,11 +473,11 @@ namespace www.bmecat.org.bmecat.Item2005
 		}
 		
 		/// <summary>
-		/// The root has no sequence model of its own, so SetElement on FORMULAS falls back to the
-		/// default entity rather than positional insertion among PRODUCT and ARTICLE elements.
+		/// The root has a sequence model of its own, so SetElement places FORMULAS before the
+		/// PRODUCT and ARTICLE elements.
 		/// </summary>
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-			return Xml.Schema.Linq.ContentModelEntity.Default;
+			return contentModel;
 		}
 	}
 }

@@ -19,6 +19,8 @@ namespace www.bmecat.org.bmecat.Item2005
         // Fields
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("FORMULAS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_TO_CATALOGGROUP_MAP", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("ARTICLE_TO_CATALOGGROUP_MAP", "http://www.bmecat.org/bmecat/2005")));
         /// <summary>
         /// The list fields start null and are built on first access. Each one is a live wrapper
         /// bound to this element and to one child element name.
@@ -71,12 +73,12 @@ namespace www.bmecat.org.bmecat.Item2005
         }
 
         /// <summary>
-        /// The root type returns the default content model instead of a sequence, unlike the nested
-        /// types. The nested types each fix the order of their children through their own sequence.
+        /// The root type returns a sequence, like the nested types. Each type fixes the order of its
+        /// children through its own sequence.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
 
         /// <summary>

@@ -135,6 +135,8 @@ namespace www.bmecat.org.bmecat.Item2005
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("FT_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_MANDATORY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_DATATYPE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_UNIT_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_UNIT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_ORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_ALLOWED_VALUES", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_VALUES", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_VALENCY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SYMBOL", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SYNONYMS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("MIME_INFO", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_SOURCE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_NOTE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_REMARK", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_DEPENDENCIES", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator CLASSIFICATION_GROUP_FEATURE_TEMPLATE(XElement xe)
         {
@@ -519,7 +521,7 @@ namespace www.bmecat.org.bmecat.Item2005
         
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
     

@@ -28,6 +28,8 @@ namespace www.bmecat.org.bmecat.Item2005
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("PRICE_AMOUNT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FORMULA", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_CURRENCY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TAX_DETAILS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TAX", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FACTOR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("LOWER_BOUND", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("TERRITORY", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("AREA_REFS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_BASE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRICE_FLAG", "http://www.bmecat.org/bmecat/2005")));
 
         /// <summary>
         /// Wraps an existing XElement instead of copying it, so edits through the typed object
@@ -393,12 +395,11 @@ namespace www.bmecat.org.bmecat.Item2005
         }
 
         /// <summary>
-        /// The default content model gives no ordering rules, so child order is left to the
-        /// underlying XML.
+        /// The sequence content model places new children in schema order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 
@@ -430,7 +431,7 @@ namespace www.bmecat.org.bmecat.Item2005
                 localElementDictionary = new Dictionary<XName, Type>();
                 BuildElementDictionary();
 
-                // Children are expected in the order DATE, TIME, TIMEZONE. Unlike the outer
+                // Children are expected in the order DATE, TIME, TIMEZONE. Like the outer
                 // classes, this type supplies a sequence content model so new children are placed
                 // in that order.
                 contentModel = new SequenceContentModelEntity(
@@ -510,6 +511,8 @@ namespace www.bmecat.org.bmecat.Item2005
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("VALID_START_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALID_END_DATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DATETIME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("DAILY_PRICE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("PRODUCT_PRICE", "http://www.bmecat.org/bmecat/2005")));
 
         public static explicit operator PRODUCT_PRICE_DETAILS(XElement xe)
         {
@@ -701,12 +704,11 @@ namespace www.bmecat.org.bmecat.Item2005
         }
 
         /// <summary>
-        /// No sequence model is given at this level, so children keep whatever order they are added
-        /// in.
+        /// The sequence model of this level places new children in schema order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -477,22 +477,23 @@ namespace www.bmecat.org.bmecat.Item2005 {
     }
     
     /// <summary>
-    /// Wrapper with FREF, FTEMPLATE and MIME_INFO children registered by name. Unlike the types
-    /// with a stored sequence, it reports the default content model.
+    /// Wrapper with FREF, FTEMPLATE and MIME_INFO children registered by name. Like the types
+    /// with a stored sequence, it reports its sequence content model.
     /// </summary>
     public class CONFIG_FEATURE : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FREF", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("FTEMPLATE", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("MIME_INFO", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator CONFIG_FEATURE(System.Xml.Linq.XElement xe) {
             return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CONFIG_FEATURE>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
-        /// Only the dictionary is built here. No content model is stored, and GetContentModel
-        /// returns the default model, so the order of the child elements is not imposed by a
-        /// sequence as it is in CLASSIFICATION_SYSTEM_TYPE.
+        /// Only the dictionary is built here. The content model is a static field, so the order of
+        /// the child elements is imposed by a sequence as it is in CLASSIFICATION_SYSTEM_TYPE.
         /// </summary>
         static CONFIG_FEATURE() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
@@ -591,7 +592,7 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
     #endregion

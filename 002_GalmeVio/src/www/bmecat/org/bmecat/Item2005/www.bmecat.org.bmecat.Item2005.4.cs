@@ -28,6 +28,8 @@ public class FEATURE : XTypedElement, IXMetaData {
     private XTypedList<www.bmecat.org.bmecat.Item2005.FVALUE_DETAILS> FVALUE_DETAILSField;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private static Dictionary<XName, Type> localElementDictionary;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("FNAME", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FT_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FTEMPLATE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FVALUE", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VALUE_IDREF", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("VARIANTS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FUNIT", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FORDER", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FDESCR", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FVALUE_DETAILS", "http://www.bmecat.org/bmecat/2005")), new NamedContentModelEntity(XName.Get("FVALUE_TYPE", "http://www.bmecat.org/bmecat/2005")));
 
     /// <summary>
     /// Explicitly converts an XML element to a XTypedElement instance.
@@ -426,9 +428,8 @@ public class FEATURE : XTypedElement, IXMetaData {
     }
     
     ContentModelEntity IXMetaData.GetContentModel() {
-        // The default content model is returned, so child order is set by the schema and not
-        // checked by this wrapper.
-        return ContentModelEntity.Default;
+        // The sequence content model is returned, so children are placed in schema order.
+        return contentModel;
     }
 }
 }

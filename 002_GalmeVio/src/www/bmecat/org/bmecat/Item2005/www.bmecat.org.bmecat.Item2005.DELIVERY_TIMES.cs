@@ -24,6 +24,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("TERRITORY", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("AREA_REFS", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("TIME_SPAN", "http://www.bmecat.org/bmecat/2005")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("LEADTIME", "http://www.bmecat.org/bmecat/2005")));
         
         public static explicit operator DELIVERY_TIMES(System.Xml.Linq.XElement xe) {
             return Xml.Schema.Linq.XTypedServices.ToXTypedElement<DELIVERY_TIMES>(xe, LinqToXsdTypeManager.Instance);
@@ -198,11 +200,10 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         /// <summary>
-        /// Default content model: children are located by name through the dictionary above rather
-        /// than by an ordered sequence.
+        /// Sequence content model: new children are placed in the order of the dictionary above.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -318,6 +318,8 @@ namespace www.bmecat.org.bmecat.Item2005 {
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ORDER_UNIT", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CONTENT_UNIT", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NO_CU_PER_OU", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER_PIDREF", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("SUPPLIER_IDREF", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PRICE_QUANTITY", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_MIN", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_INTERVAL", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("QUANTITY_MAX", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PACKING_UNITS", "http://www.bmecat.org/bmecat/2005")));
 
         /// <remarks/>
         public static explicit operator ARTICLE_ORDER_DETAILS(System.Xml.Linq.XElement xe) {
@@ -542,9 +544,9 @@ namespace www.bmecat.org.bmecat.Item2005 {
 		}
 		
 		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-			// Unlike ARTICLE_LOGISTIC_DETAILS, this type builds no sequence of its ten child
-			// names. It hands back the library's default content model instead.
-			return global::Xml.Schema.Linq.ContentModelEntity.Default;
+			// Like ARTICLE_LOGISTIC_DETAILS, this type hands back the sequence of its ten child
+			// names.
+			return contentModel;
 		}
 
 		#endregion

@@ -620,10 +620,9 @@ namespace www.bmecat.org.bmecat.Item2005 {
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // Children are resolved through the local element dictionary rather than a content
-            // model, so the order of CUSTOMS_NUMBER, TERRITORY and AREA_REFS is not enforced when
-            // setting them.
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            // The sequence content model keeps CUSTOMS_NUMBER, TERRITORY and AREA_REFS in schema
+            // order when setting them.
+            return new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CUSTOMS_NUMBER", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TERRITORY", "http://www.bmecat.org/bmecat/2005")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AREA_REFS", "http://www.bmecat.org/bmecat/2005")));
         }
     }
 }

@@ -17,6 +17,8 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(XName.Get("P", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("Q", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("G", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("Y", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("J", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("Seed", "http://www.w3.org/2000/09/xmldsig#")), new NamedContentModelEntity(XName.Get("PgenCounter", "http://www.w3.org/2000/09/xmldsig#")));
         
         public DSAKeyValueType() : 
                 base() {
@@ -155,10 +157,10 @@ namespace www.w3.org.Item2000.Item09.xmldsig {
         }
         
         /// <summary>
-        /// Uses the default content model rather than a fixed sequence, unlike RSAKeyValueType.
+        /// Uses a fixed sequence, like RSAKeyValueType.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
     
