@@ -285,8 +285,8 @@ namespace PELLATOR.Mailing
 	            	Mail.SubjectEncoding = System.Text.Encoding.GetEncoding("iso-8859-2");
 					// Plain text goes out as an alternate view with an explicit charset and
 					// transfer encoding; Body stays empty.
-					AlternateView avPlainText = AlternateView.CreateAlternateViewFromString(BodyText);
-					avPlainText.TransferEncoding = TransferEncoding.SevenBit;
+					AlternateView avPlainText = AlternateView.CreateAlternateViewFromString(BodyText, System.Text.Encoding.GetEncoding("iso-8859-2"), "text/plain");
+					avPlainText.TransferEncoding = TransferEncoding.QuotedPrintable;
 					// This replaces the ContentType object, so CharSet and MediaType have to be
 					// set after it, or they would be lost.
 					avPlainText.ContentType = new ContentType("text/plain");
@@ -869,6 +869,8 @@ namespace PELLATOR.Mailing
 						do
 						{
 							AntwortTmp = mReadStream.ReadLine();
+							if (AntwortTmp == null)
+								throw new System.IO.IOException("Die Verbindung zum POP3-Server wurde vorzeitig beendet.");
 							AntwortText = AntwortText + CrLf;
 							AntwortText = AntwortText + AntwortTmp;
 						} while (!(AntwortTmp == "."));
