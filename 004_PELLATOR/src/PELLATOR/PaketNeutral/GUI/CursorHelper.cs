@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32.SafeHandles;
@@ -11,6 +12,7 @@ namespace PELLATOR.PaketNeutral.GUI
     /// </summary>
     public class CursorHelper
     {
+        private static readonly ConditionalWeakTable<Cursor, SafeIconHandle> iconHandles = new ConditionalWeakTable<Cursor, SafeIconHandle>();
         /// <summary>
         /// Wraps an icon handle so DestroyIcon runs when the wrapper is released.
         /// </summary>
@@ -47,7 +49,9 @@ namespace PELLATOR.PaketNeutral.GUI
             {
                 IntPtr handle = b.GetHicon();
                 var safeIconHandle = new SafeIconHandle(handle);
-                return new Cursor(handle);
+                var cursor = new Cursor(handle);
+                iconHandles.Add(cursor, safeIconHandle);
+                return cursor;
             }
         }
     }
