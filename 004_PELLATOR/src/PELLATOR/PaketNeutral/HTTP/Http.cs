@@ -21,10 +21,13 @@ namespace PELLATOR.PaketNeutral.HTTP
 			{
 				UriBuilder builder = new UriBuilder(uri);
 			
-				// Scheme and port are forced to http and 80, replacing whatever the text gave, so
-				// an https address turns into plain http.
-				builder.Scheme = "http";
-				builder.Port = 80;
+				// Scheme and port default to http and 80 only when the text gives no scheme;
+				// a given scheme and port are kept.
+				if (!uri.Contains(Uri.SchemeDelimiter))
+				{
+					builder.Scheme = "http";
+					builder.Port = 80;
+				}
 
 				return builder.Uri;
 			} 
