@@ -392,7 +392,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 					if (pufferSize < packetSize)
 					{
 						pufferSize = value;
-						pufferSize = value;
+						dateiPuffer = new byte[pufferSize];
 					}
 				}
 			}
@@ -529,7 +529,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 						// Append keeps the bytes already on disk, and the offset makes RETR
 						// continue after them. Example: 3000 of 8000 bytes received → the request
 						// starts at byte 3000.
-						localFileWriteMode = FileMode.Append;
+						localFileWriteMode = transmittedBytes > 0 ? FileMode.Append : FileMode.Create;
 						transmissionOffSet = transmittedBytes;
 
 						// Starts a new thread when none is running. Otherwise the transfer runs
@@ -738,6 +738,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 				{
 					int uebrig = resumeAmount - ++resumeVersuche;
 					debug.AddMessage("Wiederhole Download '" + downloadFileUri.ToString() + "\n Anzahl Wiederholungsversuche: " + resumeVersuche.ToString() + "\n Anzahl übriger Übertragungsversuche: " +uebrig.ToString());
+					status = FTPTransmissionStatus.isInterrupted;
 					ResumeTransmission();
 				}
 				else if (status == FTPTransmissionStatus.isCancelled)
@@ -864,6 +865,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 					{
 						debug.AddMessage("Wiederhole Download '" + downloadFileUri.ToString() + "\n Anzahl Wiederholungsversuche: " + resumeVersuche.ToString() + "\n Anzahl übriger Übertragungsversuche: " + uebrig.ToString());
 					}
+					status = FTPTransmissionStatus.isInterrupted;
 					ResumeTransmission();
 				}
 				else if (status == FTPTransmissionStatus.isCancelled)
@@ -1131,6 +1133,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 					downloadStream.Close();
 
 					resumeAmount--; //eins abziehen
+					status = FTPTransmissionStatus.isInterrupted;
 					ResumeTransmission();
 				}
 				else
@@ -1204,6 +1207,7 @@ namespace PELLATOR.PaketNeutral.Web.FTP
 					uploadStream.Close();
 
 					resumeAmount--; //eins abziehen
+					status = FTPTransmissionStatus.isInterrupted;
 					ResumeTransmission();
 				}
 				else
