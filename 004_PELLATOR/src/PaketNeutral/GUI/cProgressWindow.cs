@@ -84,13 +84,23 @@ namespace PaketNeutral.GUI
         #endregion ctor
 
         /// <summary>
-        /// Static, so one Close marks every instance as closed; a new ShowDialogThreaded call
-        /// resets it for all of them.
+        /// Per instance, so closing one window does not affect any other window.
         /// </summary>
-        private static bool mClosed = false;
+        private bool mClosed = false;
+        private bool mShowRequested = false;
         private static object mLock = new object();
 
-        static bool Closed
+        private bool RequestShow()
+        {
+            lock (mLock)
+            {
+                if (mClosed) return false;
+                mShowRequested = true;
+                return true;
+            }
+        }
+
+        bool Closed
         {
             set {
                 lock (mLock)
@@ -118,9 +128,8 @@ namespace PaketNeutral.GUI
         public static cProgressWindow ShowDialogThreaded(ProgressBarStyle progressStyle, string title, string progressText)
         {
             // starts dialog in own thread for model-modal behavior of parent form
-            Closed = false;
-
             cProgressWindow progressWindow = new cProgressWindow(progressStyle, title, progressText);
+            progressWindow.Closed = false;
             // Background thread, so an open progress window does not keep the process alive after
             // the main threads end.
             System.Threading.Thread thread = new System.Threading.Thread(() => progressWindow.ShowDialog()) {IsBackground = true};
@@ -141,8 +150,12 @@ namespace PaketNeutral.GUI
             // A second Close does nothing, because Closed is already true.
             if (!Closed)
             {
-                // Blocks until the form's handle exists, so calling Close before the window has
-                // been shown waits for it rather than failing in Invoke.
+                lock (mLock)
+                {
+                    if (!mShowRequested) { mClosed = true; return; }
+                }
+                // Blocks until the form's handle exists, so calling Close after a show was
+                // requested but before the handle exists waits for it rather than failing in Invoke.
                 mHandleCreated.WaitOne();
                 // Set before the form closes, so any updates that arrive afterwards are skipped
                 // rather than sent to a closed form.
@@ -164,7 +177,7 @@ namespace PaketNeutral.GUI
         /// </summary>
         public void ShowDialog()
         {
-            if (!Closed)
+            if (RequestShow())
             {
                 if (this.frmProgressWindow.InvokeRequired)
                 {
@@ -183,7 +196,7 @@ namespace PaketNeutral.GUI
         /// </summary>
         public void Show()
         {
-            if (!Closed)
+            if (RequestShow())
             {
                 if (this.frmProgressWindow.InvokeRequired)
                 {
