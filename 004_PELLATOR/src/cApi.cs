@@ -187,8 +187,8 @@ public class cApi
             byte key = (byte)Keys.Insert;
             byte up1 = 0;
             const int KEYEVENTF_KEYUP = 2;
-            CallKeybd_event(key, up1, 0, 0, ref Exc);
-            CallKeybd_event(key, up1, KEYEVENTF_KEYUP, 0, ref Exc);
+            result = CallKeybd_event(key, up1, 0, 0, ref Exc);
+            result = CallKeybd_event(key, up1, KEYEVENTF_KEYUP, 0, ref Exc) && result;
             // Processes pending messages so that the synthesised key events are handled before the
             // method returns.
             Application.DoEvents();
@@ -197,7 +197,7 @@ public class cApi
         {
             Exc = excVar;
         }
-        // Returns false even when both key events were sent, because result is never assigned.
+        // Returns true only when both key events were sent.
         return result;
 	}
     public static bool KeybdIsInsertActive()
