@@ -894,8 +894,8 @@ public class cIni
         dc = dt.Columns.Add("Value");
         dc.DataType = Type.GetType("System.String");
         dc.Caption = "Value";
-        // A null section or one without children gives an empty table with this name.
-        var sectionName = "Section Not Found";
+        // A null section gives an empty table with this name.
+        var sectionName = SectionNode != null ? SectionNode.Name : "Section Not Found";
         if (SectionNode != null && SectionNode.HasChildNodes)
         {
             child = SectionNode.FirstChild;
