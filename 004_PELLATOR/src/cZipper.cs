@@ -174,7 +174,8 @@ public class cZipper : IZipper
             using (ZipOutputStream zipStream = new ZipOutputStream(baseOutputStream))
             {
                 ZipEntry entry;
-                zipStream.IsStreamOwner = isStreamOwner;
+                // The returned stream stays open for the caller.
+                zipStream.IsStreamOwner = false;
                 zipStream.SetLevel(compressionLevel);
                 zipStream.PutNextEntry(entry = new ZipEntry(entryName) { DateTime = DateTime.Now });
                 int len = 0;
@@ -203,7 +204,8 @@ public class cZipper : IZipper
         byte[] buffer = new byte[inputStream.Length];
         try
         {
-            using (ZipOutputStream zipStream = new ZipOutputStream(File.Create(targetZipFile)))
+            using (FileStream targetStream = File.Create(targetZipFile))
+            using (ZipOutputStream zipStream = new ZipOutputStream(targetStream))
             {
                 ZipEntry entry;
                 zipStream.IsStreamOwner = isStreamOwner;
@@ -280,7 +282,7 @@ public class cZipper : IZipper
                         {
                             if (Include(fileInfo, fileFilter))
                             {
-                                var dir = BuildDirectorySubEntry(source, fileInfo);
+                                var dir = BuildDirectorySubEntry(Path.GetFullPath(source).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), fileInfo);
                                 Write(zipFile, fileInfo.FullName, dir);
                             }
                         }
