@@ -94,6 +94,30 @@ namespace GalmeVio.Tests.Pellator
             Assert.False(File.Exists(source + ".zip"));
         }
 
+        // A folder given with a trailing separator: the entry names keep the whole file names.
+        [Fact]
+        public void Zipper_ZipFolderGivenWithTrailingSeparator()
+        {
+            string source = NewFolder();
+            var zipper = new cZipper();
+
+            zipper.Zip(source + ".zip", new List<string> { source + Path.DirectorySeparatorChar }, Encoding.UTF8, null);
+
+            Assert.True(zipper.IsFileInZipArchive(source + ".zip", Path.Combine(Path.GetFileName(source), "sub", "c.txt"), null));
+        }
+
+        // The zipped data come back in a stream that is still open.
+        [Fact]
+        public void Zipper_ZipDataToStreamAndUnzip()
+        {
+            byte[] data = Encoding.ASCII.GetBytes("1;2;3");
+            var zipper = new cZipper();
+
+            MemoryStream zipped = zipper.ZipData(new MemoryStream(data), "daten.csv");
+
+            Assert.Equal(data, zipper.UnzipData(zipped));
+        }
+
         [Fact]
         public void Zipper_UnzipWithPassword()
         {
