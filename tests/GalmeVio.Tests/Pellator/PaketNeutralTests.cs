@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
 using ICSharpCode.SharpZipLib.Zip;
 using PELLATOR.PaketNeutral.Barcodes;
@@ -158,6 +160,18 @@ namespace GalmeVio.Tests.Pellator
             Assert.Equal("http://shop.example.org", read.GetWert("Shop", "Url.Haupt"));
             Assert.True(read.GetWertBool("Shop", "Aktiv"));
             Assert.Equal("", read.GetWert("Shop", "Fehlt"));
+        }
+
+        // Sections without keys each give a table of their own name.
+        [Fact]
+        public void Ini_GetWerteListsSectionsWithoutKeys()
+        {
+            string file = Path.Combine(NewFolder(), "einstellungen.xml");
+            File.WriteAllText(file, "<Einstellungen><Shop /><Lager /></Einstellungen>");
+
+            DataSet werte = new cIni(file).GetWerte();
+
+            Assert.Equal(new[] { "Shop", "Lager" }, werte.Tables.Cast<DataTable>().Select(t => t.TableName));
         }
 
         [Fact]
