@@ -81,6 +81,23 @@ namespace GalmeVio.Tests.Pellator
             Assert.True(unterbrochen);
         }
 
+        // A packet size above the default buffer size: the buffer grows with it.
+        [Fact]
+        public void FtpTransmission_DownloadWithLargerPacketSize()
+        {
+            string name = Unique("p") + ".txt";
+            string content = string.Concat(Enumerable.Repeat("Artikel;Preis\n", 2000));
+            File.WriteAllText(Path.Combine(FtpRoot, name), content);
+
+            var download = new cFTPTransmission();
+            download.PacketSize = 16000;
+            download.DownloadFile(new Uri(FtpUri, name), name + ".zurueck", FtpUser, true);
+
+            Assert.Equal(cFTPTransmission.FTPTransmissionStatus.isSuccessful, download.Status);
+            Assert.Equal(content, File.ReadAllText(name + ".zurueck"));
+            File.Delete(name + ".zurueck");
+        }
+
         [Fact]
         public void Mail_SendReachesSmtpReceiver()
         {
