@@ -111,6 +111,20 @@ namespace GalmeVio.Tests.Pellator
             Assert.Contains("Hallo Welt", received);
         }
 
+        // Plain text goes out in the charset it is labelled with.
+        [Fact]
+        public void Mail_PlainTextKeepsUmlauts()
+        {
+            string subject = Unique("Umlaute ");
+            string msg = "";
+
+            Assert.True(cMail.MailVersandSimple("a@example.org", "shop@example.org", subject, "Gr\u00fc\u00dfe aus K\u00f6ln", "127.0.0.1", 2525, "", "", "", 0, "", "", ref msg), msg);
+
+            string received = Server.EmpfangeneMail(subject);
+            Assert.Contains("charset=iso-8859-2", received);
+            Assert.Contains("Gr=FC=DFe aus K=F6ln", received);
+        }
+
         [Fact]
         public void Pop3Client_ReadsAndDeletesMailFromMailbox()
         {
