@@ -94,6 +94,19 @@ namespace GalmeVio.Tests.Speicher
             Assert.Contains("GibtEsNicht", ((DataTable)lView.sgSqlTabelle.DataSource).Rows[0]["Fehler"].ToString());
         }
 
+        [Fact]
+        public void EinstellungOhneInstanzLiestNichtDieEinerInstanz()
+        {
+            string lModul = "Test-" + Guid.NewGuid();
+            NcEnvironment.AppData.EinstellungSpeichern(lModul, "Server", "Konto-1", "smtp.example", 0);
+            NcEnvironment.AppData.EinstellungSpeichern(lModul, "Ordner", "Konto-1", new List<string> { "a", "b" }, 0);
+            NcEnvironment.AppData.EinstellungSpeichern(lModul, "Ordner", new List<string> { "c" }, 0);
+
+            Assert.Equal("smtp.example", NcEnvironment.AppData.EinstellungLaden<string>(lModul, "Server", "Konto-1", 0));
+            Assert.Throws<NexAppSettingNichtGefunden>(() => NcEnvironment.AppData.EinstellungLaden<string>(lModul, "Server", 0));
+            Assert.Equal(new List<string> { "c" }, NcEnvironment.AppData.EinstellungLaden<List<string>>(lModul, "Ordner", 0));
+        }
+
         /// <summary>Lädt eine Seite, ändert sie, speichert und gibt eine neu geladene Seite zurück.</summary>
         static T SeiteSpeichernUndNeuLaden<T>(Action<T> pAendern) where T : NcFilterItemEinstellung, new()
         {
