@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using GalmeVio.Common.TOs;
 using GalmeVio.Framework.Diagnose;
@@ -105,6 +106,30 @@ namespace GalmeVio.Tests.Speicher
             Assert.Equal("smtp.example", NcEnvironment.AppData.EinstellungLaden<string>(lModul, "Server", "Konto-1", 0));
             Assert.Throws<NexAppSettingNichtGefunden>(() => NcEnvironment.AppData.EinstellungLaden<string>(lModul, "Server", 0));
             Assert.Equal(new List<string> { "c" }, NcEnvironment.AppData.EinstellungLaden<List<string>>(lModul, "Ordner", 0));
+        }
+
+        [Fact]
+        public void DatenbankEinerNeuerenVersionBeendetDieAktualisierung()
+        {
+            Assert.NotNull(NcEnvironment.AppData);
+            NcAppDataModel lModel = new NcAppDataModel();
+            lModel.SQLBefehlAusfuehren("INSERT INTO DatenbankInfo (DBVersion) VALUES ('9999.0')");
+            try
+            {
+                NcAppDataVersionModel lStart = new NcAppDataVersionModel(lModel);
+                Task lAktualisierung = Task.Run(() =>
+                {
+                    lStart.AktualisiereDatenbankVorStartUp();
+                    lStart.AktualisiereDatenbankNachStartUp();
+                });
+
+                Assert.True(lAktualisierung.Wait(TimeSpan.FromSeconds(30)));
+                Assert.Equal("9999.0", lStart.AktuelleDatenbankVersion);
+            }
+            finally
+            {
+                lModel.SQLBefehlAusfuehren("DELETE FROM DatenbankInfo WHERE DBVersion = '9999.0'");
+            }
         }
 
         /// <summary>Lädt eine Seite, ändert sie, speichert und gibt eine neu geladene Seite zurück.</summary>
