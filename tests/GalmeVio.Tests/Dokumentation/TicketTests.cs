@@ -127,6 +127,27 @@ namespace GalmeVio.Tests.Dokumentation
         }
 
         [Fact]
+        public void AnhangAusDemTempOrdnerBleibtErhalten()
+        {
+            LizenzServerFixture.EinstellungSetzen("TicketServerAdressen", mServer.Adresse + ";" + mServer.Adresse);
+            string temp = Directory.CreateDirectory(Hauptprogramm::GalmeVio.Framework.General.NcEnvironment.TempVerzeichnis).FullName;
+            string datei = Path.Combine(temp, "export_" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(datei, "Nr;Name\n1;Tisch\n");
+            try
+            {
+                string nummer = new NcTicketModel().TicketErstellen(Ticket("Export aus dem Temp-Ordner", datei));
+
+                Assert.Equal("Nr;Name\n1;Tisch\n", File.ReadAllText(datei));
+                using (ZipFile zip = new ZipFile(Path.Combine(mServer.Ordner, nummer, "KundenDateien.zip")))
+                    Assert.Equal(new[] { Path.GetFileName(datei) }, zip.Cast<ZipEntry>().Select(e => e.Name));
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+        }
+
+        [Fact]
         public void GesendetesTicketGibtDasHauptfensterFrei()
         {
             LizenzServerFixture.EinstellungSetzen("TicketServerAdressen", mServer.Adresse + ";" + mServer.Adresse);
