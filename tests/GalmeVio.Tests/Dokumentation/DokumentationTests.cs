@@ -241,6 +241,31 @@ namespace GalmeVio.Tests.Dokumentation
         {
         }
 
+        private class Adressgruppe : NcInterfaceItemGroup
+        {
+            public Adressgruppe(Schnittstelle pInterface) : base("Adressgruppe", "Adressgruppe (Bezeichnung)", pInterface) { }
+        }
+
+        private class SchrittSeite : NcFilterItemEinstellung
+        {
+        }
+
+        [Fact]
+        public void HilfeExportUeberspringtEineSeiteOhneImportUndTreffer()
+        {
+            Schnittstelle shop = new Schnittstelle("Shop");
+            NcVorgang vorgang = new NcVorgang(-1) { VorgangsArt = NeVorgangsArten.Kunden, ExportInterface = shop, ExportInterfaceItemGroup = new Adressgruppe(shop) };
+            SchrittSeite seite = new SchrittSeite { Name = "Auswahl", Vorgang = vorgang, Size = new System.Drawing.Size(300, 200) };
+            NcHilfeExport export = new NcHilfeExport(seite);
+
+            export.HilfeseiteVorbereiten();
+            export.HilfeseiteExportieren();
+            export.HilfeseiteZuruecksetzen();
+
+            string hilfe = Path.Combine(NcEnvironment.ProgrammVerzeichnis, "hilfe");
+            Assert.False(Directory.Exists(hilfe) && Directory.GetFiles(hilfe, "*_Auswahl.*").Any());
+        }
+
         [Fact]
         public void HilfeExportiertEineHilfeseite()
         {
