@@ -39,6 +39,20 @@ namespace GalmeVio.Tests.Connectoren
         }
 
         [Fact]
+        public void FeldMitDemTrennzeichenWirdNurDannInAnfuehrungszeichenGeschrieben()
+        {
+            DataTable lTabelle = new DataTable();
+            lTabelle.Columns.Add("Nr");
+            lTabelle.Columns.Add("Name");
+            lTabelle.Rows.Add("1", "Tisch, rund");
+            lTabelle.Rows.Add("2", "Stuhl");
+
+            string lNL = Environment.NewLine;
+            Assert.Equal("Nr,Name" + lNL + "1,\"Tisch, rund\"" + lNL + "2,Stuhl" + lNL,
+                new NcCSVDateiHelper { Delimiter = ",", ReiheMitDelimiterAbschliessen = false }.TableToCSV(lTabelle, false, true, true));
+        }
+
+        [Fact]
         public void ParserUndFesteBreite()
         {
             DataTable lTabelle = new NcCSVDateiHelper { Delimiter = "|", HeaderRow = 0, TextQualifierBenutzer = true }
