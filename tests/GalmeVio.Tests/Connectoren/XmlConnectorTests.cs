@@ -94,5 +94,17 @@ namespace GalmeVio.Tests.Connectoren
             Assert.Equal(new[] { "<item id=\"1\">Tisch</item>" }, Verarbeiten(new Neu.NcXMLConnectorController(new TestVorgang(), lKonfiguration, false)));
             OrdnerPruefen(lBasis, 1);
         }
+
+        [Fact]
+        public void LeererOrdnerMitNeuesterDateiLiefertKeineDatei()
+        {
+            var lKonfiguration = new Alt.NcXMLConnectorKonfiguration
+            {
+                DateiVerbindungsArt = NeDateiVerbindungsArten.Lokal, LokalesVerzeichnis = Server.NeuerOrdner(), DateiNamenMuster = "*.xml",
+                DatumsOptionen = Alt.NeDatumsOptionen.Neueste
+            };
+
+            Assert.Empty(new Alt.NcXMLConnectorController(new TestVorgang(), lKonfiguration).XMLDokumenteEinlesen());
+        }
     }
 }
