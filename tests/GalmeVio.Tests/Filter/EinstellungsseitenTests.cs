@@ -1,10 +1,12 @@
 extern alias Hauptprogramm;
 
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Common.TOs;
+using GalmeVio.Filter;
 using GalmeVio.Filter.Vorlagen;
 using GalmeVio.Framework.Filter.Freifelder;
 using GalmeVio.Framework.General.Attribute;
@@ -15,6 +17,8 @@ using Hauptprogramm::GalmeVio.Framework.Filter.Freifelder;
 using Hauptprogramm::GalmeVio.Framework.Filter.TKProp;
 using Hauptprogramm::GalmeVio.Framework.General;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
+using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKonfigurator;
+using Hauptprogramm::GalmeVio.Framework.Konfiguratoren.EmailKontenKonfigurator;
 using Xunit;
 using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
@@ -97,6 +101,24 @@ namespace GalmeVio.Tests.Filter
             NcIEVorlagenVerwaltung lGeladen = new NcIEVorlagenVerwaltung(lVorgang, new PropVorlagen(lVorgang));
             lGeladen.EinstellungenLaden();
             Assert.Equal(new[] { "1:Herbst", "2:Winter" }, Feld<ListBox>(lGeladen, "lbxVorlagen").Items.OfType<NcVorlage>().Select(v => v.VorlagenID + ":" + v.VorlagenBezeichnung).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void EmailSeiteIstErstMitAbsenderkontoVollstaendig()
+        {
+            NiVorgang lVorgang = VorgangAnlegen();
+            NcEmailKonfigurator lOhneKonto = new NcEmailKonfigurator(lVorgang);
+            lOhneKonto.EinstellungenLaden();
+            lOhneKonto.StatusErmitteln();
+            Assert.Equal(NeEinstellungenStatus.TeilweiseVollstaendig, lOhneKonto.Status);
+
+            string lAdresse = Guid.NewGuid().ToString("N") + "@example.org";
+            NcEnvironment.EmailKonten.EmailKonten.Add(new NcEmailKonto { FromName = lAdresse });
+            new NcPropEmailKonfigurator(lVorgang) { AbsenderKonto = lAdresse };
+            NcEmailKonfigurator lMitKonto = new NcEmailKonfigurator(lVorgang);
+            lMitKonto.EinstellungenLaden();
+            lMitKonto.StatusErmitteln();
+            Assert.Equal(NeEinstellungenStatus.Vollstaendig, lMitKonto.Status);
         }
     }
 }
