@@ -117,5 +117,35 @@ namespace GalmeVio.Tests.GUI
             Assert.Equal(new[] { "Montag", "Mittwoch" }, vBox.CheckBoxItems.Where(c => c.Checked).Select(c => c.ComboBoxItem));
             Assert.Equal("Montag, Mittwoch", vBox.Text);
         }
+
+        // Ein ausgeblendeter Bereich klappt seinen Teil zu; wieder eingeblendet klappt er ihn wieder auf.
+        [Fact]
+        public void DesignBereichKlapptBeimEinblendenWiederAuf()
+        {
+            NcGUIDesign vDesign = new NcGUIDesign();
+            using (Form vFenster = new Form { ShowInTaskbar = false })
+            {
+                vFenster.Controls.Add(vDesign);
+                vFenster.Show();
+                SplitContainer vLogging = (SplitContainer)vDesign.Controls.Find("splitLoggingHauptmenueMitte", true).Single();
+                SplitContainer vHauptmenue = (SplitContainer)vDesign.Controls.Find("splitHauptmenueMitte", true).Single();
+                SplitContainer vWerbung = (SplitContainer)vDesign.Controls.Find("splitHauptmenueWerbung", true).Single();
+
+                vDesign.Logging.Visible = false;
+                vDesign.Hauptmenue.Visible = false;
+                Assert.True(vLogging.Panel2Collapsed);
+                Assert.True(vHauptmenue.Panel1Collapsed);
+
+                vDesign.Logging.Visible = true;
+                vDesign.Hauptmenue.Visible = true;
+                Assert.False(vLogging.Panel2Collapsed);
+                Assert.False(vHauptmenue.Panel1Collapsed);
+
+                vDesign.Werbung.Visible = false;
+                Assert.True(vWerbung.Panel2Collapsed);
+                vDesign.Werbung.Visible = true;
+                Assert.False(vWerbung.Panel2Collapsed);
+            }
+        }
     }
 }
