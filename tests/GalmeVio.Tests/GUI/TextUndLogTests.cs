@@ -8,6 +8,7 @@ using GalmeVio.Framework.Diagnose.Logging;
 using Hauptprogramm::GalmeVio.Filter.Kunden;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente.LogTree;
 using Hauptprogramm::GalmeVio.Framework.GUI.TextKonfigurator;
+using Hauptprogramm::GalmeVio.Framework.GUI.Textkonfigurator2;
 using Xunit;
 using NcLoggingEintrag = Hauptprogramm::GalmeVio.Framework.Diagnose.Logging.NcLoggingEintrag;
 
@@ -51,6 +52,29 @@ namespace GalmeVio.Tests.GUI
 
             NcLogTreeNode vKnoten = Assert.Single(vBaum.AllNodes);
             Assert.Equal("Abbruch", ((NcLogNode)vKnoten.Tag).Meldung);
+        }
+
+        // Wird eine Variable gelöscht, bleibt die folgende an ihrem eigenen Platzhalter.
+        [Fact]
+        public void GeloeschteVariableNimmtIhrAttributMit()
+        {
+            NcTextKette vKette = new NcTextKette(50);
+            vKette.TextAttributHinzufuegen(new NcTextAttribut { AttributTyp = NeTextAttributTyp.Text, Text = "A" });
+            vKette.TextAttributHinzufuegen(new NcTextAttribut { AttributTyp = NeTextAttributTyp.Variable, VariablenText = "Adresse -> Ort", MaximaleAnzahlZeichen = 3 });
+            vKette.TextAttributHinzufuegen(new NcTextAttribut { AttributTyp = NeTextAttributTyp.Text, Text = "-" });
+            vKette.TextAttributHinzufuegen(new NcTextAttribut { AttributTyp = NeTextAttributTyp.Variable, VariablenText = "Adresse -> PLZ", MaximaleAnzahlZeichen = 5 });
+            NcTextKonfiguratorController vKonfigurator = new NcTextKonfiguratorController();
+            vKonfigurator.LadeTextKette(vKette.Serialisieren());
+            NcTextKonfiguratorView vView = vKonfigurator.View;
+            System.Windows.Forms.RichTextBox vText = (System.Windows.Forms.RichTextBox)vView.Controls.Find("rtxText", true).Single();
+            Assert.Equal("A#Ort#-#PLZ#", vText.Text);
+
+            vText.Select(1, 5);
+            typeof(NcTextKonfiguratorView).GetMethod("btnLoescheVariable_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(vView, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal("A-#PLZ#", vText.Text);
+            NcTextKette vErstellt = vKonfigurator.ErstelleTextKette();
+            Assert.Equal(new[] { "Adresse -> PLZ" }, vErstellt.TextAttribute.Where(a => a.AttributTyp == NeTextAttributTyp.Variable).Select(a => a.VariablenText));
         }
     }
 }
