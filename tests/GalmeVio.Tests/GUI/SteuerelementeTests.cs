@@ -147,5 +147,21 @@ namespace GalmeVio.Tests.GUI
                 Assert.False(vWerbung.Panel2Collapsed);
             }
         }
+
+        // Wird die angezeigte Gruppe entfernt, zeigt das Steuerelement die verbliebene.
+        [Fact]
+        public void GroupControlZeigtNachEntfernenDerAngezeigtenGruppeDieNaechste()
+        {
+            NcGroupControl vGruppen = new NcGroupControl();
+            vGruppen.AddGroup("Artikel", "Artikel");
+            NiGroup vKunden = vGruppen.AddGroup("Kunden", "Kunden");
+
+            vGruppen.RemoveGroup("Artikel");
+            Label vInhalt = new Label();
+            vKunden.Control = vInhalt;
+
+            Assert.Same(vKunden, vGruppen.cbxGroups.SelectedItem);
+            Assert.Same(vInhalt, vGruppen.pnlControl.Controls.Cast<Control>().Single());
+        }
     }
 }
