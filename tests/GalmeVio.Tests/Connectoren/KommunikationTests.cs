@@ -162,6 +162,35 @@ namespace GalmeVio.Tests.Connectoren
         }
 
         [Fact]
+        public void FtpMusterNimmtKlammernUndPunktWoertlich()
+        {
+            string lOrdner = "t" + Guid.NewGuid().ToString("N");
+            var lFtp = new NcFTP();
+            lFtp.Verbinden("127.0.0.1", int.Parse(Server.Wert("GV_FTP_PORT", "2121")), Server.Wert("GV_FTP_USER", "gvftp"), Server.Wert("GV_FTP_PASSWORD", "gvftp"));
+            lFtp.VerzeichnisErstellen(lOrdner);
+            lFtp.VerzeichnisWechseln(lOrdner);
+            lFtp.UploadDatei("Bestellung (1).xml", Encoding.UTF8.GetBytes("<a/>"));
+            lFtp.UploadDatei("Bestellung_xml", Encoding.UTF8.GetBytes("<a/>"));
+
+            Assert.Equal(new[] { "Bestellung (1).xml" }, lFtp.DateienAuflisten("Bestellung (1)*"));
+            Assert.Empty(lFtp.DateienAuflisten("Bestellung.xml"));
+            lFtp.VerbindungBeenden();
+        }
+
+        [Fact]
+        public void WebDavMusterNimmtPunktWoertlich()
+        {
+            string lBasis = string.Format("http://127.0.0.1:{0}/t{1}", Server.Wert("GV_WEBDAV_PORT", "8081"), Guid.NewGuid().ToString("N"));
+            var lDav = new NcWebDAV(Server.Wert("GV_WEBDAV_USER", "gvdav"), Server.Wert("GV_WEBDAV_PASSWORD", "gvdav"));
+            lDav.VerzeichnisErstellen(lBasis);
+            lDav.UploadDateiDirekt(lBasis + "/a.csv", new MemoryStream(Encoding.UTF8.GetBytes("1;2")));
+            lDav.UploadDateiDirekt(lBasis + "/a_csv", new MemoryStream(Encoding.UTF8.GetBytes("1;2")));
+
+            Assert.Equal(new[] { "a.csv" }, lDav.DateienAuflisten(lBasis, "*.csv"));
+            lDav.VerzeichnisLoeschen(lBasis);
+        }
+
+        [Fact]
         public void KryptoHelferRechnetUndDekodiert()
         {
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", NcCryptographyHelper.MD5HashCodeErzeugen("abc"));
