@@ -1,6 +1,7 @@
 extern alias Hauptprogramm;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -154,6 +155,37 @@ namespace GalmeVio.Tests.Connectoren
             Assert.StartsWith("file=" + lPdf + "\t", lLaser);
             Assert.Matches("\tp=HP 4\trn=1-2\tNumCopy=2\tps=A4\td=horizontal\ts=0[.,]85\tstatus=printed$", lLaser);
             Assert.Equal("file=" + lPdf + "\tt=Beleg (Standard)\tstatus=printed", lJobs.Single(j => j.Contains("(Standard)")));
+        }
+
+        [Fact]
+        public void PdfDruckGibtDieSkalierungAuchUnterDeutscherKulturMitPunkt()
+        {
+            string lOrdner = Path.Combine(NcEnvironment.ProgrammVerzeichnis.TrimEnd('\\'), "extern", "TotalPDFPrinterX");
+            Directory.CreateDirectory(lOrdner);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDFPrinterX.exe"), Path.Combine(lOrdner, "PDFPrinterX.exe"), true);
+            string lJournal = Path.Combine(lOrdner, "printjobs.txt");
+            File.Delete(lJournal);
+            string lPdf = Path.Combine(Server.NeuerOrdner(), "beleg.pdf");
+            File.WriteAllText(lPdf, "%PDF-1.4\n%%EOF\n");
+            var lVorgang = new TestVorgang();
+            new NcPropPDFDrucker(lVorgang, "Lieferschein").DruckProfile = new List<string> { "Standard" };
+            new NcPropPDFDrucker(lVorgang, "Lieferschein", "Standard") { Skalierung = NeSkalierung.Frei, FaktorSkalierung = 85 };
+
+            CultureInfo lKultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                new NcPDFDrucker(lVorgang, "Lieferschein", true).PDFDrucken(lPdf, "Beleg");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = lKultur;
+            }
+
+            string[] lJobs = new string[0];
+            for (int i = 0; i < 100 && !lJobs.Any(j => j.Contains("status=")); i++, Thread.Sleep(100))
+                lJobs = File.Exists(lJournal) ? File.ReadAllLines(lJournal) : lJobs;
+            Assert.Equal("file=" + lPdf + "\tt=Beleg (Standard)\ts=0.85\tstatus=printed", Assert.Single(lJobs));
         }
     }
 }
