@@ -65,6 +65,28 @@ namespace GalmeVio.Tests.Xml
         }
 
         [Fact]
+        public void Bestelldetails_InAndererFolgeGesetzt_StehenInSchemaReihenfolge()
+        {
+            var details = new PRODUCT_ORDER_DETAILS();
+            details.QUANTITY_MIN = new QUANTITY_MIN(10);
+            details.NO_CU_PER_OU = new NO_CU_PER_OU(100m);
+            details.ORDER_UNIT = new ORDER_UNIT("C62");
+
+            Assert.Equal(new[] { "ORDER_UNIT", "NO_CU_PER_OU", "QUANTITY_MIN" }, details.Untyped.Elements().Select(e => e.Name.LocalName));
+        }
+
+        [Fact]
+        public void Katalogkopf_InAndererFolgeGesetzt_StehtInSchemaReihenfolge()
+        {
+            var katalog = new CATALOG();
+            katalog.CATALOG_VERSION = new CATALOG_VERSION { TypedValue = "1.0" };
+            katalog.CATALOG_ID = new CATALOG_ID { TypedValue = "K-4711" };
+            katalog.LANGUAGE.Add(new LANGUAGE { TypedValue = "deu" });
+
+            Assert.Equal(new[] { "LANGUAGE", "CATALOG_ID", "CATALOG_VERSION" }, katalog.Untyped.Elements().Select(e => e.Name.LocalName));
+        }
+
+        [Fact]
         public void Facetten_VerletzenderWert_WirdAbgelehnt()
         {
             var id = new CATALOG_ID { TypedValue = "K-1" };
