@@ -18,10 +18,10 @@ using Hauptprogramm::GalmeVio.Framework.Dokumentation.Lizenz;
 using Hauptprogramm::GalmeVio.Framework.Filter.Export;
 using Hauptprogramm::GalmeVio.Framework.General;
 using Hauptprogramm::GalmeVio.Framework.General.Vorgaenge;
+using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio.Framework.Interface;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Benutzerverwaltung;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
-using Hauptprogramm::WindowsFormsApplication20;
 using Xunit;
 using static GalmeVio.Tests.Filter.TransferHistorieTests;
 

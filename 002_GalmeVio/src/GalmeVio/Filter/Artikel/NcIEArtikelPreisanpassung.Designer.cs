@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using WindowsFormsApplication20;
 
 namespace GalmeVio.Filter.Artikel
 {

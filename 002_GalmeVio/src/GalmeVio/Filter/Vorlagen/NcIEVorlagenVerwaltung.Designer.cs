@@ -20,10 +20,10 @@ namespace GalmeVio.Filter.Vorlagen
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NcIEVorlagenVerwaltung));
             this.gbxVorlagen = new GalmeVio.Framework.GUI.Steuerelemente.NcGroupBox(this.components);
-            this.hbtnLoeschen = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnKopieren = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnUmbenennen = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnHinzufuegen = new WindowsFormsApplication20.NcHelpButton();
+            this.hbtnLoeschen = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnKopieren = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnUmbenennen = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnHinzufuegen = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.btnKopieren = new GalmeVio.Framework.GUI.Steuerelemente.NcButton(this.components);
             this.txtName = new GalmeVio.Framework.GUI.Steuerelemente.NcTextBox(this.components);
             this.btnLoeschen = new GalmeVio.Framework.GUI.Steuerelemente.NcButton(this.components);
@@ -178,9 +178,9 @@ namespace GalmeVio.Filter.Vorlagen
         private GalmeVio.Framework.GUI.Steuerelemente.NcListBox lbxVorlagen;
         private GalmeVio.Framework.GUI.Steuerelemente.NcTextBox txtName;
         private GalmeVio.Framework.GUI.Steuerelemente.NcButton btnKopieren;
-        private WindowsFormsApplication20.NcHelpButton hbtnLoeschen;
-        private WindowsFormsApplication20.NcHelpButton hbtnKopieren;
-        private WindowsFormsApplication20.NcHelpButton hbtnUmbenennen;
-        private WindowsFormsApplication20.NcHelpButton hbtnHinzufuegen;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnLoeschen;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnKopieren;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnUmbenennen;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnHinzufuegen;
     }
 }

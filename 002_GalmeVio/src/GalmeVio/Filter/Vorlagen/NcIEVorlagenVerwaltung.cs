@@ -7,7 +7,6 @@ using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.Filter;
-using WindowsFormsApplication20;
 using GalmeVio.Framework.General.Exceptions;
 
 namespace GalmeVio.Filter.Vorlagen

@@ -37,7 +37,7 @@ namespace GalmeVio.Filter.Vorlagen
             this.lbVorlagen = new GalmeVio.Framework.GUI.Steuerelemente.NcLabel(this.components);
             this.cbStandardVorlageVerwenden = new GalmeVio.Framework.GUI.Steuerelemente.NcCheckBox();
             this.pnlVorlagen = new GalmeVio.Framework.GUI.Steuerelemente.NcPanel(this.components);
-            this.hbtnVorlage = new global::WindowsFormsApplication20.NcHelpButton();
+            this.hbtnVorlage = new global::GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.pnlVorlagenEinstellungen = new GalmeVio.Framework.GUI.Steuerelemente.NcPanel(this.components);
             this.pnlEinstellungen.SuspendLayout();
             this.pnlVorlagen.SuspendLayout();
@@ -128,7 +128,7 @@ namespace GalmeVio.Filter.Vorlagen
         private NcCheckBox cbStandardVorlageVerwenden;
         private NcPanel pnlVorlagen;
         protected NcPanel pnlVorlagenEinstellungen;
-        private global::WindowsFormsApplication20.NcHelpButton hbtnVorlage;
+        private global::GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnVorlage;
 
     }
 }

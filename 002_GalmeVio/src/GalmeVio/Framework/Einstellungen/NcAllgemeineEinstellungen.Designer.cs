@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GalmeVio.Framework.GUI.Steuerelemente;
-using WindowsFormsApplication20;
 
 #endregion
 
@@ -51,9 +50,9 @@ namespace GalmeVio.Framework.Einstellungen
             this.gbxPlatzierungTabs = new GalmeVio.Framework.GUI.Steuerelemente.NcGroupBox(this.components);
             this.cbxPlatzierungReiter = new GalmeVio.Framework.GUI.Steuerelemente.NcComboBox();
             this.lbPlatzierungReiter = new GalmeVio.Framework.GUI.Steuerelemente.NcLabel(this.components);
-            this.hbtnMinimieren = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnMinimiertStarten = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnReiter = new WindowsFormsApplication20.NcHelpButton();
+            this.hbtnMinimieren = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnMinimiertStarten = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnReiter = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.pnlEinstellungen.SuspendLayout();
             this.gbxMinimieren.SuspendLayout();
             this.gbxPlatzierungTabs.SuspendLayout();

@@ -7,7 +7,6 @@ using GalmeVio.Framework.Filter.Export;
 using GalmeVio.Framework.GUI;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using GalmeVio.Framework.General;
-using WindowsFormsApplication20;
 
 namespace GalmeVio.Framework.Einstellungen
 {

@@ -35,7 +35,7 @@ namespace GalmeVio.Framework.Einstellungen
             this.lbTimeoutSekunden = new GalmeVio.Framework.GUI.Steuerelemente.NcLabel(this.components);
             this.mtxtTimeoutSekunden = new GalmeVio.Framework.GUI.Steuerelemente.NcMaskedTextBox(this.components);
             this.lbTimeout = new GalmeVio.Framework.GUI.Steuerelemente.NcLabel(this.components);
-            this.hbtnTimeout = new WindowsFormsApplication20.NcHelpButton();
+            this.hbtnTimeout = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.pnlEinstellungen.SuspendLayout();
             this.gbxVerbindung.SuspendLayout();
             this.SuspendLayout();
@@ -122,7 +122,7 @@ namespace GalmeVio.Framework.Einstellungen
         private GalmeVio.Framework.GUI.Steuerelemente.NcMaskedTextBox mtxtTimeoutSekunden;
         private GalmeVio.Framework.GUI.Steuerelemente.NcLabel lbTimeoutSekunden;
         private GalmeVio.Framework.GUI.Steuerelemente.NcTextBox txtNeustart;
-        private WindowsFormsApplication20.NcHelpButton hbtnTimeout;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnTimeout;
 
     }
 }

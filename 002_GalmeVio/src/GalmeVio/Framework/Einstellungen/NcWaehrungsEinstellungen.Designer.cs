@@ -41,8 +41,8 @@ namespace GalmeVio.Framework.Einstellungen
             this.rbWaehrungskurseVorgeben = new GalmeVio.Framework.GUI.Steuerelemente.NcRadioButton(this.components);
             this.rbWaehrungskurseTagesaktuellErmitteln = new GalmeVio.Framework.GUI.Steuerelemente.NcRadioButton(this.components);
             this.zgWaehrungskurse = new GalmeVio.Framework.GUI.Steuerelemente.NcZuweisungsGrid();
-            this.hbtnKurseTagesaktuell = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnKurseVorgeben = new WindowsFormsApplication20.NcHelpButton();
+            this.hbtnKurseTagesaktuell = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnKurseVorgeben = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.pnlEinstellungen.SuspendLayout();
             this.gbxWaehrungskurse.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.zgWaehrungskurse)).BeginInit();
@@ -157,8 +157,8 @@ namespace GalmeVio.Framework.Einstellungen
         private GalmeVio.Framework.GUI.Steuerelemente.NcZuweisungsGrid zgWaehrungskurse;
         private GalmeVio.Framework.GUI.Steuerelemente.NcRadioButton rbWaehrungskurseTagesaktuellErmitteln;
         private GalmeVio.Framework.GUI.Steuerelemente.NcRadioButton rbWaehrungskurseVorgeben;
-        private WindowsFormsApplication20.NcHelpButton hbtnKurseVorgeben;
-        private WindowsFormsApplication20.NcHelpButton hbtnKurseTagesaktuell;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnKurseVorgeben;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnKurseTagesaktuell;
 
         public NcWaehrungsEinstellungen()
         {

@@ -14,7 +14,6 @@ using GalmeVio.Framework.General.Helper;
 using System.Windows.Forms.Integration;
 using GalmeVio.Framework.GUI.Steuerelemente;
 using System.Drawing;
-using WindowsFormsApplication20;
 using HtmlAgilityPack;
 using GalmeVio.Common.Enumerations;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using WindowsFormsApplication20;
+using GalmeVio.Framework.GUI.Steuerelemente;
 using System.Xml;
 using System.Drawing;
 using GalmeVio.Framework.General.Vorgaenge;

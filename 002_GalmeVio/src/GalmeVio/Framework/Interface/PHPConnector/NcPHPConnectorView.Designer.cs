@@ -1,7 +1,6 @@
 using GalmeVio.Framework.GUI.Steuerelemente;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsFormsApplication20;
 
 namespace GalmeVio.Framework.Interface.PHPConnector
 {

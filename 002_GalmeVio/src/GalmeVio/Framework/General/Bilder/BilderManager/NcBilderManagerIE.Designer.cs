@@ -25,8 +25,8 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
             this.txtBilderURL = new GalmeVio.Framework.GUI.Steuerelemente.NcTextBox(this.components);
             this.txtBilderOrdner = new GalmeVio.Framework.GUI.Steuerelemente.NcTextBox(this.components);
             this.lbBildPfad = new GalmeVio.Framework.GUI.Steuerelemente.NcLabel(this.components);
-            this.hbtnBilderordner = new WindowsFormsApplication20.NcHelpButton();
-            this.hbtnBildUrl = new WindowsFormsApplication20.NcHelpButton();
+            this.hbtnBilderordner = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
+            this.hbtnBildUrl = new GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton();
             this.pnlEinstellungen.SuspendLayout();
             this.gbxZugangsdaten.SuspendLayout();
             this.flpBilderManager.SuspendLayout();
@@ -167,7 +167,7 @@ namespace GalmeVio.Framework.General.Bilder.BilderManager
         private GalmeVio.Framework.GUI.Steuerelemente.NcTextBox txtBilderURL;
         private GalmeVio.Framework.GUI.Steuerelemente.NcLabel lbBildURL;
         private GalmeVio.Framework.GUI.Steuerelemente.NcLabel lbUrlArtikelBilder;
-        private WindowsFormsApplication20.NcHelpButton hbtnBildUrl;
-        private WindowsFormsApplication20.NcHelpButton hbtnBilderordner;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnBildUrl;
+        private GalmeVio.Framework.GUI.Steuerelemente.NcHelpButton hbtnBilderordner;
     }
 }

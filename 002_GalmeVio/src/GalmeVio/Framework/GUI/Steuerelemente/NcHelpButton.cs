@@ -12,7 +12,7 @@ using System.Windows.Forms.Integration;
 using System.Windows.Forms.Design;
 using GalmeVio.Framework.Properties;
 
-namespace WindowsFormsApplication20
+namespace GalmeVio.Framework.GUI.Steuerelemente
 {
     /// <summary>
     /// Abgeleitete CheckBox die als HelpButton verwendet wird.
