@@ -1,5 +1,5 @@
 // Stand-in for the vendor's ticket SOAP service (contract IClientWebservice in
-// 002_GalmeVio/src/GalmeVio/Framework/RenviTiaClientWebservice/ClientWebservice.cs, document/literal,
+// GalmeVio/src/GalmeVio/Framework/RenviTiaClientWebservice/ClientWebservice.cs, document/literal,
 // namespace http://tempuri.org/) that GalmeVio's ticket dialog calls. The real service can't be had:
 // this one takes AddTicket (the only call the program makes), stores each ticket with its attachments
 // in a folder of its own and answers with the new ticket number.

@@ -1,5 +1,5 @@
 // Stand-in for the LINQ to XSD runtime (assembly Xml.Schema.Linq) that the generated BMEcat/openTRANS/xmldsig
-// classes in 002_GalmeVio/src/www build on. Own code written from those callers, over System.Xml.Linq:
+// classes in GalmeVio/src/www build on. Own code written from those callers, over System.Xml.Linq:
 // a typed element keeps its XElement (Untyped) and reads/writes child elements, attributes and simple values.
 using System;
 using System.Collections.Generic;
