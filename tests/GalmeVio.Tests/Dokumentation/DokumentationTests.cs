@@ -18,10 +18,10 @@ using Hauptprogramm::GalmeVio.Framework.Dokumentation.Lizenz;
 using Hauptprogramm::GalmeVio.Framework.Filter.Export;
 using Hauptprogramm::GalmeVio.Framework.General;
 using Hauptprogramm::GalmeVio.Framework.General.Vorgaenge;
+using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente;
 using Hauptprogramm::GalmeVio.Framework.Interface;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Benutzerverwaltung;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
-using Hauptprogramm::WindowsFormsApplication20;
 using Xunit;
 using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
@@ -239,6 +239,31 @@ namespace GalmeVio.Tests.Dokumentation
 
         private class ArtikelExportSeite : NcFilterItemEinstellung
         {
+        }
+
+        private class Adressgruppe : NcInterfaceItemGroup
+        {
+            public Adressgruppe(Schnittstelle pInterface) : base("Adressgruppe", "Adressgruppe (Bezeichnung)", pInterface) { }
+        }
+
+        private class SchrittSeite : NcFilterItemEinstellung
+        {
+        }
+
+        [Fact]
+        public void HilfeExportUeberspringtEineSeiteOhneImportUndTreffer()
+        {
+            Schnittstelle shop = new Schnittstelle("Shop");
+            NcVorgang vorgang = new NcVorgang(-1) { VorgangsArt = NeVorgangsArten.Kunden, ExportInterface = shop, ExportInterfaceItemGroup = new Adressgruppe(shop) };
+            SchrittSeite seite = new SchrittSeite { Name = "Auswahl", Vorgang = vorgang, Size = new System.Drawing.Size(300, 200) };
+            NcHilfeExport export = new NcHilfeExport(seite);
+
+            export.HilfeseiteVorbereiten();
+            export.HilfeseiteExportieren();
+            export.HilfeseiteZuruecksetzen();
+
+            string hilfe = Path.Combine(NcEnvironment.ProgrammVerzeichnis, "hilfe");
+            Assert.False(Directory.Exists(hilfe) && Directory.GetFiles(hilfe, "*_Auswahl.*").Any());
         }
 
         [Fact]

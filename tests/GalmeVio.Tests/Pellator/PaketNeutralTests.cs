@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
 using ICSharpCode.SharpZipLib.Zip;
 using PELLATOR.PaketNeutral.Barcodes;
@@ -94,6 +96,30 @@ namespace GalmeVio.Tests.Pellator
             Assert.False(File.Exists(source + ".zip"));
         }
 
+        // A folder given with a trailing separator: the entry names keep the whole file names.
+        [Fact]
+        public void Zipper_ZipFolderGivenWithTrailingSeparator()
+        {
+            string source = NewFolder();
+            var zipper = new cZipper();
+
+            zipper.Zip(source + ".zip", new List<string> { source + Path.DirectorySeparatorChar }, Encoding.UTF8, null);
+
+            Assert.True(zipper.IsFileInZipArchive(source + ".zip", Path.Combine(Path.GetFileName(source), "sub", "c.txt"), null));
+        }
+
+        // The zipped data come back in a stream that is still open.
+        [Fact]
+        public void Zipper_ZipDataToStreamAndUnzip()
+        {
+            byte[] data = Encoding.ASCII.GetBytes("1;2;3");
+            var zipper = new cZipper();
+
+            MemoryStream zipped = zipper.ZipData(new MemoryStream(data), "daten.csv");
+
+            Assert.Equal(data, zipper.UnzipData(zipped));
+        }
+
         [Fact]
         public void Zipper_UnzipWithPassword()
         {
@@ -134,6 +160,18 @@ namespace GalmeVio.Tests.Pellator
             Assert.Equal("http://shop.example.org", read.GetWert("Shop", "Url.Haupt"));
             Assert.True(read.GetWertBool("Shop", "Aktiv"));
             Assert.Equal("", read.GetWert("Shop", "Fehlt"));
+        }
+
+        // Sections without keys each give a table of their own name.
+        [Fact]
+        public void Ini_GetWerteListsSectionsWithoutKeys()
+        {
+            string file = Path.Combine(NewFolder(), "einstellungen.xml");
+            File.WriteAllText(file, "<Einstellungen><Shop /><Lager /></Einstellungen>");
+
+            DataSet werte = new cIni(file).GetWerte();
+
+            Assert.Equal(new[] { "Shop", "Lager" }, werte.Tables.Cast<DataTable>().Select(t => t.TableName));
         }
 
         [Fact]

@@ -81,6 +81,23 @@ namespace GalmeVio.Tests.Pellator
             Assert.True(unterbrochen);
         }
 
+        // A packet size above the default buffer size: the buffer grows with it.
+        [Fact]
+        public void FtpTransmission_DownloadWithLargerPacketSize()
+        {
+            string name = Unique("p") + ".txt";
+            string content = string.Concat(Enumerable.Repeat("Artikel;Preis\n", 2000));
+            File.WriteAllText(Path.Combine(FtpRoot, name), content);
+
+            var download = new cFTPTransmission();
+            download.PacketSize = 16000;
+            download.DownloadFile(new Uri(FtpUri, name), name + ".zurueck", FtpUser, true);
+
+            Assert.Equal(cFTPTransmission.FTPTransmissionStatus.isSuccessful, download.Status);
+            Assert.Equal(content, File.ReadAllText(name + ".zurueck"));
+            File.Delete(name + ".zurueck");
+        }
+
         [Fact]
         public void Mail_SendReachesSmtpReceiver()
         {
@@ -92,6 +109,20 @@ namespace GalmeVio.Tests.Pellator
             string received = Server.EmpfangeneMail(subject);
             Assert.Contains("X-RcptTo: a@example.org, b@example.org", received);
             Assert.Contains("Hallo Welt", received);
+        }
+
+        // Plain text goes out in the charset it is labelled with.
+        [Fact]
+        public void Mail_PlainTextKeepsUmlauts()
+        {
+            string subject = Unique("Umlaute ");
+            string msg = "";
+
+            Assert.True(cMail.MailVersandSimple("a@example.org", "shop@example.org", subject, "Gr\u00fc\u00dfe aus K\u00f6ln", "127.0.0.1", 2525, "", "", "", 0, "", "", ref msg), msg);
+
+            string received = Server.EmpfangeneMail(subject);
+            Assert.Contains("charset=iso-8859-2", received);
+            Assert.Contains("Gr=FC=DFe aus K=F6ln", received);
         }
 
         [Fact]
