@@ -226,8 +226,8 @@ namespace GalmeVio.Framework.Apps.Db
             {
             if (lOriginalDo != null && !(pDo.ID.Equals(lOriginalDo.ID)))
                {
-               lSQLUpdate = string.Format("{0} ID=@Set_ID, ", lSQLUpdate, pDo.ID);
-               mSQLInterface.ParameterHinzufuegen("@Set_ID", pDo.ID);
+               lSQLUpdate = string.Format("{0} ID=@ID_Neu, ", lSQLUpdate, pDo.ID);
+               mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
                }
             }
          if (pDo.VorgangsID != null)

@@ -232,8 +232,8 @@ namespace GalmeVio.Framework.Apps.Db
             {
             if (lOriginalDo != null && !(pDo.ID.Equals(lOriginalDo.ID)))
                {
-               lSQLUpdate = string.Format("{0} ID=@NEUE_ID, ", lSQLUpdate, pDo.ID);
-               mSQLInterface.ParameterHinzufuegen("@NEUE_ID", pDo.ID);
+               lSQLUpdate = string.Format("{0} ID=@ID_Neu, ", lSQLUpdate, pDo.ID);
+               mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
                }
             }
          if (pDo.WidgetContainerID != null)
