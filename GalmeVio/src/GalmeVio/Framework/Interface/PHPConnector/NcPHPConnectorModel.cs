@@ -762,17 +762,17 @@ namespace GalmeVio.Framework.Interface.PHPConnector
 
                 if (!vErgebnis)
                 {
-                    return;
+                    throw new NexException(mVorgang, Texte.ID_250);
                 }
 
-                vErgebnis = vPHPConnectorUpload.OrdnerErstellen(vHTTPPfad, @"renvitia", 0777);
+                vErgebnis = vPHPConnectorUpload.OrdnerErstellen(vHTTPPfad, @"renvitia", 0775);
 
                 if (!vErgebnis)
                 {
-                    return;
+                    throw new NexException(mVorgang, Texte.ID_248);
                 }
 
-                vErgebnis = vPHPConnectorUpload.DateiErstellen(vUploadVerszeichnis, @"renvitia-connector.php", vHTTPRequestContent, 0777);
+                vErgebnis = vPHPConnectorUpload.DateiErstellen(vUploadVerszeichnis, @"renvitia-connector.php", vHTTPRequestContent, 0755);
 
                 try
                 {
