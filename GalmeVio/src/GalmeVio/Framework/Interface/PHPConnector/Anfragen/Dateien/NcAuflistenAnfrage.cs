@@ -14,7 +14,7 @@ namespace GalmeVio.Framework.Interface.PHPConnector.Anfragen.Dateien
     public bool RekursivAuslesen { get; set; }
 
     /// <summary>
-    /// Builds a folder listing request; every file and folder request class passes the Ordner
+    /// Builds a folder listing request; every file and folder request class passes the Datei
     /// request type to the base, only the file request type differs.
     /// </summary>
     internal NcAuflistenAnfrage(string pID)
