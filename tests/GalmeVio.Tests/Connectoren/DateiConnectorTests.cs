@@ -123,6 +123,48 @@ namespace GalmeVio.Tests.Connectoren
             Assert.Equal(new[] { "out1.txt" }, Directory.GetFiles(lAufDemServer).Select(Path.GetFileName));
         }
 
+        // Ein fehlerhaftes Dokument vom Server kommt in den lokalen Fehlerordner und wird auf dem Server gelöscht.
+        [Theory]
+        [InlineData(NeDateiVerbindungsArten.FTP)]
+        [InlineData(NeDateiVerbindungsArten.SFTP)]
+        [InlineData(NeDateiVerbindungsArten.WebDAV)]
+        public void FehlerhaftesDokumentVomServerWirdDortGeloescht(NeDateiVerbindungsArten pArt)
+        {
+            Directory.CreateDirectory(NcEnvironment.TempVerzeichnis);
+            string lName = "f" + Guid.NewGuid().ToString("N");
+            string lFehler = Server.NeuerOrdner();
+            var lVorgang = new TestVorgang();
+            var lProp = new NcPropDateiConnector(lVorgang) { DateiVerbindungsArt = pArt, DateiNamenMuster = lName + "*.txt", FehlerVerzeichnis = lFehler };
+            string lAufDemServer;
+            if (pArt == NeDateiVerbindungsArten.WebDAV)
+            {
+                lAufDemServer = Path.Combine(Server.Wert("GV_WEBDAV_DIR", Server.Root + "/webdav"), lName);
+                lProp.WebDAVServer = "http://127.0.0.1:" + Server.Wert("GV_WEBDAV_PORT", "8081") + "/";
+                lProp.WebDAVVerzeichnis = lName;
+                lProp.WebDAVBenutzer = Server.Wert("GV_WEBDAV_USER", "gvdav");
+                lProp.WebDAVPasswort = Server.Wert("GV_WEBDAV_PASSWORD", "gvdav");
+            }
+            else
+            {
+                bool lSftp = pArt == NeDateiVerbindungsArten.SFTP;
+                lAufDemServer = lSftp ? Path.Combine("/home", Server.Wert("GV_SFTP_USER", "gvsftp"), lName) : Path.Combine(Server.Wert("GV_FTP_DIR", Server.Root + "/ftp"), lName);
+                lProp.FTPServer = "127.0.0.1";
+                lProp.FTPPort = int.Parse(lSftp ? Server.Wert("GV_SFTP_PORT", "2222") : Server.Wert("GV_FTP_PORT", "2121"));
+                lProp.FTPBenutzer = lSftp ? Server.Wert("GV_SFTP_USER", "gvsftp") : Server.Wert("GV_FTP_USER", "gvftp");
+                lProp.FTPPasswort = lSftp ? Server.Wert("GV_SFTP_PASSWORD", "gvsftp") : Server.Wert("GV_FTP_PASSWORD", "gvftp");
+                lProp.FTPVerzeichnis = lSftp ? lAufDemServer : "/" + lName;
+            }
+            Directory.CreateDirectory(lAufDemServer);
+            Process.Start("chmod", "777 " + lAufDemServer).WaitForExit();
+            File.WriteAllText(Path.Combine(lAufDemServer, lName + ".txt"), "kaputt");
+
+            var lConnector = Connector(lVorgang);
+            lConnector.FehlerhafteDateiBehandeln(lConnector.DokumenteEinlesen().Single(), "Zeile 1 fehlerhaft");
+
+            Assert.Empty(Directory.GetFiles(lAufDemServer));
+            Assert.Equal("kaputt", File.ReadAllText(Directory.GetFiles(lFehler, lName + "-*.txt").Single()));
+        }
+
         [Fact]
         public void EinstellungsdialogeEndenMitOkUndGebenDasFensterFrei()
         {

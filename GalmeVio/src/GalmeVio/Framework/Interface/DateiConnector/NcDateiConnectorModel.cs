@@ -756,9 +756,45 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                     DokumentLokalLoeschen(dokument.DateiName, dokument.Verzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung);
                     break;
                 case NeDateiVerbindungsArten.FTP:
-                    DokumentAufFTPLoeschen(dokument.DateiName,dokument.DateiConnectorModel.DateiControllerKonfiguration.FTPVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, FTPClient);
+                    FTPClient = new NcFTP();
+
+                    try
+                    {
+                        FTPClient.Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort);
+                        DokumentAufFTPLoeschen(dokument.DateiName,dokument.DateiConnectorModel.DateiControllerKonfiguration.FTPVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, FTPClient);
+                    }
+                    finally
+                    {
+                        try
+                        {
+                            FTPClient.VerbindungBeenden();
+                        }
+                        catch
+                        {
+                        }
+                    }
+                    break;
+                case NeDateiVerbindungsArten.SFTP:
+                    FTPClient = new NcSFTP();
+
+                    try
+                    {
+                        (FTPClient as NiSFTP).Verbinden(DateiControllerKonfiguration.FTPServer, DateiControllerKonfiguration.FTPPort, DateiControllerKonfiguration.FTPBenutzer, DateiControllerKonfiguration.FTPPasswort, DateiControllerKonfiguration.DateipfadPrivaterSchluessel);
+                        DokumentAufFTPLoeschen(dokument.DateiName, dokument.DateiConnectorModel.DateiControllerKonfiguration.FTPVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, FTPClient);
+                    }
+                    finally
+                    {
+                        try
+                        {
+                            FTPClient.VerbindungBeenden();
+                        }
+                        catch
+                        {
+                        }
+                    }
                     break;
                 case NeDateiVerbindungsArten.WebDAV:
+                    DokumentAufWebDAVServerLoeschen(dokument.DateiName, dokument.DateiConnectorModel.DateiControllerKonfiguration.WebDAVVerzeichnis, triggerDateienVerwenden, triggerDateiNamenEndung, new NcWebDAV(DateiControllerKonfiguration.WebDAVBenutzer, DateiControllerKonfiguration.WebDAVPasswort), dokument);
                     break;
                 case NeDateiVerbindungsArten.HTTP:
                     break;
