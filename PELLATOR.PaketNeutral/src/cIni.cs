@@ -941,6 +941,7 @@ public class cIni
         var b = true;
         var xmlReaderSettings = new System.Xml.XmlReaderSettings();
 
+        xmlReaderSettings.DtdProcessing = System.Xml.DtdProcessing.Parse;
         xmlReaderSettings.ValidationType = System.Xml.ValidationType.DTD;
         System.Xml.XmlReader xmlReader = null;
         MessageText = "";

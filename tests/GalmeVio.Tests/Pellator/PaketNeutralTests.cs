@@ -174,6 +174,22 @@ namespace GalmeVio.Tests.Pellator
             Assert.Equal(new[] { "Shop", "Lager" }, werte.Tables.Cast<DataTable>().Select(t => t.TableName));
         }
 
+        // A settings file with its own DTD is checked against it.
+        [Fact]
+        public void Ini_ChkFileStructureValidatesAgainstDtd()
+        {
+            string folder = NewFolder();
+            string dtd = "<!DOCTYPE Einstellungen [<!ELEMENT Einstellungen (Shop)><!ELEMENT Shop (#PCDATA)>]>";
+            string valid = Path.Combine(folder, "gueltig.xml");
+            string invalid = Path.Combine(folder, "ungueltig.xml");
+            File.WriteAllText(valid, dtd + "<Einstellungen><Shop>1</Shop></Einstellungen>");
+            File.WriteAllText(invalid, dtd + "<Einstellungen><Lager>1</Lager></Einstellungen>");
+
+            string message = "";
+            Assert.True(new cIni(valid).ChkFileStructure(ref message), message);
+            Assert.False(new cIni(invalid).ChkFileStructure());
+        }
+
         [Fact]
         public void VersionNr_ParseIncreaseCompare()
         {
