@@ -189,7 +189,7 @@ namespace PELLATOR.PaketNeutral.IO
         /// <summary>
         /// Type of resource that can be shared: DISK, FCM, FCF, FAX, PRINT, IPC, or ADMIN.
         /// </summary>
-        public ResourceType Type { get { var result = Convert.ToUInt32(mManageObj["Type"]); return (ResourceType)result; } }
+        public ShareResourceType Type { get { var result = Convert.ToUInt32(mManageObj["Type"]); return (ShareResourceType)result; } }
 
         #endregion
 
