@@ -330,7 +330,7 @@ namespace www.bmecat.org.bmecat.Item2005
                 {
                     // LocalElement marks this as an anonymous type that is local to SUPPLIER, not
                     // a global schema type.
-                    return SchemaOrigin.Element;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
