@@ -87,6 +87,14 @@ namespace GalmeVio.Tests.Xml
         }
 
         [Fact]
+        public void GlobaleElemente_MitFremderWurzel_WerdenNichtGeladen()
+        {
+            Assert.Throws<LinqToXsdException>(() => FT_GROUP_ID.Parse("<FT_GROUP_IDREF xmlns=\"http://www.bmecat.org/bmecat/2005\">G-1</FT_GROUP_IDREF>"));
+            Assert.Throws<LinqToXsdException>(() => CONFIG_FORMULA.Parse("<FORMULA xmlns=\"http://www.bmecat.org/bmecat/2005\"/>"));
+            Assert.Equal("G-1", FT_GROUP_ID.Parse("<FT_GROUP_ID xmlns=\"http://www.bmecat.org/bmecat/2005\">G-1</FT_GROUP_ID>").TypedValue);
+        }
+
+        [Fact]
         public void Facetten_VerletzenderWert_WirdAbgelehnt()
         {
             var id = new CATALOG_ID { TypedValue = "K-1" };
