@@ -4,9 +4,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using GalmeVio.Framework.Diagnose.Logging;
+using GalmeVio.Tests.Connectoren;
 using Hauptprogramm::GalmeVio.Framework.General;
 using Xunit;
 using NcLogger = Hauptprogramm::GalmeVio.Framework.Diagnose.Logging.NcLogger;
+using NcLoggingBericht = Hauptprogramm::GalmeVio.Framework.Diagnose.NcLoggingBericht;
+using NcEmailKonto = Hauptprogramm::GalmeVio.Framework.General.NcEmailKonto;
 
 namespace GalmeVio.Tests.Core
 {
@@ -46,6 +49,29 @@ namespace GalmeVio.Tests.Core
                 lDatei = lLeser.ReadToEnd();
             foreach (string lStufe in new[] { "Debug", "Info", "Warn", "Error", "Fatal" })
                 Assert.Contains(lMarke + " " + lStufe, lDatei);
+        }
+
+        [Fact]
+        public void LoggingBerichtMeldetSchwerwiegendenFehlerOhneInformationPerEmail()
+        {
+            string lMarke = Guid.NewGuid().ToString("N");
+            NcEmailKonto lKonto = new NcEmailKonto { FromName = lMarke + "@example.org", SmtpServer = "127.0.0.1", BenutzerName = "gv", Passwort = "gv" };
+            lKonto.Port = int.Parse(Server.Wert("GV_SMTP_PORT", "2525"));
+            NcEnvironment.EmailKonten.EmailKonten.Add(lKonto);
+            // aktiv ist nur die Stufe SchwerwiegenderFehler, nicht Information
+            NcLoggingBericht lBericht = new NcLoggingBericht { Name = lMarke, EmpfaengerEmailAdresse = "admin@example.org", AbsenderEmailKonto = lKonto.FromName };
+            lBericht.AktiveLogLevel.Add(NeLoggingLevel.SchwerwiegenderFehler);
+            try
+            {
+                ((NcLogger)NcEnvironment.Log).Fatal(false, "{0} Fatal", lMarke);
+            }
+            finally
+            {
+                lBericht.LoggingBerichtDeregistrieren();
+                NcEnvironment.EmailKonten.EmailKonten.Remove(lKonto);
+            }
+
+            Assert.Contains(lMarke + " Fatal", Server.EmpfangeneMail(lMarke));
         }
     }
 }

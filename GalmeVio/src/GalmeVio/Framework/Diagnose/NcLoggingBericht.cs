@@ -103,7 +103,7 @@ namespace GalmeVio.Framework.Diagnose
                 }
 
                 //Kann der Eintrag einen Anspruch auf eine E-mail haben?
-                if (!AktiveLogLevel.Contains(pLoggingEintrag.Level) || (pLoggingEintrag.Level == NeLoggingLevel.SchwerwiegenderFehler && !AktiveLogLevel.Contains(NeLoggingLevel.Information)))
+                if (!AktiveLogLevel.Contains(pLoggingEintrag.Level))
                 {
                     return;
                 }
