@@ -1,15 +1,22 @@
 extern alias Hauptprogramm;
 
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Filter;
+using GalmeVio.Framework.Diagnose.Logging;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Interface;
 using Hauptprogramm::Framework.General;
+using Hauptprogramm::GalmeVio.Filter.Export;
+using Hauptprogramm::GalmeVio.Framework.Filter.Export;
+using Hauptprogramm::GalmeVio.Framework.Filter.ItemGroup;
 using Hauptprogramm::GalmeVio.Framework.Filter.Vorgaenge;
 using Hauptprogramm::GalmeVio.Framework.General;
+using Hauptprogramm::GalmeVio.Framework.General.Exceptions;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente.IconListe;
 using Hauptprogramm::GalmeVio.Framework.Konfiguration;
 using Xunit;
@@ -78,6 +85,30 @@ namespace GalmeVio.Tests.Filter
             Assert.Equal(lName + "-neu", NcEnvironment.Vorgaenge.VorgangSuchen(lID).Bezeichnung);
             NcEnvironment.Vorgaenge.VorgangLoeschen(NcEnvironment.Vorgaenge.VorgangSuchen(lID));
             Assert.Null(NcEnvironment.Vorgaenge.VorgangSuchen(lID));
+        }
+
+        [Fact]
+        public void FehlerBeimBuchungenAbrufenWirdGemeldetUndBeendetDenAbruf()
+        {
+            new Plugins.DateiPluginTests().Dispose();
+            NiInterface lInterface = NcEnvironment.Interface.Single(i => i.InterfaceName == "Dateiablage");
+            NiInterfaceItem lQuelle = lInterface.InterfaceItemGroups.Single().InterfaceItems.Single(i => i.Name == "Quelle");
+            NiInterfaceItem lZiel = lInterface.InterfaceItemGroups.Single().InterfaceItems.Single(i => i.Name == "Ziel");
+            NcFilterItemGroup lGruppe = (NcFilterItemGroup)NcEnvironment.Filter.SelectMany(f => f.FilterItemGroups).Single(g => g.ExportInterfaceItem == lQuelle);
+            // Der Quellordner ist eine Datei: das Abrufen wirft im Hintergrund.
+            string lDatei = Path.GetTempFileName();
+            lQuelle.GetType().GetProperty("Verzeichnis").SetValue(lQuelle, lDatei, null);
+            NiVorgang lVorgang = NcEnvironment.Vorgaenge.VorgangAnlegen("Datei-" + Guid.NewGuid(), lInterface, lQuelle.InterfaceItemGroup, lQuelle, lInterface, lZiel.InterfaceItemGroup, lZiel, NeVorgangsArten.Buchungen);
+            NcExportFilter lFilter = lGruppe.VerfuegbareExportFilter.Values.Cast<NcExportFilter>().Single(f => f.VorgangsArt == NeVorgangsArten.Buchungen);
+            NcExportFilterController lBuchungen = (NcExportFilterController)lFilter.ExportFilterErstellenDelegate(lVorgang, false);
+            lBuchungen.FilterController = lGruppe;
+            lBuchungen.ImportFilterSetzen(lZiel.VerfuegbareImportFilter[lFilter.ZielFilterTyp](lVorgang, lBuchungen));
+
+            lBuchungen.GetType().GetMethod("BuchungenAbrufen", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lBuchungen, new object[] { new System.Collections.Generic.Dictionary<string, string>() });
+            lBuchungen.VorgangAlt.Join();
+            File.Delete(lDatei);
+
+            Assert.Contains(NcEnvironment.Log.LoggingEintraege.ToList(), e => e.Level == NeLoggingLevel.Fehler && e.ExceptionObjekt is NexException && ((NexException)e.ExceptionObjekt).Vorgang == lVorgang);
         }
 
         private static void Auswaehlen(ComboBox pBox, object pWert)

@@ -96,17 +96,34 @@ namespace GalmeVio.Framework.Filter.Export.Buchungen
 
                 LoggingGruppeAnlegen(NeVorgangStatus.AbrufenGestartet);
 
-                (Model as NcExportFilterBuchungenModel).BuchungenAbrufen(pFilterwerte);
+                // The finally block closes the logging group, removes the handler and ends the
+                // status display even when the fetch throws. Nothing above this thread catches,
+                // so errors are logged here instead of being passed on.
+                try
+                {
+                    (Model as NcExportFilterBuchungenModel).BuchungenAbrufen(pFilterwerte);
+                }
+                catch (NexWarnException vEx)
+                {
+                    NcEnvironment.Log.Warn(Vorgang, vEx, Automatisiert, vEx.Message);
+                }
+                catch (Exception vEx)
+                {
+                    // A ThreadAbortException from cancelling is not logged by the logger.
+                    NcEnvironment.Log.Error(Vorgang, vEx, Automatisiert, vEx.Message);
+                }
+                finally
+                {
+                    LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
 
-                LoggingGruppeAbschliessen(NeVorgangStatus.AbrufenBeendet);
+                    // A new delegate removes the one added above, because delegate equality compares
+                    // target and method, not the instance.
+                    this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(this.StatusGeaendert);
 
-                // A new delegate removes the one added above, because delegate equality compares
-                // target and method, not the instance.
-                this.ImportFilterItem.FortschrittsMeldung -= new NdFortschrittsMeldung(this.StatusGeaendert);
-
-                // View can be null, and then no status display is ended.
-                if (View != null)
-                    View.StatusAnzeigeBeenden();
+                    // View can be null, and then no status display is ended.
+                    if (View != null)
+                        View.StatusAnzeigeBeenden();
+                }
             });
 
             VorgangAlt.Start();
