@@ -12,6 +12,7 @@ using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Interface;
 using Hauptprogramm::Framework.General;
 using Hauptprogramm::GalmeVio.Filter.Export;
+using Hauptprogramm::GalmeVio.Framework.Filter.Bestellungen;
 using Hauptprogramm::GalmeVio.Framework.Filter.Export;
 using Hauptprogramm::GalmeVio.Framework.Filter.ItemGroup;
 using Hauptprogramm::GalmeVio.Framework.Filter.Vorgaenge;
@@ -109,6 +110,15 @@ namespace GalmeVio.Tests.Filter
             File.Delete(lDatei);
 
             Assert.Contains(NcEnvironment.Log.LoggingEintraege.ToList(), e => e.Level == NeLoggingLevel.Fehler && e.ExceptionObjekt is NexException && ((NexException)e.ExceptionObjekt).Vorgang == lVorgang);
+        }
+
+        [Fact]
+        public void MitarbeiterOhneNamenOderMitGeschweifterKlammerWirdAngezeigt()
+        {
+            Assert.Equal("", new NcMitarbeiter().ToString());
+            Assert.Equal("{Chef}", new NcMitarbeiter { Name = "{Chef}" }.ToString());
+            Assert.Equal("Berg {2}", new NcMitarbeiter { Nachname = "Berg {2}" }.ToString());
+            Assert.Equal("Berg, Anna", new NcMitarbeiter { Vorname = "Anna", Nachname = "Berg" }.ToString());
         }
 
         private static void Auswaehlen(ComboBox pBox, object pWert)

@@ -45,17 +45,16 @@ namespace GalmeVio.Framework.Filter.Bestellungen
         public override string ToString()
         {
             // Order of preference: "Nachname, Vorname", then whichever of the two is set, then
-            // Name. Example: Vorname "Anna", Nachname "Berg" gives "Berg, Anna". string.Format
-            // with a single argument uses that value as the format, so braces inside a name are
-            // treated as placeholders.
+            // Name. Example: Vorname "Anna", Nachname "Berg" gives "Berg, Anna". With no name
+            // set at all the result is empty.
             if (string.IsNullOrEmpty(Vorname) == false && string.IsNullOrEmpty(Nachname) == false)
                 return string.Format("{0}, {1}", Nachname, Vorname);
             else if (string.IsNullOrEmpty(Vorname) == true && string.IsNullOrEmpty(Nachname) == false)
-                return string.Format(Nachname);
+                return Nachname;
             else if (string.IsNullOrEmpty(Vorname) == false && string.IsNullOrEmpty(Nachname) == true)
-                return string.Format(Vorname);
+                return Vorname;
             else
-                return string.Format(Name);
+                return Name ?? string.Empty;
         }
 
         #endregion
