@@ -44,5 +44,20 @@ namespace GalmeVio.Tests.Core
             gruppe.WaitForIdle();
             Assert.Empty(gruppe.Tasks);
         }
+
+        [Fact]
+        public void TaskGruppeZeigtSichAnWaehrendTasksEnden()
+        {
+            // Die Anzeige zählt die Liste, während die Pool-Threads beendete Tasks daraus entfernen.
+            NiTaskGroup gruppe = new NcThreadPoolModel().TaskGroupErzeugen("Anzeige", 20);
+            for (int runde = 0; runde < 1000; runde++)
+            {
+                for (int i = 0; i < 20; i++)
+                    gruppe.QueTask("kurz" + i, s => { Thread.SpinWait((int)s); return s; }, 1000 * i, NeTaskPrioritaet.Normal);
+                while (gruppe.Tasks.Count > 0)
+                    gruppe.ToString();
+            }
+            gruppe.WaitForIdle();
+        }
     }
 }

@@ -121,10 +121,14 @@ namespace GalmeVio.Framework.General.ThreadPool
             else //Die Anzahl der laufenden Tasks vom Typ GalmeVio ermitteln
             {
                 // Without a backlog the limit is meaningless for display, so the count of tasks
-                // not cancelled is shown instead.
-                pAnzahlTasksGleichzeitig = (from t in mTasks
-                                            where t != null && !t.Abgebrochen
-                                            select t).Count();
+                // not cancelled is shown instead; counted under the list lock, as pool threads
+                // remove finished tasks.
+                lock (mTasks)
+                {
+                    pAnzahlTasksGleichzeitig = (from t in mTasks
+                                                where t != null && !t.Abgebrochen
+                                                select t).Count();
+                }
                 pAnzahlTasksWartend = 0;
             }
 
@@ -184,7 +188,8 @@ namespace GalmeVio.Framework.General.ThreadPool
                 // Cancels queued and running items of the group; the list is cleared afterwards so
                 // cancelled items vanish from the view at once.
                 mWorkItemsGroup.Cancel(true);
-                Tasks.Clear();
+                lock (mTasks)
+                { Tasks.Clear(); }
             }
             catch (Exception e)
             {
