@@ -67,6 +67,28 @@ namespace GalmeVio.Tests.Dokumentation
             Assert.Equal("Uhr", gelesen.Typ);
         }
 
+        /// <summary>Zusatzfelder (CustomFields) eines Containers und einer Seite werden beim Ändern mitgeschrieben.</summary>
+        [Fact]
+        public void WidgetContainerUndSeiteSchreibenZusatzfelderBeimAendern()
+        {
+            Func<NiSQLAnbieter> db = () => NcSQLCompactServerInterfaceController.Instance.DBInstanzErstellen();
+            Container container = new Container { Modul = "Apps-" + Guid.NewGuid().ToString("N") };
+            new NcDbWidgetContainer(db()).Insert(new NcDoWidgetContainer { Modul = container.Modul, VorgangsID = 0 });
+            NcDoWidgetContainer widgetContainer = new NcDbWidgetContainer(db()).WidgetContainerAbrufen(new NcVorgang(0), container.Modul);
+            container.WidgetContainerID = widgetContainer.ID.Value;
+            new NcDbWidgetContainerSeiten(db()).Insert(new NcDoWidgetContainerSeiten { WidgetContainerID = container.WidgetContainerID, Bezeichnung = "Cockpit", Position = 0 });
+            NcDoWidgetContainerSeiten seite = new NcDbWidgetContainerSeiten(db()).WidgetContainerSeiteAbrufen(container, "Cockpit");
+
+            seite.CustomFields = new Dictionary<string, object> { { "Position", 3 } };
+            new NcDbWidgetContainerSeiten(db()).Update(seite);
+            string neuesModul = container.Modul + "-neu";
+            widgetContainer.CustomFields = new Dictionary<string, object> { { "Modul", neuesModul } };
+            new NcDbWidgetContainer(db()).Update(widgetContainer);
+
+            Assert.Equal(3, new NcDbWidgetContainerSeiten(db()).WidgetContainerSeiteAbrufen(container, "Cockpit").Position);
+            Assert.Equal(widgetContainer.ID, new NcDbWidgetContainer(db()).WidgetContainerAbrufen(new NcVorgang(0), neuesModul).ID);
+        }
+
         [Fact]
         public void BestellungenZaehlerZaehltDieHeuteUebertragenenBestellungen()
         {

@@ -252,9 +252,7 @@ namespace GalmeVio.Framework.Apps.Db
             foreach (KeyValuePair<string, object> lCustomField in pDo.CustomFields)
                {
                lSQLUpdate = string.Format("{0} {1}=@{1}, ", lSQLUpdate, lCustomField.Key);
-               // The parameter is added with a "?" prefix while the statement refers to "@" plus
-               // the key.
-               mSQLInterface.ParameterHinzufuegen(string.Format("?{0}", lCustomField.Key), lCustomField.Value);
+               mSQLInterface.ParameterHinzufuegen(string.Format("@{0}", lCustomField.Key), lCustomField.Value);
                }
             }
          // Finds the trailing ", " after the last assignment; if none was added the statement is

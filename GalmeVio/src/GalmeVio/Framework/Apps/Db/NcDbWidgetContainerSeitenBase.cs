@@ -266,8 +266,7 @@ namespace GalmeVio.Framework.Apps.Db
             foreach (KeyValuePair<string, object> lCustomField in pDo.CustomFields)
                {
                lSQLUpdate = string.Format("{0} {1}=@{1}, ", lSQLUpdate, lCustomField.Key);
-               // The parameter is named with "?" while the SET clause uses "@" plus the key.
-               mSQLInterface.ParameterHinzufuegen(string.Format("?{0}", lCustomField.Key), lCustomField.Value);
+               mSQLInterface.ParameterHinzufuegen(string.Format("@{0}", lCustomField.Key), lCustomField.Value);
                }
             }
          // No ", " means no assignment was added; the method returns without running a command and
