@@ -148,6 +148,21 @@ namespace GalmeVio.Tests.GUI
             }
         }
 
+        // Ohne RechteAktiviert prüft das Panel keine Rechte und bleibt sichtbar und bedienbar.
+        [Fact]
+        public void TableLayoutPanelOhneRechteverwaltungBleibtBedienbar()
+        {
+            using (Form vFenster = new Form { ShowInTaskbar = false })
+            {
+                NcTableLayoutPanel vPanel = new NcTableLayoutPanel { Name = "tlpInhalt" };
+                vFenster.Controls.Add(vPanel);
+                vFenster.Show();
+
+                Assert.True(vPanel.Visible);
+                Assert.True(vPanel.Enabled);
+            }
+        }
+
         // Wird die angezeigte Gruppe entfernt, zeigt das Steuerelement die verbliebene.
         [Fact]
         public void GroupControlZeigtNachEntfernenDerAngezeigtenGruppeDieNaechste()

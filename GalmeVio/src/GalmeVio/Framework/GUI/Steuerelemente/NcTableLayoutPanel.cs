@@ -71,18 +71,21 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             mToolTip.ToolTipTitle = mToolTipTitle;
             mToolTip.SetToolTip(this, mToolTipText);
 
-            NeRechteStatusEnum vRecht = NeRechteStatusEnum.aktiv;
-            // The permission key is the form's full type name and the control name joined by "->";
-            // FindForm must return a form, otherwise this throws.
-            string vFormular = string.Format("{0}->{1}", FindForm().GetType().FullName.ToString(), this.Name.ToString());
-            // Unlike NcTextBox, the permission check runs whether or not RechteAktiviert is set.
-            vRecht = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, vFormular);
+            // Like the other controls, the permission check runs only when RechteAktiviert is set.
+            if (mRechteAktiviert)
+            {
+                NeRechteStatusEnum vRecht = NeRechteStatusEnum.aktiv;
+                // The permission key is the form's full type name and the control name joined by "->";
+                // FindForm must return a form, otherwise this throws.
+                string vFormular = string.Format("{0}->{1}", FindForm().GetType().FullName.ToString(), this.Name.ToString());
+                vRecht = (NeRechteStatusEnum)NcEnvironment.Rechteverwaltung.PruefeRecht(mRechteVerwaltung, vFormular);
 
-            // Only the three known status values act; any other returned value leaves Visible and
-            // Enabled unchanged.
-            if (vRecht == NeRechteStatusEnum.aktiv) { this.Visible = true; }
-            if (vRecht == NeRechteStatusEnum.disabled) { this.Enabled = false; }
-            if (vRecht == NeRechteStatusEnum.inaktiv) { this.Visible = false; }
+                // Only the three known status values act; any other returned value leaves Visible and
+                // Enabled unchanged.
+                if (vRecht == NeRechteStatusEnum.aktiv) { this.Visible = true; }
+                if (vRecht == NeRechteStatusEnum.disabled) { this.Enabled = false; }
+                if (vRecht == NeRechteStatusEnum.inaktiv) { this.Visible = false; }
+            }
 
             HelpRequested += NcEnvironment.Hilfe.HilfeEventHandler;
         }
