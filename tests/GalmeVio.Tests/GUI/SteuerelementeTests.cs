@@ -163,6 +163,26 @@ namespace GalmeVio.Tests.GUI
             }
         }
 
+        // Auch ein ohne Designer-Container erzeugter Splitter wird beim Einpassen ins Verhältnis gesetzt.
+        [Fact]
+        public void SplitContainerOhneDesignerContainerSetztDasVerhaeltnis()
+        {
+            using (NcForm vFenster = new NcForm { ShowInTaskbar = false })
+            {
+                NcSplitContainer vSplit = new NcSplitContainer
+                {
+                    Orientation = Orientation.Horizontal,
+                    SplitterVerhaeltnisVerwenden = true,
+                    SplitterVerhaeltnis = NcSplitContainer.NeSplitterVerhaeltnis.ZweiDrittelEinDrittel
+                };
+                vFenster.Controls.Add(vSplit);
+
+                vSplit.Size = new System.Drawing.Size(300, 400);
+
+                Assert.Equal(266, vSplit.SplitterDistance);
+            }
+        }
+
         // Wird die angezeigte Gruppe entfernt, zeigt das Steuerelement die verbliebene.
         [Fact]
         public void GroupControlZeigtNachEntfernenDerAngezeigtenGruppeDieNaechste()

@@ -146,6 +146,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
         /// </summary>
         public NcSplitContainer() 
         { 
+            Resize += new EventHandler(SplitContainerHandleCreatedEventHandler);
         }
         /// <summary>
         /// Konstruktor
@@ -156,8 +157,7 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             // check never returns early.
             if (this.DesignMode) return;
             container.Add(this);
-            // Only this constructor hooks the ratio handler, on Resize; a container built with the
-            // parameterless constructor never applies the ratio.
+            // Both constructors hook the ratio handler on Resize.
             Resize += new EventHandler(SplitContainerHandleCreatedEventHandler);
         }
 
