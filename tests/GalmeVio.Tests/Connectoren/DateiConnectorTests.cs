@@ -91,27 +91,7 @@ namespace GalmeVio.Tests.Connectoren
             string lName = "d" + Guid.NewGuid().ToString("N");
             var lVorgang = new TestVorgang();
             var lProp = new NcPropDateiConnector(lVorgang) { DateiVerbindungsArt = pArt, DateiNamenMuster = "out*.txt", DateiEncoding = NeDateiEncodings.UTF8OhneBOM };
-            string lAufDemServer;
-            if (pArt == NeDateiVerbindungsArten.WebDAV)
-            {
-                lAufDemServer = Path.Combine(Server.Wert("GV_WEBDAV_DIR", Server.Root + "/webdav"), lName);
-                lProp.WebDAVServer = "http://127.0.0.1:" + Server.Wert("GV_WEBDAV_PORT", "8081") + "/";
-                lProp.WebDAVVerzeichnis = lName;
-                lProp.WebDAVBenutzer = Server.Wert("GV_WEBDAV_USER", "gvdav");
-                lProp.WebDAVPasswort = Server.Wert("GV_WEBDAV_PASSWORD", "gvdav");
-            }
-            else
-            {
-                bool lSftp = pArt == NeDateiVerbindungsArten.SFTP;
-                lAufDemServer = lSftp ? Path.Combine("/home", Server.Wert("GV_SFTP_USER", "gvsftp"), lName) : Path.Combine(Server.Wert("GV_FTP_DIR", Server.Root + "/ftp"), lName);
-                lProp.FTPServer = "127.0.0.1";
-                lProp.FTPPort = int.Parse(lSftp ? Server.Wert("GV_SFTP_PORT", "2222") : Server.Wert("GV_FTP_PORT", "2121"));
-                lProp.FTPBenutzer = lSftp ? Server.Wert("GV_SFTP_USER", "gvsftp") : Server.Wert("GV_FTP_USER", "gvftp");
-                lProp.FTPPasswort = lSftp ? Server.Wert("GV_SFTP_PASSWORD", "gvsftp") : Server.Wert("GV_FTP_PASSWORD", "gvftp");
-                lProp.FTPVerzeichnis = lSftp ? lAufDemServer : "/" + lName;
-            }
-            Directory.CreateDirectory(lAufDemServer);
-            Process.Start("chmod", "777 " + lAufDemServer).WaitForExit();
+            string lAufDemServer = AufDemServer(pArt, lName, lProp);
 
             Connector(lVorgang).DokumenteSchreiben("eins");
             Connector(lVorgang).DokumenteSchreiben("zwei");
@@ -121,6 +101,33 @@ namespace GalmeVio.Tests.Connectoren
             Assert.Equal(new[] { "eins", "zwei" }, lDokumente.Select(d => d.Dokument));
             lConnector.DateiQuittieren(lDokumente[0]);
             Assert.Equal(new[] { "out1.txt" }, Directory.GetFiles(lAufDemServer).Select(Path.GetFileName));
+        }
+
+        // Richtet für die Verbindungsart einen leeren Ordner auf dem Testserver ein und gibt seinen lokalen Pfad zurück.
+        private static string AufDemServer(NeDateiVerbindungsArten pArt, string pName, NcPropDateiConnector pProp)
+        {
+            string lAufDemServer;
+            if (pArt == NeDateiVerbindungsArten.WebDAV)
+            {
+                lAufDemServer = Path.Combine(Server.Wert("GV_WEBDAV_DIR", Server.Root + "/webdav"), pName);
+                pProp.WebDAVServer = "http://127.0.0.1:" + Server.Wert("GV_WEBDAV_PORT", "8081") + "/";
+                pProp.WebDAVVerzeichnis = pName;
+                pProp.WebDAVBenutzer = Server.Wert("GV_WEBDAV_USER", "gvdav");
+                pProp.WebDAVPasswort = Server.Wert("GV_WEBDAV_PASSWORD", "gvdav");
+            }
+            else
+            {
+                bool lSftp = pArt == NeDateiVerbindungsArten.SFTP;
+                lAufDemServer = lSftp ? Path.Combine("/home", Server.Wert("GV_SFTP_USER", "gvsftp"), pName) : Path.Combine(Server.Wert("GV_FTP_DIR", Server.Root + "/ftp"), pName);
+                pProp.FTPServer = "127.0.0.1";
+                pProp.FTPPort = int.Parse(lSftp ? Server.Wert("GV_SFTP_PORT", "2222") : Server.Wert("GV_FTP_PORT", "2121"));
+                pProp.FTPBenutzer = lSftp ? Server.Wert("GV_SFTP_USER", "gvsftp") : Server.Wert("GV_FTP_USER", "gvftp");
+                pProp.FTPPasswort = lSftp ? Server.Wert("GV_SFTP_PASSWORD", "gvsftp") : Server.Wert("GV_FTP_PASSWORD", "gvftp");
+                pProp.FTPVerzeichnis = lSftp ? lAufDemServer : "/" + pName;
+            }
+            Directory.CreateDirectory(lAufDemServer);
+            Process.Start("chmod", "777 " + lAufDemServer).WaitForExit();
+            return lAufDemServer;
         }
 
         // Ein fehlerhaftes Dokument vom Server kommt in den lokalen Fehlerordner und wird auf dem Server gelöscht.
@@ -135,27 +142,7 @@ namespace GalmeVio.Tests.Connectoren
             string lFehler = Server.NeuerOrdner();
             var lVorgang = new TestVorgang();
             var lProp = new NcPropDateiConnector(lVorgang) { DateiVerbindungsArt = pArt, DateiNamenMuster = lName + "*.txt", FehlerVerzeichnis = lFehler };
-            string lAufDemServer;
-            if (pArt == NeDateiVerbindungsArten.WebDAV)
-            {
-                lAufDemServer = Path.Combine(Server.Wert("GV_WEBDAV_DIR", Server.Root + "/webdav"), lName);
-                lProp.WebDAVServer = "http://127.0.0.1:" + Server.Wert("GV_WEBDAV_PORT", "8081") + "/";
-                lProp.WebDAVVerzeichnis = lName;
-                lProp.WebDAVBenutzer = Server.Wert("GV_WEBDAV_USER", "gvdav");
-                lProp.WebDAVPasswort = Server.Wert("GV_WEBDAV_PASSWORD", "gvdav");
-            }
-            else
-            {
-                bool lSftp = pArt == NeDateiVerbindungsArten.SFTP;
-                lAufDemServer = lSftp ? Path.Combine("/home", Server.Wert("GV_SFTP_USER", "gvsftp"), lName) : Path.Combine(Server.Wert("GV_FTP_DIR", Server.Root + "/ftp"), lName);
-                lProp.FTPServer = "127.0.0.1";
-                lProp.FTPPort = int.Parse(lSftp ? Server.Wert("GV_SFTP_PORT", "2222") : Server.Wert("GV_FTP_PORT", "2121"));
-                lProp.FTPBenutzer = lSftp ? Server.Wert("GV_SFTP_USER", "gvsftp") : Server.Wert("GV_FTP_USER", "gvftp");
-                lProp.FTPPasswort = lSftp ? Server.Wert("GV_SFTP_PASSWORD", "gvsftp") : Server.Wert("GV_FTP_PASSWORD", "gvftp");
-                lProp.FTPVerzeichnis = lSftp ? lAufDemServer : "/" + lName;
-            }
-            Directory.CreateDirectory(lAufDemServer);
-            Process.Start("chmod", "777 " + lAufDemServer).WaitForExit();
+            string lAufDemServer = AufDemServer(pArt, lName, lProp);
             File.WriteAllText(Path.Combine(lAufDemServer, lName + ".txt"), "kaputt");
 
             var lConnector = Connector(lVorgang);
