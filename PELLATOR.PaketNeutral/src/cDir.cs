@@ -594,6 +594,10 @@ public class cDir {
 				Source = file.FullName;
 				Destination = Path.Combine(PathTo, Source.Substring(PathFrom.Length));
 				Directory.CreateDirectory(Path.GetDirectoryName(Destination));
+				// File.Move throws if the target exists, so with OverwriteEntries the old one goes first.
+				if (OverwriteEntries && File.Exists(Destination)) {
+					FileDelete(Destination);
+				}
 				File.Move(Source, Destination);
 				// Each source folder is removed as soon as its last entry has left. Folders that
 				// still hold subfolders stay.
@@ -784,8 +788,8 @@ public class cDir {
 				Source = File.FullName;
 				Destination = Path.Combine(PathTo, Source.Substring(PathFrom.Length));
 				Directory.CreateDirectory(Path.GetDirectoryName(Destination));
-				// File.Copy without the overwrite flag throws if the target already exists.
-				System.IO.File.Copy(Source, Destination);
+				// An existing target is replaced only with OverwriteEntries; otherwise File.Copy throws.
+				System.IO.File.Copy(Source, Destination, OverwriteEntries);
 			}
 			ret = true;
 			SetStatusOk();

@@ -43,7 +43,7 @@ namespace GalmeVio.Tests.Pellator
             Assert.False(File.Exists(Path.Combine(target, "b.log")));
         }
 
-        // Source given without a trailing separator and a target that does not exist yet.
+        // Source given without a trailing separator; the first copy goes to a target that does not exist yet.
         [Fact]
         public void Dir_CopyMoveDeleteTree()
         {
@@ -54,7 +54,15 @@ namespace GalmeVio.Tests.Pellator
             Assert.True(cDir.CopyTree(source, copy));
             Assert.Equal("c", File.ReadAllText(Path.Combine(copy, "sub", "c.txt")));
 
-            Assert.True(cDir.MoveTree(copy, moved));
+            // Again over existing targets: only with OverwriteEntries, which replaces them.
+            File.WriteAllText(Path.Combine(source, "a.txt"), "neu");
+            Assert.True(cDir.CopyTree(source, copy, true, false));
+            Assert.Equal("neu", File.ReadAllText(Path.Combine(copy, "a.txt")));
+            Directory.CreateDirectory(moved);
+            File.WriteAllText(Path.Combine(moved, "a.txt"), "alt");
+            Assert.False(cDir.MoveTree(copy, moved));
+            Assert.True(cDir.MoveTree(copy, moved, true, false));
+            Assert.Equal("neu", File.ReadAllText(Path.Combine(moved, "a.txt")));
             Assert.True(File.Exists(Path.Combine(moved, "sub", "c.txt")));
             Assert.False(Directory.Exists(copy));
 
