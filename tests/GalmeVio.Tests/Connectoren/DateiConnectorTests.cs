@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using GalmeVio.Common.Enumerations;
 using GalmeVio.Framework.General.Vorgaenge;
@@ -150,6 +151,38 @@ namespace GalmeVio.Tests.Connectoren
 
             Assert.Empty(Directory.GetFiles(lAufDemServer));
             Assert.Equal("kaputt", File.ReadAllText(Directory.GetFiles(lFehler, lName + "-*.txt").Single()));
+        }
+
+        // Sicherung und Fehlerordner auf dem WebDAV-Server: jede Datei kommt unter ihrem eigenen Namen dorthin, der Trigger neben sein Dokument.
+        [Fact]
+        public void LokaleDokumenteWerdenMitTriggerAufDemWebDAVServerAbgelegt()
+        {
+            string lEin = Server.NeuerOrdner();
+            string lName = "s" + Guid.NewGuid().ToString("N");
+            foreach (string lDatei in new[] { "a", "b" })
+            {
+                File.WriteAllText(Path.Combine(lEin, lDatei + ".txt"), "Inhalt " + lDatei);
+                File.WriteAllText(Path.Combine(lEin, lDatei + ".txt.trg"), "1");
+            }
+            var lVorgang = new TestVorgang();
+            var lProp = new NcPropDateiConnector(lVorgang)
+            {
+                DateiVerbindungsArt = NeDateiVerbindungsArten.Lokal, DateiNamenMuster = "*.txt", LokalesVerzeichnis = lEin,
+                TriggerDateienVerwenden = true, TriggerDateiNamenEndung = ".trg", TriggerDateienSichern = true,
+                SicherungsVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.WebDAV, SicherungsVerzeichnis = lName,
+                FehlerVerzeichnisVerbindungsArt = NeDateiVerbindungsArten.WebDAV, FehlerVerzeichnis = lName
+            };
+            string lAufDemServer = AufDemServer(NeDateiVerbindungsArten.WebDAV, lName, lProp);
+
+            var lConnector = Connector(lVorgang);
+            var lDokumente = lConnector.DokumenteEinlesen().OrderBy(d => d.DateiName).ToList();
+            lConnector.DateiQuittieren(lDokumente[0]);
+            lConnector.FehlerhafteDateiBehandeln(lDokumente[1], "Zeile 1 fehlerhaft");
+
+            var lDateien = Directory.GetFiles(lAufDemServer).OrderBy(n => n, StringComparer.Ordinal).ToList();
+            Assert.Equal(new[] { "a-#.txt", "a-#.txt.trg", "b-#.txt", "b-#.txt.log", "b-#.txt.trg" }, lDateien.Select(n => Regex.Replace(Path.GetFileName(n), @"\d{14}", "#")));
+            Assert.Equal(new[] { "Inhalt a", "1", "Inhalt b", "Zeile 1 fehlerhaft", "1" }, lDateien.Select(File.ReadAllText));
+            Assert.Empty(Directory.GetFiles(lEin));
         }
 
         [Fact]

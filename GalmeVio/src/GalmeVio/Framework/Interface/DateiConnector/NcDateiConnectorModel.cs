@@ -722,13 +722,14 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                             throw new NexXMLException(mVorgang, string.Format(Texte.ID_175, dokument.DateiName, ex.Message), ex);
                         }
 
-                        WebDAV_Client.UploadDatei(fehlerUrl,fehlerXmlPfad);
-                        WebDAV_Client.UploadDatei(fehlerUrl,fehlerLogPfad);
+                        // Each file is uploaded under its own name into the error folder.
+                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerXmlPfad)), fehlerXmlPfad);
+                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerLogPfad)), fehlerLogPfad);
                         if (triggerDateienVerwenden)
                         {
                             if (triggerDateienSichern)
                             {
-                                WebDAV_Client.UploadDatei(fehlerUrl, fehlerTriggerPfad);
+                                WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerTriggerPfad)), fehlerTriggerPfad);
                             }
                         }
 
@@ -985,7 +986,8 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         {
                             if (triggerDateienSichern)
                             {
-                                WebDAV_Client.UploadDatei(sicherungsurl, triggerDateiPfad);
+                                // The trigger goes beside the document, under its own name.
+                                WebDAV_Client.UploadDatei(NcFile.URLCombine(sicherungsurl, Path.GetFileName(triggerDateiPfad)), triggerDateiPfad);
                             }
                         }
 
