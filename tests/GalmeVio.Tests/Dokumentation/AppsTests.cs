@@ -56,15 +56,32 @@ namespace GalmeVio.Tests.Dokumentation
             NcDoWidgetContainerSeiten seite = new NcDbWidgetContainerSeiten(db()).WidgetContainerSeiteAbrufen(container, "Cockpit");
             Assert.Equal(seite.ID, Assert.Single(new NcDbWidgetContainerSeiten(db()).WidgetContainerSeitenAbrufen(container)).ID);
 
-            new NcDbApps(db()).Insert(new NcDoApps { Bezeichnung = string.Empty, Typ = "Uhr", X = 0, Y = 0, Hoehe = 0, Breite = 0, WidgetContainerSeitenID = seite.ID });
+            new NcDbApps(db()).Insert(new NcDoApps { Bezeichnung = "Uhr 1", Typ = "Uhr", X = 0, Y = 0, Hoehe = 0, Breite = 0, WidgetContainerSeitenID = seite.ID });
             // die neueste App der Seite, wie NcDbApps.LetzeAppAbrufen (die erste Seite einer neuen Datenbank hat schon Apps)
             NcDoApps app = new NcDbApps(db()).Select().Where(a => a.WidgetContainerSeitenID == seite.ID).OrderByDescending(a => a.ID).First();
-            app.X = 100; app.Y = 50; app.Hoehe = 100; app.Breite = 150;
+            app.X = 100; app.Y = 50; app.Hoehe = 100; app.Breite = 150; app.Bezeichnung = null;
             new NcDbApps(db()).Update(app);
 
             NcDoApps gelesen = new NcDbApps(db()).AppAbrufen(app.ID.Value);
             Assert.Equal(new int?[] { 100, 50, 100, 150 }, new[] { gelesen.X, gelesen.Y, gelesen.Hoehe, gelesen.Breite });
             Assert.Equal("Uhr", gelesen.Typ);
+            Assert.Null(gelesen.Bezeichnung);
+        }
+
+        /// <summary>Ein auf null gesetzter Wert einer App-Einstellung wird beim Ändern als NULL gespeichert.</summary>
+        [Fact]
+        public void GeleerterWertEinerAppEinstellungWirdGespeichert()
+        {
+            Func<NiSQLAnbieter> db = () => NcSQLCompactServerInterfaceController.Instance.DBInstanzErstellen();
+            string variable = "Apps-" + Guid.NewGuid().ToString("N");
+            new NcDbAppEinstellungen(db()).Insert(new NcDoAppEinstellungen { AppID = 1, Variable = variable, Wert = "alt" });
+            NcDoAppEinstellungen einstellung = new NcDbAppEinstellungen(db()).Select().Single(e => e.Variable == variable);
+
+            einstellung.Wert = null;
+            new NcDbAppEinstellungen(db()).Update(einstellung);
+
+            Assert.False(einstellung.Modified);
+            Assert.Null(new NcDbAppEinstellungen(db()).Select().Single(e => e.Variable == variable).Wert);
         }
 
         /// <summary>Zusatzfelder (CustomFields) eines Containers und einer Seite werden beim Ändern mitgeschrieben.</summary>

@@ -260,8 +260,7 @@ namespace GalmeVio.Framework.Apps.Db
             String sql = String.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
 
-            // Only non-null fields that differ from the original are written, so setting a field
-            // back to null never reaches the database.
+            // Fields that differ from the original are written, a field cleared to null as NULL.
             if (pDo.ID != null && vOriginalDo != null && !pDo.ID.Equals(vOriginalDo.ID))
             {
                 // The extra format argument is ignored. The value travels only as a parameter.
@@ -269,40 +268,40 @@ namespace GalmeVio.Framework.Apps.Db
                 mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
             }
 
-            if (pDo.AppID != null && (vOriginalDo == null || !pDo.AppID.Equals(vOriginalDo.AppID)))
+            if (vOriginalDo == null ? pDo.AppID != null : !Equals(pDo.AppID, vOriginalDo.AppID))
             {
                 sql = String.Format("{0} AppID=@AppID, ", sql, pDo.AppID);
-                mSQLInterface.ParameterHinzufuegen("@AppID", pDo.AppID);
+                mSQLInterface.ParameterHinzufuegen("@AppID", (object)pDo.AppID ?? DBNull.Value);
             }
    
-            if (pDo.Modul != null && (vOriginalDo == null || !pDo.Modul.Equals(vOriginalDo.Modul)))
+            if (vOriginalDo == null ? pDo.Modul != null : !Equals(pDo.Modul, vOriginalDo.Modul))
             {
                 sql = String.Format("{0} Modul=@Modul, ", sql, pDo.Modul);
-                mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
+                mSQLInterface.ParameterHinzufuegen("@Modul", (object)pDo.Modul ?? DBNull.Value);
             }
 
-            if (pDo.Variable != null && (vOriginalDo == null || !pDo.Variable.Equals(vOriginalDo.Variable)))
+            if (vOriginalDo == null ? pDo.Variable != null : !Equals(pDo.Variable, vOriginalDo.Variable))
             {
                 sql = String.Format("{0} Variable=@Variable, ", sql, pDo.Variable);
-                mSQLInterface.ParameterHinzufuegen("@Variable", pDo.Variable);
+                mSQLInterface.ParameterHinzufuegen("@Variable", (object)pDo.Variable ?? DBNull.Value);
             }
 
-            if (pDo.Instanz != null && (vOriginalDo == null || !pDo.Instanz.Equals(vOriginalDo.Instanz)))
+            if (vOriginalDo == null ? pDo.Instanz != null : !Equals(pDo.Instanz, vOriginalDo.Instanz))
             {
                 sql = String.Format("{0} Instanz=@Instanz, ", sql, pDo.Instanz);
-                mSQLInterface.ParameterHinzufuegen("@Instanz", pDo.Instanz);
+                mSQLInterface.ParameterHinzufuegen("@Instanz", (object)pDo.Instanz ?? DBNull.Value);
             }
 
-            if (pDo.Schluessel != null && (vOriginalDo == null || !pDo.Schluessel.Equals(vOriginalDo.Schluessel)))
+            if (vOriginalDo == null ? pDo.Schluessel != null : !Equals(pDo.Schluessel, vOriginalDo.Schluessel))
             {
                 sql = String.Format("{0} Schluessel=@Schluessel, ", sql, pDo.Schluessel);
-                mSQLInterface.ParameterHinzufuegen("@Schluessel", pDo.Schluessel);
+                mSQLInterface.ParameterHinzufuegen("@Schluessel", (object)pDo.Schluessel ?? DBNull.Value);
             }
 
-            if (pDo.Wert != null && (vOriginalDo == null || !pDo.Wert.Equals(vOriginalDo.Wert)))
+            if (vOriginalDo == null ? pDo.Wert != null : !Equals(pDo.Wert, vOriginalDo.Wert))
             {
                 sql = String.Format("{0} Wert=@Wert, ", sql, pDo.Wert);
-                mSQLInterface.ParameterHinzufuegen("@Wert", pDo.Wert);
+                mSQLInterface.ParameterHinzufuegen("@Wert", (object)pDo.Wert ?? DBNull.Value);
             }
 
             if (pDo.CustomFields != null)

@@ -261,54 +261,53 @@ namespace GalmeVio.Framework.Apps.Db
             String sql = String.Format("UPDATE {0}{1} SET ", mTABLE_NAME_PREFIX, mTABLE_NAME);
 
 
-            // Fields that are null, or equal to the original, are skipped. Setting a value to null
-            // cannot be saved this way.
+            // Fields equal to the original are skipped; a field cleared to null is written as NULL.
             if (pDo.ID != null && vOriginalDo != null && !pDo.ID.Equals(vOriginalDo.ID))
             {
                 sql = String.Format("{0} ID=@ID_Neu, ", sql, pDo.ID);
                 mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
             }
 
-            if (pDo.Bezeichnung != null && (vOriginalDo == null || !pDo.Bezeichnung.Equals(vOriginalDo.Bezeichnung)))
+            if (vOriginalDo == null ? pDo.Bezeichnung != null : !Equals(pDo.Bezeichnung, vOriginalDo.Bezeichnung))
             {
                 sql = String.Format("{0} Bezeichnung=@Bezeichnung, ", sql, pDo.Bezeichnung);
-                mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
+                mSQLInterface.ParameterHinzufuegen("@Bezeichnung", (object)pDo.Bezeichnung ?? DBNull.Value);
             }
 
-            if (pDo.Typ != null && (vOriginalDo == null || !pDo.Typ.Equals(vOriginalDo.Typ)))
+            if (vOriginalDo == null ? pDo.Typ != null : !Equals(pDo.Typ, vOriginalDo.Typ))
             {
                 sql = String.Format("{0} Typ=@Typ, ", sql, pDo.Typ);
-                mSQLInterface.ParameterHinzufuegen("@Typ", pDo.Typ);
+                mSQLInterface.ParameterHinzufuegen("@Typ", (object)pDo.Typ ?? DBNull.Value);
             }
 
-            if (pDo.WidgetContainerSeitenID != null && (vOriginalDo == null || !pDo.WidgetContainerSeitenID.Equals(vOriginalDo.WidgetContainerSeitenID)))
+            if (vOriginalDo == null ? pDo.WidgetContainerSeitenID != null : !Equals(pDo.WidgetContainerSeitenID, vOriginalDo.WidgetContainerSeitenID))
             {
                 sql = String.Format("{0} WidgetContainerSeitenID=@WidgetContainerSeitenID, ", sql, pDo.WidgetContainerSeitenID);
-                mSQLInterface.ParameterHinzufuegen("@WidgetContainerSeitenID", pDo.WidgetContainerSeitenID);
+                mSQLInterface.ParameterHinzufuegen("@WidgetContainerSeitenID", (object)pDo.WidgetContainerSeitenID ?? DBNull.Value);
             }
 
-            if (pDo.X != null && (vOriginalDo == null || !pDo.X.Equals(vOriginalDo.X)))
+            if (vOriginalDo == null ? pDo.X != null : !Equals(pDo.X, vOriginalDo.X))
             {
                 sql = String.Format("{0} X=@X, ", sql, pDo.X);
-                mSQLInterface.ParameterHinzufuegen("@X", pDo.X);
+                mSQLInterface.ParameterHinzufuegen("@X", (object)pDo.X ?? DBNull.Value);
             }
 
-            if (pDo.Y != null && (vOriginalDo == null || !pDo.Y.Equals(vOriginalDo.Y)))
+            if (vOriginalDo == null ? pDo.Y != null : !Equals(pDo.Y, vOriginalDo.Y))
             {
                 sql = String.Format("{0} Y=@Y, ", sql, pDo.Y);
-                mSQLInterface.ParameterHinzufuegen("@Y", pDo.Y);
+                mSQLInterface.ParameterHinzufuegen("@Y", (object)pDo.Y ?? DBNull.Value);
             }
 
-            if (pDo.Hoehe != null && (vOriginalDo == null || !pDo.Hoehe.Equals(vOriginalDo.Hoehe)))
+            if (vOriginalDo == null ? pDo.Hoehe != null : !Equals(pDo.Hoehe, vOriginalDo.Hoehe))
             {
                 sql = String.Format("{0} Hoehe=@Hoehe, ", sql, pDo.Hoehe);
-                mSQLInterface.ParameterHinzufuegen("@Hoehe", pDo.Hoehe);
+                mSQLInterface.ParameterHinzufuegen("@Hoehe", (object)pDo.Hoehe ?? DBNull.Value);
             }
 
-            if (pDo.Breite != null && (vOriginalDo == null || !pDo.Breite.Equals(vOriginalDo.Breite)))
+            if (vOriginalDo == null ? pDo.Breite != null : !Equals(pDo.Breite, vOriginalDo.Breite))
             {
                 sql = String.Format("{0} Breite=@Breite, ", sql, pDo.Breite);
-                mSQLInterface.ParameterHinzufuegen("@Breite", pDo.Breite);
+                mSQLInterface.ParameterHinzufuegen("@Breite", (object)pDo.Breite ?? DBNull.Value);
             }
 
             // Custom fields are always added to SET, whether they changed or not.

@@ -206,8 +206,7 @@ namespace GalmeVio.Framework.Apps.Db
          }
 
       /// <summary>
-      /// Writes only fields that differ from OriginalValues; null fields are never written, so a
-      /// value cannot be cleared to null this way.
+      /// Writes only fields that differ from OriginalValues; a field cleared to null is written as NULL.
       /// </summary>
       public virtual NcDoWidgetContainer Update(NcDoWidgetContainer pDo, string pWhereBedingung, IDictionary<string, object> pParameter)
          {
@@ -230,20 +229,20 @@ namespace GalmeVio.Framework.Apps.Db
                mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
                }
             }
-         if (pDo.VorgangsID != null)
+         if (pDo.VorgangsID != null || lOriginalDo != null)
             {
-            if (lOriginalDo == null || !(pDo.VorgangsID.Equals(lOriginalDo.VorgangsID)))
+            if (lOriginalDo == null || !Equals(pDo.VorgangsID, lOriginalDo.VorgangsID))
                {
                lSQLUpdate = string.Format("{0} VorgangsID=@VorgangsID, ", lSQLUpdate, pDo.VorgangsID);
-               mSQLInterface.ParameterHinzufuegen("@VorgangsID", pDo.VorgangsID);
+               mSQLInterface.ParameterHinzufuegen("@VorgangsID", (object)pDo.VorgangsID ?? DBNull.Value);
                }
             }
-         if (pDo.Modul != null)
+         if (pDo.Modul != null || lOriginalDo != null)
             {
-            if (lOriginalDo == null || !(pDo.Modul.Equals(lOriginalDo.Modul)))
+            if (lOriginalDo == null || !Equals(pDo.Modul, lOriginalDo.Modul))
                {
                lSQLUpdate = string.Format("{0} Modul=@Modul, ", lSQLUpdate, pDo.Modul);
-               mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
+               mSQLInterface.ParameterHinzufuegen("@Modul", (object)pDo.Modul ?? DBNull.Value);
                }
             }
 

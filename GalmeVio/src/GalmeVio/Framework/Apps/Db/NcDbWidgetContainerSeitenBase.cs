@@ -213,8 +213,7 @@ namespace GalmeVio.Framework.Apps.Db
          }
 
       /// <summary>
-      /// Only fields that are non-null and differ from OriginalValues go into SET; null fields are
-      /// skipped.
+      /// Only fields that differ from OriginalValues go into SET; a field cleared to null is set to NULL.
       /// </summary>
       public virtual NcDoWidgetContainerSeiten Update(NcDoWidgetContainerSeiten pDo, string pWhereBedingung, IDictionary<string, object> pParameter)
          {
@@ -236,28 +235,28 @@ namespace GalmeVio.Framework.Apps.Db
                mSQLInterface.ParameterHinzufuegen("@ID_Neu", pDo.ID);
                }
             }
-         if (pDo.WidgetContainerID != null)
+         if (pDo.WidgetContainerID != null || lOriginalDo != null)
             {
-            if (lOriginalDo == null || !(pDo.WidgetContainerID.Equals(lOriginalDo.WidgetContainerID)))
+            if (lOriginalDo == null || !Equals(pDo.WidgetContainerID, lOriginalDo.WidgetContainerID))
                {
                lSQLUpdate = string.Format("{0} WidgetContainerID=@WidgetContainerID, ", lSQLUpdate, pDo.WidgetContainerID);
-               mSQLInterface.ParameterHinzufuegen("@WidgetContainerID", pDo.WidgetContainerID);
+               mSQLInterface.ParameterHinzufuegen("@WidgetContainerID", (object)pDo.WidgetContainerID ?? DBNull.Value);
                }
             }
-         if (pDo.Bezeichnung != null)
+         if (pDo.Bezeichnung != null || lOriginalDo != null)
             {
-            if (lOriginalDo == null || !(pDo.Bezeichnung.Equals(lOriginalDo.Bezeichnung)))
+            if (lOriginalDo == null || !Equals(pDo.Bezeichnung, lOriginalDo.Bezeichnung))
                {
                lSQLUpdate = string.Format("{0} Bezeichnung=@Bezeichnung, ", lSQLUpdate, pDo.Bezeichnung);
-               mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
+               mSQLInterface.ParameterHinzufuegen("@Bezeichnung", (object)pDo.Bezeichnung ?? DBNull.Value);
                }
             }
-         if (pDo.Position != null)
+         if (pDo.Position != null || lOriginalDo != null)
             {
-            if (lOriginalDo == null || !(pDo.Position.Equals(lOriginalDo.Position)))
+            if (lOriginalDo == null || !Equals(pDo.Position, lOriginalDo.Position))
                {
                lSQLUpdate = string.Format("{0} Position=@Position, ", lSQLUpdate, pDo.Position);
-               mSQLInterface.ParameterHinzufuegen("@Position", pDo.Position);
+               mSQLInterface.ParameterHinzufuegen("@Position", (object)pDo.Position ?? DBNull.Value);
                }
             }
 
