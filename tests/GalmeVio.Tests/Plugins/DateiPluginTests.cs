@@ -14,6 +14,7 @@ using GalmeVio.Filter;
 using GalmeVio.Filter.Artikel.Import;
 using GalmeVio.Filter.Artikel.ImportUpdate;
 using GalmeVio.Filter.Bestellungen.Import;
+using GalmeVio.Filter.Export;
 using GalmeVio.Framework.Diagnose.Logging;
 using GalmeVio.Framework.General.Vorgaenge;
 using GalmeVio.Interface;
@@ -29,6 +30,7 @@ using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente.ExtendedDataGridView;
 using Hauptprogramm::GalmeVio.Framework.GUI.Steuerelemente.IconListe;
 using Hauptprogramm::GalmeVio.Framework.Konfiguration;
 using Hauptprogramm::GalmeVio.Framework.Programmsteuerung;
+using Hauptprogramm::GalmeVio.Framework.Programmsteuerung.Rechteverwaltung;
 using Xunit;
 using static GalmeVio.Tests.Filter.TransferHistorieTests;
 
@@ -154,6 +156,27 @@ namespace GalmeVio.Tests.Plugins
             NiVorgang lVorgang = NcEnvironment.Vorgaenge.VorgangAnlegen("Datei-" + Guid.NewGuid(), mInterface, mQuelle.InterfaceItemGroup, mQuelle, mInterface, mZiel.InterfaceItemGroup, mZiel, NeVorgangsArten.Kunden);
             mGruppe.ExportFilterItemErstellen(lVorgang);
             Assert.False(mGruppe.AktiveVorgaenge.ContainsKey(lVorgang.VorgangsID));
+        }
+
+        /// <summary>Hinter dem Tor (das Recht des Filters gesetzt): ein Vorgang, der zweimal kommt, behält sein eines Paar.</summary>
+        [Fact]
+        public void EinVorgangBehaeltSeinPaarWennErZweimalKommt()
+        {
+            NcExportFilter lFilter = mGruppe.VerfuegbareExportFilter.Values.Cast<NcExportFilter>().Single(f => f.VorgangsArt == NeVorgangsArten.Kunden);
+            var lRechte = (Dictionary<string, NeRechteStatus>)typeof(NcRechteverwaltung).GetField("mOfflineRechte", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(NcEnvironment.Rechteverwaltung);
+            lRechte[lFilter.RechteKey] = NeRechteStatus.aktiv;
+            try
+            {
+                NiVorgang lVorgang = NcEnvironment.Vorgaenge.VorgangAnlegen("Datei-" + Guid.NewGuid(), mInterface, mQuelle.InterfaceItemGroup, mQuelle, mInterface, mZiel.InterfaceItemGroup, mZiel, NeVorgangsArten.Kunden);
+                mGruppe.ExportFilterItemErstellen(lVorgang);
+                NiExportFilterItem lPaar = mGruppe.AktiveVorgaenge[lVorgang.VorgangsID];
+                mGruppe.ExportFilterItemErstellen(lVorgang);
+                Assert.Same(lPaar, mGruppe.AktiveVorgaenge[lVorgang.VorgangsID]);
+            }
+            finally
+            {
+                lRechte.Remove(lFilter.RechteKey);
+            }
         }
 
         [Fact]

@@ -232,13 +232,14 @@ namespace GalmeVio.Framework.Filter.ItemGroup
     public void ExportFilterItemErstellen(NiVorgang pVorgang)
     {
       // A filter is paired only when the job type matches, the target item offers the target
-      // filter type and the right is present.
+      // filter type and the right is present. A job gets one pair: the first filter that matches.
       foreach (NcExportFilter filterItemErzeuger in mVerfuegbareExportFilter.Values)
       {
         //Export Filter mit ImportFilter zum erstellen des Export/Import-Filterpärchens anlegen
         if (filterItemErzeuger.VorgangsArt == pVorgang.VorgangsArt
           && pVorgang.ImportInterfaceItem.VerfuegbareImportFilter.ContainsKey(filterItemErzeuger.ZielFilterTyp)
-          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.aktiv)
+          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.aktiv
+          && !mAktiveVorgaenge.ContainsKey(pVorgang.VorgangsID))
         {
           //Neues Filterpärchen erstellen
           NcExportFilterController exportFilter = (NcExportFilterController)filterItemErzeuger.ExportFilterErstellenDelegate(pVorgang, false);
@@ -247,8 +248,6 @@ namespace GalmeVio.Framework.Filter.ItemGroup
             exportFilter.FilterController = this;
 
 
-            // The same job ID reached through two matching filters makes Add throw, and the
-            // remaining filters are skipped.
             mAktiveVorgaenge.Add(pVorgang.VorgangsID, exportFilter);
 
 
