@@ -163,15 +163,17 @@ namespace GalmeVio.Tests.GUI
             }
         }
 
-        // Auch ein ohne Designer-Container erzeugter Splitter wird beim Einpassen ins Verhältnis gesetzt.
-        [Fact]
-        public void SplitContainerOhneDesignerContainerSetztDasVerhaeltnis()
+        // Auch ein ohne Designer-Container erzeugter Splitter wird beim Einpassen ins Verhältnis gesetzt, entlang seiner Ausrichtung.
+        [Theory]
+        [InlineData(Orientation.Horizontal, 266)]
+        [InlineData(Orientation.Vertical, 200)]
+        public void SplitContainerOhneDesignerContainerSetztDasVerhaeltnis(Orientation pAusrichtung, int pAbstand)
         {
             using (NcForm vFenster = new NcForm { ShowInTaskbar = false })
             {
                 NcSplitContainer vSplit = new NcSplitContainer
                 {
-                    Orientation = Orientation.Horizontal,
+                    Orientation = pAusrichtung,
                     SplitterVerhaeltnisVerwenden = true,
                     SplitterVerhaeltnis = NcSplitContainer.NeSplitterVerhaeltnis.ZweiDrittelEinDrittel
                 };
@@ -179,7 +181,7 @@ namespace GalmeVio.Tests.GUI
 
                 vSplit.Size = new System.Drawing.Size(300, 400);
 
-                Assert.Equal(266, vSplit.SplitterDistance);
+                Assert.Equal(pAbstand, vSplit.SplitterDistance);
             }
         }
 

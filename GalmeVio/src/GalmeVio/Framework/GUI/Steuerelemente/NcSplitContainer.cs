@@ -212,19 +212,21 @@ namespace GalmeVio.Framework.GUI.Steuerelemente
             {
                 try
                 {
+                    // The distance runs along the height when the panels lie one above the other
+                    // (Horizontal), else along the width.
+                    int lGroesse = Orientation == Orientation.Horizontal ? Height : Width;
                     switch (mSplitterVerhaeltnis)
                     {
                         case NcSplitContainer.NeSplitterVerhaeltnis.ZweiDrittelEinDrittel:
-                            // Uses Height, so the ratio suits horizontal splitting. Integer
-                            // division rounds down first: Height 400 gives 133*2 = 266, 3/5 gives
+                            // Integer division rounds down first: 400 gives 133*2 = 266, 3/5 gives
                             // 80*3 = 240, 1/2 gives 200.
-                            SplitterDistance = (Height / 3) * 2;
+                            SplitterDistance = (lGroesse / 3) * 2;
                             break;
                         case NcSplitContainer.NeSplitterVerhaeltnis.DreiFuenftelZweiFuenftel:
-                            SplitterDistance = (Height / 5) * 3;
+                            SplitterDistance = (lGroesse / 5) * 3;
                             break;
                         case NcSplitContainer.NeSplitterVerhaeltnis.HalbHalb:
-                            SplitterDistance = (Height / 2);
+                            SplitterDistance = (lGroesse / 2);
                             break;
                         default:
                             break;
