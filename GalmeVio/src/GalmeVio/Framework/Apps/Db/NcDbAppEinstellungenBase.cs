@@ -271,37 +271,37 @@ namespace GalmeVio.Framework.Apps.Db
             if (vOriginalDo == null ? pDo.AppID != null : !Equals(pDo.AppID, vOriginalDo.AppID))
             {
                 sql = String.Format("{0} AppID=@AppID, ", sql, pDo.AppID);
-                mSQLInterface.ParameterHinzufuegen("@AppID", (object)pDo.AppID ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@AppID", pDo.AppID);
             }
    
             if (vOriginalDo == null ? pDo.Modul != null : !Equals(pDo.Modul, vOriginalDo.Modul))
             {
                 sql = String.Format("{0} Modul=@Modul, ", sql, pDo.Modul);
-                mSQLInterface.ParameterHinzufuegen("@Modul", (object)pDo.Modul ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
             }
 
             if (vOriginalDo == null ? pDo.Variable != null : !Equals(pDo.Variable, vOriginalDo.Variable))
             {
                 sql = String.Format("{0} Variable=@Variable, ", sql, pDo.Variable);
-                mSQLInterface.ParameterHinzufuegen("@Variable", (object)pDo.Variable ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Variable", pDo.Variable);
             }
 
             if (vOriginalDo == null ? pDo.Instanz != null : !Equals(pDo.Instanz, vOriginalDo.Instanz))
             {
                 sql = String.Format("{0} Instanz=@Instanz, ", sql, pDo.Instanz);
-                mSQLInterface.ParameterHinzufuegen("@Instanz", (object)pDo.Instanz ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Instanz", pDo.Instanz);
             }
 
             if (vOriginalDo == null ? pDo.Schluessel != null : !Equals(pDo.Schluessel, vOriginalDo.Schluessel))
             {
                 sql = String.Format("{0} Schluessel=@Schluessel, ", sql, pDo.Schluessel);
-                mSQLInterface.ParameterHinzufuegen("@Schluessel", (object)pDo.Schluessel ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Schluessel", pDo.Schluessel);
             }
 
             if (vOriginalDo == null ? pDo.Wert != null : !Equals(pDo.Wert, vOriginalDo.Wert))
             {
                 sql = String.Format("{0} Wert=@Wert, ", sql, pDo.Wert);
-                mSQLInterface.ParameterHinzufuegen("@Wert", (object)pDo.Wert ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Wert", pDo.Wert);
             }
 
             if (pDo.CustomFields != null)

@@ -271,43 +271,43 @@ namespace GalmeVio.Framework.Apps.Db
             if (vOriginalDo == null ? pDo.Bezeichnung != null : !Equals(pDo.Bezeichnung, vOriginalDo.Bezeichnung))
             {
                 sql = String.Format("{0} Bezeichnung=@Bezeichnung, ", sql, pDo.Bezeichnung);
-                mSQLInterface.ParameterHinzufuegen("@Bezeichnung", (object)pDo.Bezeichnung ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
             }
 
             if (vOriginalDo == null ? pDo.Typ != null : !Equals(pDo.Typ, vOriginalDo.Typ))
             {
                 sql = String.Format("{0} Typ=@Typ, ", sql, pDo.Typ);
-                mSQLInterface.ParameterHinzufuegen("@Typ", (object)pDo.Typ ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Typ", pDo.Typ);
             }
 
             if (vOriginalDo == null ? pDo.WidgetContainerSeitenID != null : !Equals(pDo.WidgetContainerSeitenID, vOriginalDo.WidgetContainerSeitenID))
             {
                 sql = String.Format("{0} WidgetContainerSeitenID=@WidgetContainerSeitenID, ", sql, pDo.WidgetContainerSeitenID);
-                mSQLInterface.ParameterHinzufuegen("@WidgetContainerSeitenID", (object)pDo.WidgetContainerSeitenID ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@WidgetContainerSeitenID", pDo.WidgetContainerSeitenID);
             }
 
             if (vOriginalDo == null ? pDo.X != null : !Equals(pDo.X, vOriginalDo.X))
             {
                 sql = String.Format("{0} X=@X, ", sql, pDo.X);
-                mSQLInterface.ParameterHinzufuegen("@X", (object)pDo.X ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@X", pDo.X);
             }
 
             if (vOriginalDo == null ? pDo.Y != null : !Equals(pDo.Y, vOriginalDo.Y))
             {
                 sql = String.Format("{0} Y=@Y, ", sql, pDo.Y);
-                mSQLInterface.ParameterHinzufuegen("@Y", (object)pDo.Y ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Y", pDo.Y);
             }
 
             if (vOriginalDo == null ? pDo.Hoehe != null : !Equals(pDo.Hoehe, vOriginalDo.Hoehe))
             {
                 sql = String.Format("{0} Hoehe=@Hoehe, ", sql, pDo.Hoehe);
-                mSQLInterface.ParameterHinzufuegen("@Hoehe", (object)pDo.Hoehe ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Hoehe", pDo.Hoehe);
             }
 
             if (vOriginalDo == null ? pDo.Breite != null : !Equals(pDo.Breite, vOriginalDo.Breite))
             {
                 sql = String.Format("{0} Breite=@Breite, ", sql, pDo.Breite);
-                mSQLInterface.ParameterHinzufuegen("@Breite", (object)pDo.Breite ?? DBNull.Value);
+                mSQLInterface.ParameterHinzufuegen("@Breite", pDo.Breite);
             }
 
             // Custom fields are always added to SET, whether they changed or not.

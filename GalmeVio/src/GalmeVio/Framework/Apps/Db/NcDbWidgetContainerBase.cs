@@ -234,7 +234,7 @@ namespace GalmeVio.Framework.Apps.Db
             if (lOriginalDo == null || !Equals(pDo.VorgangsID, lOriginalDo.VorgangsID))
                {
                lSQLUpdate = string.Format("{0} VorgangsID=@VorgangsID, ", lSQLUpdate, pDo.VorgangsID);
-               mSQLInterface.ParameterHinzufuegen("@VorgangsID", (object)pDo.VorgangsID ?? DBNull.Value);
+               mSQLInterface.ParameterHinzufuegen("@VorgangsID", pDo.VorgangsID);
                }
             }
          if (pDo.Modul != null || lOriginalDo != null)
@@ -242,7 +242,7 @@ namespace GalmeVio.Framework.Apps.Db
             if (lOriginalDo == null || !Equals(pDo.Modul, lOriginalDo.Modul))
                {
                lSQLUpdate = string.Format("{0} Modul=@Modul, ", lSQLUpdate, pDo.Modul);
-               mSQLInterface.ParameterHinzufuegen("@Modul", (object)pDo.Modul ?? DBNull.Value);
+               mSQLInterface.ParameterHinzufuegen("@Modul", pDo.Modul);
                }
             }
 

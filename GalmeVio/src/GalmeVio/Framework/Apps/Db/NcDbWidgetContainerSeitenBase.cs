@@ -240,7 +240,7 @@ namespace GalmeVio.Framework.Apps.Db
             if (lOriginalDo == null || !Equals(pDo.WidgetContainerID, lOriginalDo.WidgetContainerID))
                {
                lSQLUpdate = string.Format("{0} WidgetContainerID=@WidgetContainerID, ", lSQLUpdate, pDo.WidgetContainerID);
-               mSQLInterface.ParameterHinzufuegen("@WidgetContainerID", (object)pDo.WidgetContainerID ?? DBNull.Value);
+               mSQLInterface.ParameterHinzufuegen("@WidgetContainerID", pDo.WidgetContainerID);
                }
             }
          if (pDo.Bezeichnung != null || lOriginalDo != null)
@@ -248,7 +248,7 @@ namespace GalmeVio.Framework.Apps.Db
             if (lOriginalDo == null || !Equals(pDo.Bezeichnung, lOriginalDo.Bezeichnung))
                {
                lSQLUpdate = string.Format("{0} Bezeichnung=@Bezeichnung, ", lSQLUpdate, pDo.Bezeichnung);
-               mSQLInterface.ParameterHinzufuegen("@Bezeichnung", (object)pDo.Bezeichnung ?? DBNull.Value);
+               mSQLInterface.ParameterHinzufuegen("@Bezeichnung", pDo.Bezeichnung);
                }
             }
          if (pDo.Position != null || lOriginalDo != null)
@@ -256,7 +256,7 @@ namespace GalmeVio.Framework.Apps.Db
             if (lOriginalDo == null || !Equals(pDo.Position, lOriginalDo.Position))
                {
                lSQLUpdate = string.Format("{0} Position=@Position, ", lSQLUpdate, pDo.Position);
-               mSQLInterface.ParameterHinzufuegen("@Position", (object)pDo.Position ?? DBNull.Value);
+               mSQLInterface.ParameterHinzufuegen("@Position", pDo.Position);
                }
             }
 

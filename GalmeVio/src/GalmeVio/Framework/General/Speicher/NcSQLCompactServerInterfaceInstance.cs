@@ -233,8 +233,8 @@ namespace GalmeVio.Framework.General.Speicher
         public void ParameterHinzufuegen(string pParameterName, object pParameterWert)
         {
             // Dictionary.Add throws on a duplicate name, so each parameter name may be added only
-            // once per statement.
-            mParameter.Add(pParameterName, pParameterWert);
+            // once per statement. A null value is bound as DBNull, the database's NULL.
+            mParameter.Add(pParameterName, pParameterWert ?? DBNull.Value);
         }
         #endregion Parameter
     }
