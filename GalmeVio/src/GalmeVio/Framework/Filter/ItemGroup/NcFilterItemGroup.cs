@@ -236,10 +236,10 @@ namespace GalmeVio.Framework.Filter.ItemGroup
       foreach (NcExportFilter filterItemErzeuger in mVerfuegbareExportFilter.Values)
       {
         //Export Filter mit ImportFilter zum erstellen des Export/Import-Filterpärchens anlegen
-        if (filterItemErzeuger.VorgangsArt == pVorgang.VorgangsArt
+        if (!mAktiveVorgaenge.ContainsKey(pVorgang.VorgangsID)
+          && filterItemErzeuger.VorgangsArt == pVorgang.VorgangsArt
           && pVorgang.ImportInterfaceItem.VerfuegbareImportFilter.ContainsKey(filterItemErzeuger.ZielFilterTyp)
-          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.aktiv
-          && !mAktiveVorgaenge.ContainsKey(pVorgang.VorgangsID))
+          && PruefenObExportFilterAktiv(filterItemErzeuger) == NeRechteStatus.aktiv)
         {
           //Neues Filterpärchen erstellen
           NcExportFilterController exportFilter = (NcExportFilterController)filterItemErzeuger.ExportFilterErstellenDelegate(pVorgang, false);
