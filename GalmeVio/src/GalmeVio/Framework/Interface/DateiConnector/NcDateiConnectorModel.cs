@@ -704,7 +704,7 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         {
                             fehlerVerzeichnis = dokument.DateiConnectorModel.DateiControllerKonfiguration.FTPVerzeichnis;
                         }
-                        string fehlerUrl = NcFile.URLCombine(DateiControllerKonfiguration.WebDAVServer, fehlerVerzeichnis);
+                        string fehlerUrl = NcFile.URLCombine(DateiControllerKonfiguration.WebDAVServer, fehlerVerzeichnis) + @"/";
 
                         string fehlerXmlPfad = string.Empty;
                         String fehlerLogPfad = string.Empty;
@@ -723,13 +723,13 @@ namespace GalmeVio.Framework.Interface.DateiConnector
                         }
 
                         // Each file is uploaded under its own name into the error folder.
-                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerXmlPfad)), fehlerXmlPfad);
-                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerLogPfad)), fehlerLogPfad);
+                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl, Path.GetFileName(fehlerXmlPfad)), fehlerXmlPfad);
+                        WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl, Path.GetFileName(fehlerLogPfad)), fehlerLogPfad);
                         if (triggerDateienVerwenden)
                         {
                             if (triggerDateienSichern)
                             {
-                                WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl + @"/", Path.GetFileName(fehlerTriggerPfad)), fehlerTriggerPfad);
+                                WebDAV_Client.UploadDatei(NcFile.URLCombine(fehlerUrl, Path.GetFileName(fehlerTriggerPfad)), fehlerTriggerPfad);
                             }
                         }
 
